@@ -19,6 +19,8 @@ namespace AlvoTor.Tests
             path = path ?? Path.Combine(Path.GetTempPath(), "alvotor-test-" + Guid.NewGuid().ToString("N") + ".db");
             Sqlite(path, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
             GlobalClass.conGlobal = "Provider=SQLOLEDB;Data Source=" + path + ";";
+            // The report folder that the build copies beside the tests.
+            GlobalClass.reportPath = AppDomain.CurrentDomain.BaseDirectory + "bin\\";
             return path;
         }
 
