@@ -19,6 +19,8 @@ namespace AlvoTor
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mastersMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.customerMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblQuotation = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip.SuspendLayout();
@@ -28,7 +30,8 @@ namespace AlvoTor
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenu});
+            this.fileMenu,
+            this.mastersMenu});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -53,6 +56,19 @@ namespace AlvoTor
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
+            // mastersMenu
+            // 
+            this.mastersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.customerMasterToolStripMenuItem});
+            this.mastersMenu.Name = "mastersMenu";
+            this.mastersMenu.Text = "&Masters";
+            // 
+            // customerMasterToolStripMenuItem
+            // 
+            this.customerMasterToolStripMenuItem.Name = "customerMasterToolStripMenuItem";
+            this.customerMasterToolStripMenuItem.Text = "&Customer Master";
+            this.customerMasterToolStripMenuItem.Click += new System.EventHandler(this.customerMasterToolStripMenuItem_Click);
+            // 
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -66,7 +82,7 @@ namespace AlvoTor
             // 
             // MDIParent1
             // 
-            this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.ClientSize = new System.Drawing.Size(1270, 960);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.menuStrip);
             this.IsMdiContainer = true;
@@ -87,6 +103,8 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mastersMenu;
+        private System.Windows.Forms.ToolStripMenuItem customerMasterToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

@@ -60,6 +60,20 @@ namespace AlvoTor
             }
         }
 
+        private void customerMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                CustomerMaster f = new CustomerMaster();
+                f.MdiParent = Application.OpenForms["MDIParent1"];
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
