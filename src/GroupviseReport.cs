@@ -28,9 +28,7 @@ namespace AlvoTor
                     MessageBox.Show("No Details Found", "Ixralin", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                // Excel is started by its COM class id, so the Excel version installed on the
-                // machine is used.
-                Microsoft.Office.Interop.Excel._Application excelapp = (Microsoft.Office.Interop.Excel._Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Microsoft.Office.Interop.Excel._Application excelapp = (Microsoft.Office.Interop.Excel._Application)Activator.CreateInstance(typeof(Microsoft.Office.Interop.Excel.Application));
                 Microsoft.Office.Interop.Excel._Workbook workBook = excelapp.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet workSheet = null;
                 workSheet = workBook.Sheets["Sheet1"];

@@ -19,6 +19,14 @@ namespace AlvoTor
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.deletionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.specTransferToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.changeUserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.forumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.remindersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.groupwiseReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.warningsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblQuotation = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip.SuspendLayout();
@@ -28,7 +36,8 @@ namespace AlvoTor
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenu});
+            this.fileMenu,
+            this.toolsMenu});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -52,6 +61,61 @@ namespace AlvoTor
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // toolsMenu
+            // 
+            this.toolsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.deletionToolStripMenuItem,
+            this.specTransferToolStripMenuItem,
+            this.changeUserToolStripMenuItem,
+            this.forumToolStripMenuItem,
+            this.remindersToolStripMenuItem,
+            this.groupwiseReportToolStripMenuItem,
+            this.warningsToolStripMenuItem});
+            this.toolsMenu.Name = "toolsMenu";
+            this.toolsMenu.Text = "&Tools";
+            // 
+            // deletionToolStripMenuItem
+            // 
+            this.deletionToolStripMenuItem.Name = "deletionToolStripMenuItem";
+            this.deletionToolStripMenuItem.Text = "&Deletion";
+            this.deletionToolStripMenuItem.Click += new System.EventHandler(this.deletionToolStripMenuItem_Click);
+            // 
+            // specTransferToolStripMenuItem
+            // 
+            this.specTransferToolStripMenuItem.Name = "specTransferToolStripMenuItem";
+            this.specTransferToolStripMenuItem.Text = "&Spec Transfer";
+            this.specTransferToolStripMenuItem.Click += new System.EventHandler(this.specTransferToolStripMenuItem_Click);
+            // 
+            // changeUserToolStripMenuItem
+            // 
+            this.changeUserToolStripMenuItem.Name = "changeUserToolStripMenuItem";
+            this.changeUserToolStripMenuItem.Text = "&Change User";
+            this.changeUserToolStripMenuItem.Click += new System.EventHandler(this.changeUserToolStripMenuItem_Click);
+            // 
+            // forumToolStripMenuItem
+            // 
+            this.forumToolStripMenuItem.Name = "forumToolStripMenuItem";
+            this.forumToolStripMenuItem.Text = "&Forum";
+            this.forumToolStripMenuItem.Click += new System.EventHandler(this.forumToolStripMenuItem_Click);
+            // 
+            // remindersToolStripMenuItem
+            // 
+            this.remindersToolStripMenuItem.Name = "remindersToolStripMenuItem";
+            this.remindersToolStripMenuItem.Text = "&Reminders";
+            this.remindersToolStripMenuItem.Click += new System.EventHandler(this.remindersToolStripMenuItem_Click);
+            // 
+            // groupwiseReportToolStripMenuItem
+            // 
+            this.groupwiseReportToolStripMenuItem.Name = "groupwiseReportToolStripMenuItem";
+            this.groupwiseReportToolStripMenuItem.Text = "&Group-wise Report";
+            this.groupwiseReportToolStripMenuItem.Click += new System.EventHandler(this.groupwiseReportToolStripMenuItem_Click);
+            // 
+            // warningsToolStripMenuItem
+            // 
+            this.warningsToolStripMenuItem.Name = "warningsToolStripMenuItem";
+            this.warningsToolStripMenuItem.Text = "&Warnings";
+            this.warningsToolStripMenuItem.Click += new System.EventHandler(this.warningsToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -87,6 +151,14 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsMenu;
+        private System.Windows.Forms.ToolStripMenuItem deletionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem specTransferToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem changeUserToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem forumToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem remindersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem groupwiseReportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem warningsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

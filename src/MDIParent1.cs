@@ -60,6 +60,104 @@ namespace AlvoTor
             }
         }
 
+        private void deletionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Deletion f = new Deletion();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void specTransferToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SpecTransfer f = new SpecTransfer();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void changeUserToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ChangeUser f = new ChangeUser();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void forumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Forum f = new Forum();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void remindersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ReminderForm f = new ReminderForm();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void groupwiseReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                GroupviseReport f = new GroupviseReport();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void warningsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                WarningParentForm f = new WarningParentForm();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -1,0 +1,41 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace AlvoTor
+{
+    /// <summary>
+    /// The current quotation's deviations (DEVIATIONS_GRG: what each is used for, an item number or
+    /// 'General', its clause and deviation), read-only. Opened from WarningParentForm.
+    /// </summary>
+    public partial class DeviationsForm : Form
+    {
+        public DeviationsForm()
+        {
+            InitializeComponent();
+        }
+
+        private void DeviationsForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                DataTable dtDeviations = new DataTable();
+                OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
+                OleDbCommand cmd = new OleDbCommand("select USED_FOR 'Used For',CLAUSE 'Clause',DEVIATION 'Deviation' from DEVIATIONS_GRG where QTNNO=?", con);
+                cmd.Parameters.AddWithValue("?", GlobalClass.quotationNo);
+                new OleDbDataAdapter(cmd).Fill(dtDeviations);
+                dgvDeviations.DataSource = dtDeviations;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
