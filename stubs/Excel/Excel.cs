@@ -50,7 +50,20 @@ namespace Microsoft.Office.Interop.Excel
 
         public Application() { Workbooks = new Workbooks(this); DisplayAlerts = true; }
         public Workbooks Workbooks { get; private set; }
-        public bool Visible { get; set; }
+        bool visible;
+        /// <summary>Showing Excel shows its workbooks: with no window here, each workbook that has no
+        /// file yet is written in the text form to its name + ".xls" in the temp folder, for the user to open.</summary>
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                visible = value;
+                if (value)
+                    foreach (Workbook wb in Workbooks)
+                        if (wb.FullName == null) WorkbookText.Write(wb, Path.Combine(Path.GetTempPath(), wb.Name + ".xls"));
+            }
+        }
         public bool DisplayAlerts { get; set; }
         public bool ScreenUpdating { get; set; }
         public Workbook ActiveWorkbook { get { return Workbooks.Count > 0 ? Workbooks[Workbooks.Count] : null; } }
