@@ -60,18 +60,61 @@ namespace AlvoTor
             }
         }
 
-        private void customerMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Opens a module form as an MDI child of this window.
+        /// </summary>
+        private void ShowChild(Func<Form> create)
         {
             try
             {
-                CustomerMaster f = new CustomerMaster();
-                f.MdiParent = Application.OpenForms["MDIParent1"];
+                Form f = create();
+                f.MdiParent = this;
                 f.Show();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
             }
+        }
+
+        private void customerMasterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new CustomerMaster());
+        }
+
+        private void deletionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new Deletion());
+        }
+
+        private void specTransferToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new SpecTransfer());
+        }
+
+        private void changeUserToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new ChangeUser());
+        }
+
+        private void forumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new Forum());
+        }
+
+        private void remindersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new ReminderForm());
+        }
+
+        private void groupwiseReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new GroupviseReport());
+        }
+
+        private void warningsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new WarningParentForm());
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
