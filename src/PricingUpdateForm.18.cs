@@ -1139,6 +1139,19 @@ namespace AlvoTor
             }
         }
 
+        private void dgvPricing_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                FactorCalculation();
+                GetListPriceByChangingFactr();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void btnClosepanelUpdateItems_Click(object sender, EventArgs e)
         {
 			panelUpdateItems.Visible = false;

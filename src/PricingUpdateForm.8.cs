@@ -6,11 +6,6 @@ namespace AlvoTor
 {
     public partial class PricingUpdateForm : Form
     {
-        private static string SqlEscape(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void GetFromAddOns(string vtempItemId)
         {
             DataTable objDS;

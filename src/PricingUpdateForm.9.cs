@@ -82,28 +82,7 @@ namespace AlvoTor
         double vCatridgePriceTotal = 0.0;        
         double vUnitPrice = 0.0;
 
-        ClassBase objBase = null;
-        string vCodificationcode = "";
-        string vBodyOnly = "";
-        string vTrimAddersFlag = "0";
 
-        double vHandWheelPrice = 0.0;
-        double vASPrice = 0.0;
-        double vVpPrice = 0.0;
-        double vPtprice = 0.0;
-        double vLsPrice = 0.0;
-        double vALprice = 0.0;
-        double vSVprice = 0.0;
-        double vIPprice = 0.0;
-        double DVprice = 0.0;
-        double VBprice = 0.0;
-        double JBprice = 0.0;
-        double CFprice = 0.0;
-        double ExpPrice = 0.0;
-        double OtherPrice = 0.0;
-        double addAccssryPrice = 0.0;     //accessory price
-        double MountingPrice = 0.0;       // lever mounting kit
-        double SpPrice = 0.0;
               
 
         //========================================================================================

@@ -277,6 +277,23 @@ namespace AlvoTor
 
         string vPriceRevNo ="0";
 
+        int vitmNo = 0, vAltNo = 0, vQty = 0;
+        int vTC = 0, vPC = 0, vLNP = 0, vEXP = 0, vADDONs = 0, vOthrAccess = 0, vVB = 0, vDV = 0;
+        double vBodyPrice = 0, vActuatrPrice = 0, vTotalItemPrice = 0, vListPrice = 0;
+
+        OleDbConnection con;
+        string vQcatgry = "";
+        string FactorVar = "";
+        double BodypriceFactr = 1, CatridgpriceFactr = 1, TrimpriceFactr = 1, ActpriceFactr = 1, AccssrypriceFactr = 1;
+        string vActSize = "", vActSeries = "";
+        double vRatedTravel = 0;
+        string vValveCatgry = "";
+        int vLimitStop = 0;
+        string vEXPSelection = "", vREDselection = "", vCatridgeConstruction = "", vBodyMtrl = "", vTempUnit = "";
+        string vEndConParent = "", vEndConChild = "", vtempactatorstring = "", vValveSeriesFull = "";
+        int vpQty = 0;
+        string JBmake = "", JBmodel = "", vbAirset = "";
+
         private System.ComponentModel.IContainer components = null;
 
         public PricingUpdateForm()
