@@ -465,17 +465,17 @@ namespace AlvoTor
                                 Excel.Range range1 = worksheet.Range["A28"];
                                 range1.Select();
                                 range1.Cells.FormulaR1C1 = SigningAuthorityDesignation != null ? SigningAuthorityDesignation : "";
-                                Excel.Range range2 = worksheet.Range["J28"];
-                                range2.Select();
-                                range2.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
+                                Excel.Range range2b = worksheet.Range["J28"];
+                                range2b.Select();
+                                range2b.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
 
                                 // Region "A" blanks the CC label cells at A30:B30, because no
                                 // regional office block is printed for it.
                                 if (regionCode.ToUpper() == "A")
                                 {
-                                    Excel.Range range3 = worksheet.Range["A30"];
-                                    range3.Select();
-                                    range3.Cells.FormulaR1C1 = " ";
+                                    Excel.Range range3b = worksheet.Range["A30"];
+                                    range3b.Select();
+                                    range3b.Cells.FormulaR1C1 = " ";
                                     Excel.Range range4 = worksheet.Range["B30"];
                                     range4.Select();
                                     range4.Cells.FormulaR1C1 = " ";
@@ -492,9 +492,9 @@ namespace AlvoTor
                                 Excel.Range range1 = worksheet.Range["A29"];
                                 range1.Select();
                                 range1.Cells.FormulaR1C1 = SigningAuthorityDesignation != null ? SigningAuthorityDesignation : "";
-                                Excel.Range range2 = worksheet.Range["J29"];
-                                range2.Select();
-                                range2.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
+                                Excel.Range range2b = worksheet.Range["J29"];
+                                range2b.Select();
+                                range2b.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
 
                                 if (regionCode.ToUpper() != "A")
                                 {
@@ -517,9 +517,9 @@ namespace AlvoTor
 
                                 // In the shifted layout, the template's contents at A34:B34 are
                                 // blanked with spaces.
-                                Excel.Range range3 = worksheet.Range["A34"];
-                                range3.Select();
-                                range3.Cells.FormulaR1C1 = " ";
+                                Excel.Range range3b = worksheet.Range["A34"];
+                                range3b.Select();
+                                range3b.Cells.FormulaR1C1 = " ";
                                 Excel.Range range4 = worksheet.Range["B34"];
                                 range4.Select();
                                 range4.Cells.FormulaR1C1 = " ";

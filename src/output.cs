@@ -17,6 +17,138 @@ namespace AlvoTor
 {
     public partial class output : Form
     {
+        ClassBase objBase;
+        ClassGeneral objGeneral;
+
+        // Commercial terms (GetFrmCommertialTable) and the term texts built from them.
+        string vPriceRevNo = "", vComPriceBase = "", vComchkAdvance = "", vcomAdvnceClause = "", vStrCurrency = "", vDespatchMode = "";
+        string vcomAdvncePercent = "", vComchkABG = "", vcomChkDelWithMtrl = "", vComDelClause = "", vComWithMtrlPercent = "";
+        string vComChkPenality = "", vPenalityAftrDays = "", vPenalityInterest = "", vComMaxDueDays = "", vcomChkRetension = "";
+        string vcomRetensionPercent = "", vComCHKPBG = "", vcomPBGPercent = "", vComPackngPercent = "", vComFreightType = "";
+        string vComInsuranceType = "", vComExiseDutyPercnt = "", vComtaxType = "", vComConcessionForm = "", vComSaleTaxPercnt = "";
+        string vComSurchargePernct = "", vComDeliveryWksFrm = "", vComDeliveryWksTo = "", vComLiquidatdDamage = "", vComLDLower = "";
+        string vComLDupper = "", vComChkDespatchGuarantee = "", vComChkCommissionGuarantee = "", vComDesptchGuarntee = "";
+        string vComCommissionGuarntee = "", vComValidity = "";
+        int vComDOCapproval;
+        string vPriceBaseTerm = "", vAdvnceTerm = "", vPaymntTerm = "", vRetensionTerm = "", vPBGTerm = "", vBankTerm1 = "", vBankTerm2 = "";
+        string vPackngTerm = "", vFreightTerm = "", vDespatchTerm1 = "", vDespatchTerm2 = "", vTaxStartTerm = "", vTaxExcisedutyTerm = "";
+        string vSaleTaxTerm = "", vSurchargeTerm = "", vOctroiTerm1 = "", vOctroiTerm2 = "", vCSTterm = "", vTaxEndTerm = "";
+        string vDeliveryTerm1 = "", vDeliveryTerm2a = "", vDeliveryTerm2b = "", vDeliveryTerm2c = "", vDeliveryTerm2d = "";
+        string vLiquidDamageTerm = "", vLiquidDamageTerm1 = "", vLiquidDamageTerm2 = "", vLiquidDamageTerm3 = "", vLiquidDamageTerm4 = "";
+        string vLiquidDamageTerm5 = "", vInsuranceTerm = "", vValidityTerm = "";
+        string Qcatgry = "";
+
+        // Spec sheet line sizes.
+        string vInletLineSizeValue = "", vInletLineSizeUnit = "", vInletSchValue = "", vOutLetLineSizeValue = "", vOutletLineSizeUnit = "", vOutletSchValue = "";
+
+        // Price estimation.
+        int qtnRowcount, vpriceFlag;
+        string qtnNumbr = "", cShortName = "", CustFullname = "", CustIdentifier = "", SignAuthName = "", SignAuthDesignation = "";
+        string projectName = "", PriceID = "", generatedPDF = "", PriceEnqRef = "";
+
+        // Cover letter and quality plan (GetFrmQtnTable).
+        string customerName = "", custaddr1 = "", custaddr2 = "", custadr3 = "", CustCity = "", CustState = "", CustPin = "";
+        string ContactPerson = "", contactDesig = "", vProjName = "", enqRef = "", enqDate = "", vQtnType = "", vQplan = "";
+        string regionCode = "", RegnAdr1 = "", RegnAdr2 = "", RegPhone = "", RegnFax = "", RegnMail = "", vRegContactPersn = "", vRegContactNo = "";
+        string SigningAuthorityName = "", SigningAuthorityName2 = "", SigningAuthorityDesignation = "", SigningAuthorityDesignation2 = "";
+
+        public output()
+        {
+            InitializeComponent();
+            objBase = new ClassBase();
+            objGeneral = new ClassGeneral();
+        }
+
+        /// <summary>
+        /// Loads the customer, enquiry, signatory and regional office fields of the quotation
+        /// afresh on every call, since the cover letter adds to some of them in place.
+        /// </summary>
+        private void GetFrmQtnTable(string qtn)
+        {
+            customerName = ""; custaddr1 = ""; custaddr2 = ""; custadr3 = ""; CustCity = ""; CustState = ""; CustPin = "";
+            ContactPerson = ""; contactDesig = ""; vProjName = ""; enqRef = ""; enqDate = ""; vQtnType = ""; vQplan = ""; Qcatgry = "";
+            regionCode = ""; RegnAdr1 = ""; RegnAdr2 = ""; RegPhone = ""; RegnFax = ""; RegnMail = ""; vRegContactPersn = ""; vRegContactNo = "";
+            SigningAuthorityName = ""; SigningAuthorityName2 = ""; SigningAuthorityDesignation = ""; SigningAuthorityDesignation2 = "";
+            System.Data.DataTable dtQtn = objBase.myDataTable("select * from QUOTATION_GRG,Customer_Mst where Customer_Mst.CMF_CUST_CD=QUOTATION_GRG.CUSTID and QTNNO='" + (qtn ?? "").Replace("'", "''") + "'");
+            if (dtQtn.Rows.Count > 0)
+            {
+                System.Data.DataRow row = dtQtn.Rows[0];
+                customerName = row["CMF_CUST_NAME"].ToString();
+                custaddr1 = row["CMF_CUST_ADD1"].ToString();
+                custaddr2 = row["CMF_CUST_ADD2"].ToString();
+                custadr3 = row["CMF_CUST_ADD3"].ToString();
+                CustCity = row["CMF_CUST_CITY"].ToString();
+                CustState = row["CMF_CUST_STATE"].ToString();
+                CustPin = row["CMF_CUST_PINCODE"].ToString();
+                ContactPerson = row["CONTACT_PERSON"].ToString();
+                contactDesig = row["CONTACT_DESIG"].ToString();
+                vProjName = row["PROJECT"].ToString();
+                enqRef = row["ENQ_REF"].ToString();
+                if (row["ENQREF_DT"].ToString() != "")
+                {
+                    enqDate = Convert.ToDateTime(row["ENQREF_DT"].ToString()).ToString("dd/MM/yyyy");
+                }
+                vQtnType = row["QTYPE"].ToString();
+                vQplan = row["QPLAN"].ToString();
+                Qcatgry = row["QCATEGORY"].ToString();
+                regionCode = row["QREGION"].ToString();
+                SigningAuthorityName = row["SIGN_AUTH_NAME"].ToString();
+                SigningAuthorityDesignation = row["SIGN_AUTH_DESG"].ToString();
+                SigningAuthorityName2 = row["SIGN_AUTH_NAME2"].ToString();
+                SigningAuthorityDesignation2 = row["SIGN_AUTH_DESG2"].ToString();
+                System.Data.DataTable dtRegn = objBase.myDataTable("select * from REGION_MST where REGN_CODE='" + regionCode.Replace("'", "''") + "'");
+                if (dtRegn.Rows.Count > 0)
+                {
+                    RegnAdr1 = dtRegn.Rows[0]["REGN_ADD1"].ToString();
+                    RegnAdr2 = dtRegn.Rows[0]["REGN_ADD2"].ToString();
+                    RegPhone = dtRegn.Rows[0]["REGN_PHONE"].ToString();
+                    RegnFax = dtRegn.Rows[0]["REGN_FAX"].ToString();
+                    RegnMail = dtRegn.Rows[0]["REGN_EMAIL"].ToString();
+                    vRegContactPersn = dtRegn.Rows[0]["REGN_CONTACT_PERSON"].ToString();
+                    vRegContactNo = dtRegn.Rows[0]["REGN_CONTACT_NO"].ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The enquiry reference the quality plans print, "ref dtd dd/MM/yyyy" as the price
+        /// estimation makes it.
+        /// </summary>
+        private void GetQPEnqRef()
+        {
+            PriceEnqRef = enqRef;
+            if (enqRef != "" && enqDate != "")
+            {
+                PriceEnqRef = PriceEnqRef + " dtd " + enqDate;
+            }
+        }
+
+        private void GetQP_L1Report()
+        {
+            GetQPEnqRef();
+            if (Qcatgry.ToLower() == "d")
+            {
+                GetDomesticL1Report();
+            }
+            else
+            {
+                GetExportL1Report();
+            }
+        }
+
+        private void GetQP_L2Report()
+        {
+            GetQPEnqRef();
+            if (Qcatgry.ToLower() == "d")
+            {
+                GetfrmDomesticL2Report();
+            }
+            else
+            {
+                GetExportL2Report();
+            }
+        }
+
         private void GetDomesticL1Report()
         {
             try
