@@ -45,7 +45,7 @@ namespace AlvoTor
             }
 
             string filename = "";
-            string excelpath = "C:\\\\AlvoTor";
+            string excelpath = GlobalClass.reportPath + "AlvoTor";
 
             // Everything below depends on the quotation number's trailing characters. A number
             // shorter than four characters (six when it does not start with "MIL") makes Substring

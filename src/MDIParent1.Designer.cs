@@ -19,6 +19,7 @@ namespace AlvoTor
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outputsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblQuotation = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip.SuspendLayout();
@@ -28,7 +29,8 @@ namespace AlvoTor
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenu});
+            this.fileMenu,
+            this.outputsToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -52,6 +54,12 @@ namespace AlvoTor
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // outputsToolStripMenuItem
+            // 
+            this.outputsToolStripMenuItem.Name = "outputsToolStripMenuItem";
+            this.outputsToolStripMenuItem.Text = "&Outputs";
+            this.outputsToolStripMenuItem.Click += new System.EventHandler(this.outputsToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -87,6 +95,7 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outputsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

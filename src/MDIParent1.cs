@@ -60,6 +60,24 @@ namespace AlvoTor
             }
         }
 
+        /// <summary>
+        /// The outputs (spec sheets, price estimation, cover letter, quality plan, check list) of
+        /// the current quotation, which the form's Load picks.
+        /// </summary>
+        private void outputsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                output frmOutput = new output();
+                frmOutput.MdiParent = this;
+                frmOutput.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

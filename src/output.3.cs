@@ -72,15 +72,15 @@ namespace AlvoTor
 
                 DialogResult ret = DialogResult.Yes;
                 object misValue = System.Reflection.Missing.Value;
-                if (!Directory.Exists(@"C:\AlvoTor"))
-                    Directory.CreateDirectory(@"C:\AlvoTor");
+                if (!Directory.Exists(GlobalClass.reportPath + "AlvoTor"))
+                    Directory.CreateDirectory(GlobalClass.reportPath + "AlvoTor");
 
                 // The folder is named after the last four characters of the quotation number; for
                 // example, "QTN/A/0157" gives "0157". A quotation number shorter than four
                 // characters throws and ends in the outer catch.
                 string foldername = cmbQuotationNo.Text.Substring(cmbQuotationNo.Text.Length - 4, 4);
-                if (!Directory.Exists(@"C:\AlvoTor\" + foldername))
-                    Directory.CreateDirectory(@"C:\AlvoTor\" + foldername);
+                if (!Directory.Exists(GlobalClass.reportPath + @"AlvoTor\" + foldername))
+                    Directory.CreateDirectory(GlobalClass.reportPath + @"AlvoTor\" + foldername);
 
                 string savefilename = cmbQuotationNo.Text.Substring(cmbQuotationNo.Text.Length - 4, 4) + "-SPEC";
                 int sucCount = 0;
@@ -95,7 +95,7 @@ namespace AlvoTor
                     savefilename = cmbQuotationNo.Text.Substring(cmbQuotationNo.Text.Length - 4, 4) + "-SPEC-a" + lvItems.CheckedItems[chkRow].Text.Substring(5) + "-" + lvItems.CheckedItems[chkRow].Text.Substring(0, 4);
                     // An existing PDF is replaced only if the user answers Yes; otherwise that
                     // item is skipped and not counted in sucCount.
-                    if (File.Exists(@"C:\AlvoTor\" + foldername + "\\" + savefilename + ".pdf"))
+                    if (File.Exists(GlobalClass.reportPath + @"AlvoTor\" + foldername + "\\" + savefilename + ".pdf"))
                     {
                         ret = MessageBox.Show(savefilename + ".pdf" + " Already Exists." + @"Do you want To Replace it", "Ixralin", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     }
@@ -2053,11 +2053,11 @@ namespace AlvoTor
                             xlWorkBook.PrintOut(misValue, misValue, misValue, false, pkInstalledPrinters, true, false, GlobalClass.reportPath + @"Temp\" + savefilename + ".ps");
 
                         string gs = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\GPLGS" + "\\gswin32c";
-                        string exportFiledirr = @"""C:\AlvoTor\" + foldername + "\\" + savefilename + ".pdf" + @"""";
+                        string exportFiledirr = "\"" + GlobalClass.reportPath + @"AlvoTor\" + foldername + "\\" + savefilename + ".pdf" + @"""";
                         string sourceFiledirr = @"""" + GlobalClass.reportPath + @"Temp\" + savefilename + @".ps" + @"""";
                         // Example command: "<ProgramFiles>\GPLGS\gswin32c" -q -dNOPAUSE
                         // -sDEVICE=pdfwrite
-                        // -sOutputFile="C:\AlvoTor\0157\0157-SPEC-a3-0012.pdf"
+                        // -sOutputFile="<reportPath>AlvoTor\0157\0157-SPEC-a3-0012.pdf"
                         // -f"<reportPath>Temp\0157-SPEC-a3-0012.ps". The paths are quoted because
                         // the program folder contains spaces.
                         string Totalsting = @"""" + gs + @"""" + " -q -dNOPAUSE -sDEVICE=pdfwrite -sOutputFile=" + exportFiledirr + " -f" + sourceFiledirr;
@@ -2097,7 +2097,7 @@ namespace AlvoTor
                 // run in the catch, and this message is not shown.
                 if (sucCount > 0)
                 {
-                    MessageBox.Show(sucCount.ToString() + " Items Saved in " + @"C:\AlvoTor\" + foldername, "Ixralin", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(sucCount.ToString() + " Items Saved in " + GlobalClass.reportPath + @"AlvoTor\" + foldername, "Ixralin", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)

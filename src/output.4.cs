@@ -157,10 +157,10 @@ namespace AlvoTor
             {
                 if (cmbQuotationNo.Text != "")
                 {
-                    GlobalClass.qtnoPrice = cmbQuotationNo.Text;
+                    GlobalClass.qtnoDocuments = cmbQuotationNo.Text;
                     CheckListForm chk = new CheckListForm();
                     // Closes an existing checklist form first so only one stays open. The new form
-                    // reads GlobalClass.qtnoPrice, which is set just above.
+                    // reads GlobalClass.qtnoDocuments, which is set just above.
                     foreach (Form frm in Application.OpenForms)
                     {
                         if (frm.ToString() == chk.ToString())
@@ -229,9 +229,7 @@ namespace AlvoTor
                     }
 
                     string name = "";
-                    // As a verbatim string this holds a doubled backslash, "C:\\AlvoTor".
-                    // Windows path handling accepts that as one separator.
-                    string destinationPath = @"C:\\AlvoTor";
+                    string destinationPath = GlobalClass.reportPath + "AlvoTor";
                     if (qno != "")
                     {
                         string revId = string.Empty;

@@ -177,9 +177,7 @@ namespace AlvoTor
                         }
                     }
                     String FNm = "";
-                    // This verbatim-less literal holds a doubled backslash, so the root becomes
-                    // "C:\\AlvoTor". Windows normally accepts the repeated separator.
-                    string path = "C:\\\\AlvoTor";
+                    string path = GlobalClass.reportPath + "AlvoTor";
                     string QuotationNo2 = string.Empty;
                     if (cmbQuotationNo.Text.StartsWith("MIL"))
                     {
@@ -340,7 +338,7 @@ namespace AlvoTor
                         }
                     }
                     String FNm = "";
-                    string path = "C:\\\\AlvoTor";
+                    string path = GlobalClass.reportPath + "AlvoTor";
                     string QuotationNo2 = string.Empty;
                     if (cmbQuotationNo.Text.StartsWith("MIL"))
                     {
@@ -468,7 +466,7 @@ namespace AlvoTor
                         }
                     }
                     String FNm = "";
-                    string path = "C:\\\\AlvoTor";
+                    string path = GlobalClass.reportPath + "AlvoTor";
                     string QuotationNo2 = string.Empty; if (cmbQuotationNo.Text.StartsWith("MIL"))
                     {
                         QuotationNo2 = "12";
@@ -590,7 +588,7 @@ namespace AlvoTor
                         }
                     }
                     String FNm = "";
-                    string path = "C:\\\\AlvoTor";
+                    string path = GlobalClass.reportPath + "AlvoTor";
                     string QuotationNo2 = string.Empty;
                     if (cmbQuotationNo.Text.StartsWith("MIL"))
                     {

@@ -146,7 +146,7 @@ namespace AlvoTor
                                 string tempInv;
                                 string qtnrev;
                                 qtnrev = string.Empty;
-                                generatedPDF = "C:\\\\AlvoTor";
+                                generatedPDF = GlobalClass.reportPath + "AlvoTor";
 
                                 // Numbers starting with "MIL" always use revision "12". Others
                                 // take two characters starting six from the end. For example, a
