@@ -17,6 +17,7 @@ namespace AlvoTor
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.pricingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.outputsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -30,7 +31,8 @@ namespace AlvoTor
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
-            this.outputsToolStripMenuItem});
+            this.outputsToolStripMenuItem,
+            this.pricingToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -60,6 +62,12 @@ namespace AlvoTor
             this.outputsToolStripMenuItem.Name = "outputsToolStripMenuItem";
             this.outputsToolStripMenuItem.Text = "&Outputs";
             this.outputsToolStripMenuItem.Click += new System.EventHandler(this.outputsToolStripMenuItem_Click);
+            // 
+            // pricingToolStripMenuItem
+            // 
+            this.pricingToolStripMenuItem.Name = "pricingToolStripMenuItem";
+            this.pricingToolStripMenuItem.Text = "&Pricing";
+            this.pricingToolStripMenuItem.Click += new System.EventHandler(this.pricingToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -96,6 +104,7 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem outputsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pricingToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

@@ -78,6 +78,21 @@ namespace AlvoTor
             }
         }
 
+        /// <summary>Pricing of the current quotation (File > Choose Quotation...).</summary>
+        private void pricingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                PricingUpdateForm f = new PricingUpdateForm();
+                f.MdiParent = Application.OpenForms["MDIParent1"];
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

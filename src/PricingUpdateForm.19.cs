@@ -125,7 +125,7 @@ namespace AlvoTor
 							string vQtnRev = "";
 							
 							if (vRecordCnt == 1) {
-								string vMainPath = "C:\\\\AlvoTor";
+								string vMainPath = GlobalClass.reportPath + "AlvoTor";
 								
 								string vSubPath = string.Empty;
 								if (vQuotNo.StartsWith("MIL")) {
