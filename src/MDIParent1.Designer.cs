@@ -21,6 +21,10 @@ namespace AlvoTor
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mastersMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.customerMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outputsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.outputsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pricingMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.pricingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.deletionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.specTransferToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -40,6 +44,8 @@ namespace AlvoTor
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
             this.mastersMenu,
+            this.outputsMenu,
+            this.pricingMenu,
             this.toolsMenu});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -77,6 +83,32 @@ namespace AlvoTor
             this.customerMasterToolStripMenuItem.Name = "customerMasterToolStripMenuItem";
             this.customerMasterToolStripMenuItem.Text = "&Customer Master";
             this.customerMasterToolStripMenuItem.Click += new System.EventHandler(this.customerMasterToolStripMenuItem_Click);
+            // 
+            // outputsMenu
+            // 
+            this.outputsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.outputsToolStripMenuItem});
+            this.outputsMenu.Name = "outputsMenu";
+            this.outputsMenu.Text = "&Outputs";
+            // 
+            // outputsToolStripMenuItem
+            // 
+            this.outputsToolStripMenuItem.Name = "outputsToolStripMenuItem";
+            this.outputsToolStripMenuItem.Text = "&Outputs";
+            this.outputsToolStripMenuItem.Click += new System.EventHandler(this.outputsToolStripMenuItem_Click);
+            // 
+            // pricingMenu
+            // 
+            this.pricingMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pricingToolStripMenuItem});
+            this.pricingMenu.Name = "pricingMenu";
+            this.pricingMenu.Text = "&Pricing";
+            // 
+            // pricingToolStripMenuItem
+            // 
+            this.pricingToolStripMenuItem.Name = "pricingToolStripMenuItem";
+            this.pricingToolStripMenuItem.Text = "&Pricing";
+            this.pricingToolStripMenuItem.Click += new System.EventHandler(this.pricingToolStripMenuItem_Click);
             // 
             // toolsMenu
             // 
@@ -169,6 +201,10 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mastersMenu;
         private System.Windows.Forms.ToolStripMenuItem customerMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outputsMenu;
+        private System.Windows.Forms.ToolStripMenuItem outputsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pricingMenu;
+        private System.Windows.Forms.ToolStripMenuItem pricingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsMenu;
         private System.Windows.Forms.ToolStripMenuItem deletionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem specTransferToolStripMenuItem;

@@ -82,6 +82,16 @@ namespace AlvoTor
             ShowChild(() => new CustomerMaster());
         }
 
+        private void outputsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new output());
+        }
+
+        private void pricingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new PricingUpdateForm());
+        }
+
         private void deletionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowChild(() => new Deletion());

@@ -157,10 +157,10 @@ namespace AlvoTor
             {
                 if (cmbQuotationNo.Text != "")
                 {
-                    GlobalClass.qtnoPrice = cmbQuotationNo.Text;
+                    GlobalClass.qtnoDocuments = cmbQuotationNo.Text;
                     CheckListForm chk = new CheckListForm();
                     // Closes an existing checklist form first so only one stays open. The new form
-                    // reads GlobalClass.qtnoPrice, which is set just above.
+                    // reads GlobalClass.qtnoDocuments, which is set just above.
                     foreach (Form frm in Application.OpenForms)
                     {
                         if (frm.ToString() == chk.ToString())
@@ -229,9 +229,7 @@ namespace AlvoTor
                     }
 
                     string name = "";
-                    // As a verbatim string this holds a doubled backslash, "C:\\AlvoTor".
-                    // Windows path handling accepts that as one separator.
-                    string destinationPath = @"C:\\AlvoTor";
+                    string destinationPath = GlobalClass.reportPath + "AlvoTor";
                     if (qno != "")
                     {
                         string revId = string.Empty;
@@ -465,17 +463,17 @@ namespace AlvoTor
                                 Excel.Range range1 = worksheet.Range["A28"];
                                 range1.Select();
                                 range1.Cells.FormulaR1C1 = SigningAuthorityDesignation != null ? SigningAuthorityDesignation : "";
-                                Excel.Range range2 = worksheet.Range["J28"];
-                                range2.Select();
-                                range2.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
+                                Excel.Range range2b = worksheet.Range["J28"];
+                                range2b.Select();
+                                range2b.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
 
                                 // Region "A" blanks the CC label cells at A30:B30, because no
                                 // regional office block is printed for it.
                                 if (regionCode.ToUpper() == "A")
                                 {
-                                    Excel.Range range3 = worksheet.Range["A30"];
-                                    range3.Select();
-                                    range3.Cells.FormulaR1C1 = " ";
+                                    Excel.Range range3b = worksheet.Range["A30"];
+                                    range3b.Select();
+                                    range3b.Cells.FormulaR1C1 = " ";
                                     Excel.Range range4 = worksheet.Range["B30"];
                                     range4.Select();
                                     range4.Cells.FormulaR1C1 = " ";
@@ -492,9 +490,9 @@ namespace AlvoTor
                                 Excel.Range range1 = worksheet.Range["A29"];
                                 range1.Select();
                                 range1.Cells.FormulaR1C1 = SigningAuthorityDesignation != null ? SigningAuthorityDesignation : "";
-                                Excel.Range range2 = worksheet.Range["J29"];
-                                range2.Select();
-                                range2.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
+                                Excel.Range range2b = worksheet.Range["J29"];
+                                range2b.Select();
+                                range2b.Cells.FormulaR1C1 = SigningAuthorityDesignation2 != null ? SigningAuthorityDesignation2 : "";
 
                                 if (regionCode.ToUpper() != "A")
                                 {
@@ -517,9 +515,9 @@ namespace AlvoTor
 
                                 // In the shifted layout, the template's contents at A34:B34 are
                                 // blanked with spaces.
-                                Excel.Range range3 = worksheet.Range["A34"];
-                                range3.Select();
-                                range3.Cells.FormulaR1C1 = " ";
+                                Excel.Range range3b = worksheet.Range["A34"];
+                                range3b.Select();
+                                range3b.Cells.FormulaR1C1 = " ";
                                 Excel.Range range4 = worksheet.Range["B34"];
                                 range4.Select();
                                 range4.Cells.FormulaR1C1 = " ";

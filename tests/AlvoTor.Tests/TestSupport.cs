@@ -20,7 +20,7 @@ namespace AlvoTor.Tests
             Sqlite(path, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
             GlobalClass.conGlobal = "Provider=SQLOLEDB;Data Source=" + path + ";";
             // The report folder that the build copies beside the tests.
-            GlobalClass.reportPath = AppDomain.CurrentDomain.BaseDirectory + "bin\\";
+            GlobalClass.reportPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin") + "\\";
             return path;
         }
 
