@@ -9,15 +9,6 @@ namespace AlvoTor
 {
     public partial class ActuatorForm : Form
     {
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal; null becomes
-        /// an empty literal. Numeric values are put into the SQL text without this.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         #region SupplyPressure Calculation
 
         /// <summary>

@@ -511,7 +511,7 @@ namespace AlvoTor
            }
            else
            {
-               this.txtSize.Text = "case 5";
+               this.txtSize.Text = "Case 5";
                this.txtRatedLevel.Text = "";
                this.txtSupplyPre.Text = "";
                this.txtShutPressure.Text = "";
@@ -733,12 +733,217 @@ namespace AlvoTor
          }
 
        //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+           //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
-         private static string SqlText(string value)
-         {
-             // Doubles each single quote so the value can sit inside a quoted SQL literal. For
-             // example, a'b becomes a''b. Null becomes an empty string.
-             return value == null ? "" : value.Replace("'", "''");
-         }
+        public void ActuatorForV780()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           string strsql = "";
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
+           {
+               if (this.cmbActuatrAction.Text != "")
+               {
+                   strsql = "select top 1 * from V780_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+               }
+           }
+           else
+           {
+               strsql = "select top 1 * from V780_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+           }
+
+           dt = objBase.myDataTable(strsql);
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
+               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+               this.txtShutPressure.Text = p.ToString();
+           }
+           else
+           {
+               this.txtSize.Text = "";
+               this.txtRatedLevel.Text = "";
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+               this.txtShutPressure.Text = "";
+           }
+       }
+
+       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+
+        public void ActuatorForV810()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           string strsql = "";
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
+           {
+               if (this.cmbActuatrAction.Text != "")
+               {
+                   strsql = "select top 1 * from V810_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+               }
+           }
+           else
+           {
+               strsql = "select top 1 * from V810_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+           }
+
+           dt = objBase.myDataTable(strsql);
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
+               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+               this.txtShutPressure.Text = p.ToString();
+           }
+           else
+           {
+               this.txtSize.Text = "";
+               this.txtRatedLevel.Text = "";
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+               this.txtShutPressure.Text = "";
+           }
+       }
+
+       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+
+        public void ActuatorForV41M()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           string strsql = "";
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
+           {
+               if (this.cmbActuatrAction.Text != "")
+               {
+                   strsql = "select top 1 * from V41M_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+               }
+           }
+           else
+           {
+               strsql = "select top 1 * from V41M_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+           }
+
+           dt = objBase.myDataTable(strsql);
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
+               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+               this.txtShutPressure.Text = p.ToString();
+           }
+           else
+           {
+               this.txtSize.Text = "";
+               this.txtRatedLevel.Text = "";
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+               this.txtShutPressure.Text = "";
+           }
+       }
+
+       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+
+        public void ActuatorForV412()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           string strsql = "";
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
+           {
+               if (this.cmbActuatrAction.Text != "")
+               {
+                   strsql = "select top 1 * from V412_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+               }
+           }
+           else
+           {
+               strsql = "select top 1 * from V412_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+           }
+
+           dt = objBase.myDataTable(strsql);
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
+               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+               this.txtShutPressure.Text = p.ToString();
+           }
+           else
+           {
+               this.txtSize.Text = "";
+               this.txtRatedLevel.Text = "";
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+               this.txtShutPressure.Text = "";
+           }
+       }
+
+       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+
+        public void ActuatorForV910()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           string strsql = "";
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
+           {
+               if (this.cmbActuatrAction.Text != "")
+               {
+                   strsql = "select top 1 * from V910_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+               }
+           }
+           else
+           {
+               strsql = "select top 1 * from V910_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
+           }
+
+           dt = objBase.myDataTable(strsql);
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
+               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+               this.txtShutPressure.Text = p.ToString();
+           }
+           else
+           {
+               this.txtSize.Text = "";
+               this.txtRatedLevel.Text = "";
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+               this.txtShutPressure.Text = "";
+           }
+       }
+
+       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
+
+        /// <summary>
+        /// Rolling diaphragm (series 29000): the stroke (22 or 25 mm) and the shut-off are set by
+        /// the caller; the spring range and the supply pressure, in psi, come from V290_MST.
+        /// </summary>
+        public void GetActuatorFor29000()
+       {
+           double dblPressure = 0; System.Data.DataTable dt;
+           dblPressure = PressureConvrssion("bar");
+           dt = objBase.myDataTable("select top 1 * from V290_MST where VALVE_SIZE= " + size + " and STROKE= " + vStroke + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by SHUTOFF,SUPPLY ");
+           if (dt.Rows.Count > 0)
+           {
+               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
+               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
+           }
+           else
+           {
+               this.txtSpringRange.Text = "";
+               this.txtSupplyPre.Text = "";
+           }
+       }
     }
 }

@@ -37,13 +37,14 @@ namespace AlvoTor
             switch (step)
             {
                 case "DEFAULTS": return new DefaultsForm(this);
+                case "ACTUATOR": return new ActuatorForm(this);
             }
             return null;
         }
 
         private bool HasForm(string step)
         {
-            return step == "DEFAULTS";
+            return step == "DEFAULTS" || step == "ACTUATOR";
         }
 
         /// <summary>
