@@ -135,5 +135,172 @@ namespace AlvoTor.Tests
             Assert.Equal("Stayput", T(f, "cmbFailPosition"));
             Ui.CloseAll();
         }
+
+        [Fact]
+        public void EachChoiceFillsItsListAndTheDependentFieldsFollow()
+        {
+            Data("V100",
+                "insert into ACTUATOR_LST(ACT_TYPE, ACT_SERIES, VOLTANK_CAPACITY, VOLTANK_MOUNTING, CURRENT_TYPE) values('Pneumatic Piston Cylinder', 'PC', '20L', 'Yoke Mounted', 'AC'), ('', '', '80L', 'Floor Mounted', 'DC');" +
+                "insert into ACTUATOR_LST(ACT_SIZE, STROKE, SUPPLY_PRE, HW_MODEL) values('13', 0.75, 40, 'HW-13A'), ('13', 1.5, 40, 'HW-13B');");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrAction", "Air to Open");
+            Assert.Equal("Close", T(f, "cmbFailPosition"));
+            Assert.Equal("37", T(f, "cmbSeries")); // V100 with leakage IV, though the list gives 38
+            Ui.Text(f, "txtSize", "13");
+            Ui.Text(f, "txtRatedLevel", "1");
+            Ui.Text(f, "txtSupplyPre", "35");
+            Pick(f, "cmbHandWheel", "Yes");
+            Assert.Equal("HW-13B", T(f, "cmbHWmodel"));
+            Pick(f, "cmbActuatrType", "Rolling Diaphragm");
+            Assert.Equal("29", T(f, "cmbSeries"));
+            Assert.Equal("8 mm O.D", T(f, "cmbTubingSize"));
+            Pick(f, "cmbActuatrType", "Pneumatic Piston Cylinder");
+            Assert.Equal("Yes", T(f, "cmbVoltankYesNo"));
+            Assert.Equal("Yoke Mounted", T(f, "cmbTankMounting"));
+            Pick(f, "cmbTankCapacity", "80L");
+            Assert.Equal("Floor Mounted", T(f, "cmbTankMounting"));
+            Pick(f, "cmbActuatrType", "Electrical");
+            Assert.Equal("3 F", T(f, "cmbVoltage1"));
+            Assert.Equal("415", T(f, "txtVoltage2"));
+            Pick(f, "cmbVoltage2", "DC");
+            Assert.Equal("1 F", T(f, "cmbVoltage1"));
+            Assert.Equal("", T(f, "txtVoltage1Hz"));
+            Assert.Empty(Ui.Messages);
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void AutoModeTakesTheWeakestSpringTheSupplyAllowsInTheSmallestSize()
+        {
+            Data("V100",
+                "update DEFAULT_GRG set SEAT_LEAKAGE = 'VI';" +
+                "insert into ORIFICE_LST values('V100', 0, 600, 1, 4, 0, 100, 'Contoured', '1', 1, 1);" +
+                "insert into ACTTRAVEL_LST values('V100', 2, 0, 600, 0, 100, 'Contoured', 0.75);" +
+                "insert into ACTSPRING_LST values('11', 0.75, 3, 15), ('11', 0.75, 6, 30), ('13', 0.75, 3, 15), ('13', 0.75, 6, 20), ('13', 0.75, 6, 30);");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrAction", "Air to Open");
+            Assert.Equal("38", T(f, "cmbSeries"));
+            Ui.Get<RadioButton>(f, "rdbAutoSelection").Checked = true;
+            Ui.Call(f, "btnCalculation_Click");
+            // Thrust 22/7 x 1^2 / 4 x 145.04 psi + 50 x 22/7 x 1 (class VI) + 100 = 371.1: size 11
+            // needs a spring from 4.55, and 6-30 needs a supply of 35, within the default 60.
+            Assert.Equal("371.1", T(f, "txtThrustCalculatd"));
+            Assert.Equal("60", T(f, "txtMaxAllowable"));
+            Assert.Equal("11", T(f, "txtSize"));
+            Assert.Equal("6 - 30", T(f, "txtSpringRange"));
+            Assert.Equal("35", T(f, "txtSupplyPre"));
+            Assert.Equal("489", T(f, "txtMaxThrust"));
+            // Within 30, no spring of size 11 fits; size 13 needs one from 3.22: 6-20 with 25.
+            Ui.Text(f, "txtMaxAllowable", "30");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("13", T(f, "txtSize"));
+            Assert.Equal("6 - 20", T(f, "txtSpringRange"));
+            Assert.Equal("25", T(f, "txtSupplyPre"));
+            Assert.Empty(Ui.Messages);
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void ReferTableCategoryLookupHitAndMiss()
+        {
+            Data("V780", "insert into V780_MST values(2, 'Air to Close', 50, 15, 18, 1.5, '10-40', 45), (2, 'Air to Close', 50, 12, 15, 1.5, '6-30', 35), (2, 'Air to Close', 30, 20, 11, 1.5, '6-30', 35);");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrAction", "Air to Close");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("15|1.5|6-30|35|10", string.Join("|", T(f, "txtSize"), T(f, "txtRatedLevel"), T(f, "txtSpringRange"), T(f, "txtSupplyPre"), T(f, "txtShutPressure")));
+            TestDb.Sqlite(db, "update V780_MST set SHUTOFF = 9;");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("||||", string.Join("|", T(f, "txtSize"), T(f, "txtRatedLevel"), T(f, "txtSpringRange"), T(f, "txtSupplyPre"), T(f, "txtShutPressure")));
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void RollingDiaphragmTakesTheStrokeOfItsAction()
+        {
+            Data("V290", "insert into V290_MST values(2, 22, 50, 15, '15-30', 35), (2, 25, 50, 15, '18-35', 40);");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrAction", "Air to Close");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("25|mm|18-35|40|10", string.Join("|", T(f, "txtRatedLevel"), T(f, "lblunitStroke"), T(f, "txtSpringRange"), T(f, "txtSupplyPre"), T(f, "txtShutPressure")));
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void ManualModeTakesTheStrokeAndSavesTheUsersValues()
+        {
+            Data("V100", "insert into ACTTRAVEL_LST values('V100', 2, 0, 600, 0, 100, 'Contoured', 0.75);");
+            ActuatorForm f = Open();
+            Ui.Get<RadioButton>(f, "rdbManual").Checked = true;
+            Pick(f, "cmbActuatrAction", "Air to Close");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("0.75", T(f, "txtRatedLevel"));
+            Assert.Equal("10", T(f, "txtShutPressure"));
+            Ui.Text(f, "txtSize", "15");
+            Ui.Text(f, "txtSpringRange", "3-15");
+            Ui.Text(f, "txtSupplyPre", "20");
+            Ui.Call(f, "btnSave_Click");
+            Assert.Equal("15|3-15|20.0|0.75|M", Row("select ACT_SIZE, SPRING_RANGE, SUPPLY_PRE, RATED_TRAVEL, CALC_MODE from ACTUATOR_GRG"));
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void AMissingRequiredValueIsRefused()
+        {
+            Data("V100", V100Rows);
+            ActuatorForm f = Open();
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("null", Ui.Get<ErrorProvider>(f, "errorProvider1").GetError(Ui.Get<Control>(f, "cmbActuatrAction")));
+            Assert.Equal("", T(f, "txtSize"));
+            Ui.Call(f, "btnSave_Click");
+            Assert.False(f.IsDisposed);
+            Assert.Equal("0", Row("select count(*) from ACTUATOR_GRG"));
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void ResaveMarksTheDrawingStepOnlyWhenTheDataChanged()
+        {
+            Data("V100", V100Rows + SavedRow + "update EXPLORER_GRG set ACTUATOR = 1, DRAWING = 1;" +
+                "insert into RACTUATORDATA_GRG select * from ACTUATOR_GRG; update RACTUATORDATA_GRG set SPRING_RANGE = '3-15';" +
+                "insert into VALIDATION_GRG(ITEMID, FORMSTATUS, ActuatorFormvalues) values('" + Item + "', 0, '$37$13$Pneumatic Spring Diaphragm$$No$0.75');");
+            for (int run = 0; run < 2; run++)
+            {
+                ActuatorForm f = Open();
+                Ui.Call(f, "btnCalculation_Click");
+                Ui.Call(f, "btnSave_Click");
+                Assert.Empty(Ui.Messages);
+                Assert.True(f.IsDisposed);
+                Assert.Equal("1|" + (run == 0 ? "2" : "1"), Row("select ACTUATOR, DRAWING from EXPLORER_GRG"));
+                Assert.Equal("1", Row("select count(*) from ACTUATOR_GRG"));
+                // The drawing step takes the saved data as it stands.
+                TestDb.Sqlite(db, "update EXPLORER_GRG set DRAWING = 1; delete from RACTUATORDATA_GRG; insert into RACTUATORDATA_GRG select * from ACTUATOR_GRG;");
+                Ui.CloseAll();
+            }
+            Assert.Equal("1|$37$13$Pneumatic Spring Diaphragm$$No$0.75", Row("select FORMSTATUS, ActuatorFormvalues from VALIDATION_GRG where FORMSTATUS = 1"));
+        }
+
+        [Fact]
+        public void CertificationIsPickedFromItsListAndCloseLeavesWithoutSaving()
+        {
+            Data("V100");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrType", "Electrical");
+            Assert.True(Ui.Get<Button>(f, "btnCertificate").Enabled);
+            Ui.Call(f, "btnCertificate_Click");
+            DisplayDetails d = f.MdiParent.MdiChildren.OfType<DisplayDetails>().Single();
+            DataGridView grid = Ui.Get<DataGridView>(d, "dgvDetails");
+            Assert.Equal(2, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            string picked = grid.Rows[1].Cells[0].Value.ToString();
+            Ui.Call(d, "dgvDetails_CellDoubleClick", d, new DataGridViewCellEventArgs(0, 1));
+            Application.DoEvents();
+            Assert.Equal(picked, T(f, "txtCertification"));
+            GlobalClass.nextFlag = 1;
+            Ui.Call(f, "btnExit_Click");
+            Assert.True(f.IsDisposed);
+            Assert.Equal(0, GlobalClass.nextFlag);
+            Assert.Equal("0", Row("select count(*) from ACTUATOR_GRG"));
+            Ui.CloseAll();
+        }
     }
 }
