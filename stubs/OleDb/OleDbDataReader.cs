@@ -32,11 +32,20 @@ namespace System.Data.OleDb
             while (inner.Read())
             {
                 var row = new object[n];
-                for (int i = 0; i < n; i++) row[i] = inner.IsDBNull(i) ? DBNull.Value : Normalize(inner.GetValue(i));
+                for (int i = 0; i < n; i++) row[i] = inner.IsDBNull(i) ? DBNull.Value : Value(inner, i);
                 rows.Add(row);
             }
             for (int i = 0; i < n; i++) types[i] = ColumnType(i, inner.GetDataTypeName(i));
             recordsAffected = n > 0 ? -1 : inner.RecordsAffected;
+        }
+
+        // Mono.Data.Sqlite reads a REAL column as a float: the stored double is taken instead (a text
+        // value there, which GetDouble refuses, reads as the float's 0, as SQL Server's float takes '').
+        static object Value(SqliteDataReader inner, int i)
+        {
+            object v = inner.GetValue(i);
+            if (v is float) try { return inner.GetDouble(i); } catch (InvalidCastException) { }
+            return Normalize(v);
         }
 
         static object Normalize(object v)
