@@ -297,5 +297,130 @@ insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFo
             Ctl<CheckBox>(f, "chkCustom").Checked = false;
             Assert.Equal("", Text(f, "txtInletOd") + Text(f, "txtOutletId"));
         }
+
+        [Fact]
+        public void SaveAndNextOnANewItemWritesTheRowTheMarkAndTheSnapshot()
+        {
+            Explorer ex = OpenExplorer();
+            DefaultsForm f = OpenDefaults(ex, Item1);
+            Design(f, "20", "25", "120");
+            Ui.Call(f, "btnSaveNext_Click");
+            Assert.True(f.IsDisposed);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(Item1 + "|25.0|20.0|120.0|300|Globe|WCB|Class IV|Flanged-ASME|RF||||||ISA 75.01|ASME B16.34|ASME B16.25|ASME B16.11|ASME B16.5|FCI 70-2|0.65|0.9|1.2|10.0|85.0|Spiral 250-500 AARH|300||0|300#||4|4|||0|FL-RF",
+                Sql("select * from DEFAULT_GRG where ITEMID = '" + Item1 + "'"));
+            Assert.Equal("1", Sql("select DEFAULTS from EXPLORER_GRG where ITEMID = '" + Item1 + "'"));
+            Assert.Equal("0|D01_BodyMaterial$D02_BodyRating$D03_Fl$D04_MaxVelocity$D05_CvOversize$D06_DesignPressure$D07_DesignTemp$D08_EndConnChild$D09_EndConnection$D10_SeatLeakage$D11_ShutoffPressure$D12_ValveStyle|WCB$300$0.9$10$1.2$25$120$RF$Flanged-ASME$Class IV$20$Globe",
+                Sql("select FORMSTATUS, DefaultsFormField, DefaultsFormvalues from VALIDATION_GRG where ITEMID = '" + Item1 + "'"));
+            // The explorer re-read its marks; no later step has a form in this build, so none opens.
+            Assert.True(Step(ex, Item1, "DEFAULTS").Checked);
+            Assert.Equal(0, GlobalClass.nextFlag);
+            Assert.Empty(Application.OpenForms.OfType<DefaultsForm>());
+
+            // Opened again, the item shows its row and saves by update.
+            f = OpenDefaults(ex, Item1);
+            Assert.True(Ctl<Button>(f, "btnSave").Visible);
+            Assert.Equal("25", Text(f, "txtDesPressure"));
+        }
+
+        [Fact]
+        public void ARequiredFieldLeftEmptyIsRefused()
+        {
+            DefaultsForm f = OpenDefaults(OpenExplorer(), Item1);
+            Design(f, "20", "25", "");
+            Ui.Call(f, "btnSaveNext_Click");
+            Assert.False(f.IsDisposed);
+            Assert.Equal("null", Ui.Get<ErrorProvider>(f, "errorProvider1").GetError(Ctl<TextBox>(f, "txtDesTemp")));
+            Pick(f, "cmbEndConnection", "Weld End");   // a weld end needs its schedules
+            Design(f, "20", "25", "120");
+            Pick(f, "cmbEndConnChild", "Butt Weld");
+            Ctl<ComboBox>(f, "cmbPipSchOutlet").SelectedIndex = -1;
+            Ui.Call(f, "btnSaveNext_Click");
+            Assert.False(f.IsDisposed);
+            Assert.Equal("null", Ui.Get<ErrorProvider>(f, "errorProvider1").GetError(Ctl<ComboBox>(f, "cmbPipSchOutlet")));
+            Assert.Equal("0|0", Sql("select count(*), (select DEFAULTS from EXPLORER_GRG where ITEMID = '" + Item1 + "') from DEFAULT_GRG where ITEMID = '" + Item1 + "'"));
+        }
+
+        [Fact]
+        public void SaveOnASavedItemUpdatesItAndInvalidatesTheDependentSteps()
+        {
+            Explorer ex = OpenExplorer();
+            DefaultsForm f = OpenDefaults(ex, Item2);
+            Ui.Text(f, "txtDesTemp", "650");
+            Ui.Answer = DialogResult.No;        // to the weld end advice for class 900
+            Ui.Text(f, "cmbBodyRating", "900");
+            Ui.Text(f, "txtMinDesignTemp", "-20");
+            Ui.Messages.Clear();
+            Ui.Call(f, "btnSave_Click");
+            Assert.True(f.IsDisposed);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("650.0|900|900|-20", Sql("select DESIGN_TEMP, BODY_RATING, RATING_NUMERIC, MIN_DESIGN_TEMP from DEFAULT_GRG where ITEMID = '" + Item2 + "'"));
+            // Body rating and design temperature changed: SIZING (done) is invalidated; ACTUATOR,
+            // not done, and DRAWING, whose fields kept their values, stay; DEFAULTS is done again.
+            Assert.Equal("1|2|0|0", Sql("select DEFAULTS, SIZING, ACTUATOR, DRAWING from EXPLORER_GRG where ITEMID = '" + Item2 + "'"));
+            Assert.Equal("WC6$300$0.85$60$1.3$300$600$RF$Flanged-ASME$Class V$250$Globe\nWC6$900$0.85$60$1.3$300$650$RF$Flanged-ASME$Class V$250$Globe",
+                Sql("select DefaultsFormvalues from VALIDATION_GRG where ITEMID = '" + Item2 + "' order by FORMSTATUS"));
+            Assert.True(Step(ex, Item2, "DEFAULTS").Checked);
+            Assert.Equal(System.Drawing.Color.Red, Step(ex, Item2, "SIZING").ForeColor);
+        }
+
+        [Fact]
+        public void NextAndCloseLeaveTheRowsAndTellTheExplorerWhetherToGoOn()
+        {
+            Explorer ex = OpenExplorer();
+            DefaultsForm f = OpenDefaults(ex, Item1);
+            ex.Close();                         // the step closes safely without its explorer
+            Ui.Call(f, "btnNext_Click");
+            Assert.True(f.IsDisposed);
+            Assert.Equal(1, GlobalClass.nextFlag);
+            ex = new Explorer(Ui.Main());
+            ex.MdiParent = Ui.Main();
+            ex.Show();
+            f = OpenDefaults(ex, Item1);
+            ex.Close();
+            Ui.Call(f, "btnClose_Click");
+            Assert.True(f.IsDisposed);
+            Assert.Equal(0, GlobalClass.nextFlag);
+            Assert.Equal("0|0", Sql("select count(*), (select DEFAULTS from EXPLORER_GRG where ITEMID = '" + Item1 + "') from DEFAULT_GRG where ITEMID = '" + Item1 + "'"));
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void PressureConvertsEachUnitFamilyAbsoluteAndGauge()
+        {
+            ClassSizing sizing = new ClassSizing();
+            ClassSizing.presuureInGuage = false;
+            Assert.Equal(14.5038, sizing.GeneralConvert("pressure", "bar", "psi", 1), 4);
+            Assert.Equal(1.019716, sizing.GeneralConvert("pressure", "bar", "kg/cm2", 1), 6);
+            Assert.Equal(1, sizing.GeneralConvert("pressure", "kgf/cm2", "bar", 1.019716), 6);
+            Assert.Equal(1, sizing.GeneralConvert("pressure", "kPa", "bar", 100), 9);
+            Assert.Equal(10, sizing.GeneralConvert("pressure", "MPa", "bar", 1), 9);
+            Assert.Equal(1, sizing.GeneralConvert("pressure", "mbar", "bar", 1000), 9);
+            Assert.Equal(1.01325, sizing.GeneralConvert("pressure", "atm", "bar", 1), 9);
+            Assert.Equal(1, sizing.GeneralConvert("pressure", "Pa", "bar", 100000), 9);
+            // Units cut short by the callers, in any case and spacing.
+            Assert.Equal(14.5038, sizing.GeneralConvert("pressure", "ba", " PSI ", 1), 4);
+            Assert.Equal(1, sizing.GeneralConvert("pressure", "Kg/Cm", "kg/cm2", 1), 9);
+
+            // Gauge: one atmosphere in the from-unit is added first; the flag stays set.
+            ClassSizing.presuureInGuage = true;
+            Assert.Equal(11.01325, sizing.GeneralConvert("pressure", "bar", "bar", 10), 9);
+            Assert.Equal(1.01325, sizing.GeneralConvert("pressure", "psi", "bar", 0), 6);
+            Assert.Equal(14.696, sizing.GeneralConvert("pressure", "ps", "psi", 0), 4);
+            Assert.Equal(1.01325 + 0.5, sizing.GeneralConvert("pressure", "kPa", "bar", 50), 9);
+            Assert.True(ClassSizing.presuureInGuage);
+            ClassSizing.presuureInGuage = false;
+        }
+
+        [Fact]
+        public void TemperatureConvertsToCelsius()
+        {
+            ClassSizing sizing = new ClassSizing();
+            Assert.Equal(120, sizing.TemperatureConvert("deg. c", "deg. c", 120), 9);
+            Assert.Equal(100, sizing.TemperatureConvert("deg. f", "deg. c", 212), 9);
+            Assert.Equal(-40, sizing.TemperatureConvert("DEG. F", "deg. c", -40), 9);
+            Assert.Equal(100, sizing.TemperatureConvert("k", "deg. c", 373.15), 9);
+            Assert.Equal(100, sizing.TemperatureConvert("R", "deg. c", 671.67), 9);
+        }
     }
 }
