@@ -358,7 +358,7 @@ namespace AlvoTor
             }
 
             string oExcelfilename = "";
-            string iDir = @"C:\\AlvoTor";
+            string iDir = GlobalClass.reportPath + "AlvoTor";
 
             if (docno != "")
             {
@@ -611,7 +611,7 @@ namespace AlvoTor
                     Array.Resize<string>(ref selections, PrinterSettings.InstalledPrinters.Count);
                     PrinterSettings settings = new PrinterSettings();
 
-                    PrinterSettings.InstalledPrinters.CopyTo(selections, 0);
+                    ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(selections, 0);
                     string printerToUse = string.Empty;
                     // A PDF printer is preferred. Otherwise the default printer from a new
                     // PrinterSettings is used. In every case the output is sent to a file, not to

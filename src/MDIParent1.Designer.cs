@@ -19,6 +19,9 @@ namespace AlvoTor
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.contractReviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pqafToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblQuotation = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip.SuspendLayout();
@@ -28,7 +31,8 @@ namespace AlvoTor
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenu});
+            this.fileMenu,
+            this.reportsMenu});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -52,6 +56,26 @@ namespace AlvoTor
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // reportsMenu
+            // 
+            this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contractReviewToolStripMenuItem,
+            this.pqafToolStripMenuItem});
+            this.reportsMenu.Name = "reportsMenu";
+            this.reportsMenu.Text = "&Reports";
+            // 
+            // contractReviewToolStripMenuItem
+            // 
+            this.contractReviewToolStripMenuItem.Name = "contractReviewToolStripMenuItem";
+            this.contractReviewToolStripMenuItem.Text = "&Contract Review";
+            this.contractReviewToolStripMenuItem.Click += new System.EventHandler(this.contractReviewToolStripMenuItem_Click);
+            // 
+            // pqafToolStripMenuItem
+            // 
+            this.pqafToolStripMenuItem.Name = "pqafToolStripMenuItem";
+            this.pqafToolStripMenuItem.Text = "&PQAF";
+            this.pqafToolStripMenuItem.Click += new System.EventHandler(this.pqafToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -87,6 +111,9 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsMenu;
+        private System.Windows.Forms.ToolStripMenuItem contractReviewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pqafToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

@@ -60,6 +60,38 @@ namespace AlvoTor
             }
         }
 
+        /// <summary>
+        /// The contract review of the chosen quotation (it reads its number from qtnoDocuments).
+        /// </summary>
+        private void contractReviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                GlobalClass.qtnoDocuments = GlobalClass.quotationNo;
+                CotractReviewForm f = new CotractReviewForm();
+                f.MdiParent = Application.OpenForms["MDIParent1"];
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void pqafToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                PQAF f = new PQAF();
+                f.MdiParent = Application.OpenForms["MDIParent1"];
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -74,7 +74,7 @@ namespace AlvoTor
             }
 
             string pdfname = "";
-            vDirectoryName = "C:\\" + @"\AlvoTor";
+            vDirectoryName = GlobalClass.reportPath + "AlvoTor";
             // Without an id nothing is produced and no message is shown.
             if (vPQAFid != "")
             {
@@ -532,7 +532,7 @@ namespace AlvoTor
                     String[] str_Installed_Printers = new String[PrinterSettings.InstalledPrinters.Count];
                     PrinterSettings settings = new PrinterSettings();
 
-                    PrinterSettings.InstalledPrinters.CopyTo(str_Installed_Printers, 0);
+                    ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(str_Installed_Printers, 0);
                     string printerName = string.Empty;
                     // A PDF printer driver is chosen if one is installed, checking CutePDF Writer
                     // first, then Adobe PDF. Otherwise the default printer is used.
