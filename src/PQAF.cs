@@ -744,11 +744,11 @@ namespace AlvoTor
                     txtSpRemarks.Text = dr["PQAF_REMARKS"].ToString();
                     txtProjName.Text = dr["PQAF_PROJECT"].ToString();
                     txtEnqRefDate.Text = dr["PQAF_ENQREF"].ToString();
-                    dtpForwdOn.Text = dr["PQAF_FORWARDON"].ToString();
+                    dtpForwdOn.Value = DateTime.Parse(dr["PQAF_FORWARDON"].ToString());
                     txtQty.Text = dr["PQAF_QTY"].ToString();
                     txtTotalEnq.Text = dr["PQAF_ENQQTY"].ToString();
                     txtProjLicensor.Text = dr["PQAF_LICENSOR"].ToString();
-                    dtpDueDate.Text = dr["PQAF_DUEDATE"].ToString();
+                    dtpDueDate.Value = DateTime.Parse(dr["PQAF_DUEDATE"].ToString());
                     txtCustRef.Text = dr["PQAF_CUSTPREFER"].ToString();
                     txtPricing.Text = dr["PQAF_PRICERECOMEND"].ToString();
                     txtPayment.Text = dr["PQAF_PAYTERMS"].ToString();

@@ -593,7 +593,8 @@ namespace Microsoft.Office.Interop.Excel
             foreach (char ch in s)
             {
                 if (ch == '(' || ch == ')' || ch == '\\') b.Append('\\').Append(ch);
-                else if (ch < 32 || ch > 126) b.Append('?');
+                else if (ch > 126) b.Append(") show /uni").Append(((int)ch).ToString("X4")).Append(" glyphshow (");
+                else if (ch < 32) b.Append('?');
                 else b.Append(ch);
             }
             return b.Append(')').ToString();
