@@ -21,6 +21,9 @@ namespace AlvoTor
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mastersMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.customerMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.contractReviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pqafToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.outputsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.outputsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pricingMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -44,6 +47,7 @@ namespace AlvoTor
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
             this.mastersMenu,
+            this.reportsMenu,
             this.outputsMenu,
             this.pricingMenu,
             this.toolsMenu});
@@ -83,6 +87,26 @@ namespace AlvoTor
             this.customerMasterToolStripMenuItem.Name = "customerMasterToolStripMenuItem";
             this.customerMasterToolStripMenuItem.Text = "&Customer Master";
             this.customerMasterToolStripMenuItem.Click += new System.EventHandler(this.customerMasterToolStripMenuItem_Click);
+            // 
+            // reportsMenu
+            // 
+            this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contractReviewToolStripMenuItem,
+            this.pqafToolStripMenuItem});
+            this.reportsMenu.Name = "reportsMenu";
+            this.reportsMenu.Text = "&Reports";
+            // 
+            // contractReviewToolStripMenuItem
+            // 
+            this.contractReviewToolStripMenuItem.Name = "contractReviewToolStripMenuItem";
+            this.contractReviewToolStripMenuItem.Text = "&Contract Review";
+            this.contractReviewToolStripMenuItem.Click += new System.EventHandler(this.contractReviewToolStripMenuItem_Click);
+            // 
+            // pqafToolStripMenuItem
+            // 
+            this.pqafToolStripMenuItem.Name = "pqafToolStripMenuItem";
+            this.pqafToolStripMenuItem.Text = "&PQAF";
+            this.pqafToolStripMenuItem.Click += new System.EventHandler(this.pqafToolStripMenuItem_Click);
             // 
             // outputsMenu
             // 
@@ -201,6 +225,9 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mastersMenu;
         private System.Windows.Forms.ToolStripMenuItem customerMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsMenu;
+        private System.Windows.Forms.ToolStripMenuItem contractReviewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pqafToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem outputsMenu;
         private System.Windows.Forms.ToolStripMenuItem outputsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pricingMenu;

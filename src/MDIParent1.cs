@@ -82,6 +82,21 @@ namespace AlvoTor
             ShowChild(() => new CustomerMaster());
         }
 
+        private void contractReviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => 
+            {
+                // The contract review reads its quotation from qtnoDocuments: the chosen one.
+                GlobalClass.qtnoDocuments = GlobalClass.quotationNo;
+                return new CotractReviewForm();
+            });
+        }
+
+        private void pqafToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new PQAF());
+        }
+
         private void outputsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowChild(() => new output());

@@ -74,7 +74,7 @@ namespace AlvoTor
             }
 
             string pdfname = "";
-            vDirectoryName = "C:\\" + @"\AlvoTor";
+            vDirectoryName = GlobalClass.reportPath + "AlvoTor";
             // Without an id nothing is produced and no message is shown.
             if (vPQAFid != "")
             {
@@ -532,7 +532,7 @@ namespace AlvoTor
                     String[] str_Installed_Printers = new String[PrinterSettings.InstalledPrinters.Count];
                     PrinterSettings settings = new PrinterSettings();
 
-                    PrinterSettings.InstalledPrinters.CopyTo(str_Installed_Printers, 0);
+                    ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(str_Installed_Printers, 0);
                     string printerName = string.Empty;
                     // A PDF printer driver is chosen if one is installed, checking CutePDF Writer
                     // first, then Adobe PDF. Otherwise the default printer is used.
@@ -744,11 +744,11 @@ namespace AlvoTor
                     txtSpRemarks.Text = dr["PQAF_REMARKS"].ToString();
                     txtProjName.Text = dr["PQAF_PROJECT"].ToString();
                     txtEnqRefDate.Text = dr["PQAF_ENQREF"].ToString();
-                    dtpForwdOn.Text = dr["PQAF_FORWARDON"].ToString();
+                    dtpForwdOn.Value = DateTime.Parse(dr["PQAF_FORWARDON"].ToString());
                     txtQty.Text = dr["PQAF_QTY"].ToString();
                     txtTotalEnq.Text = dr["PQAF_ENQQTY"].ToString();
                     txtProjLicensor.Text = dr["PQAF_LICENSOR"].ToString();
-                    dtpDueDate.Text = dr["PQAF_DUEDATE"].ToString();
+                    dtpDueDate.Value = DateTime.Parse(dr["PQAF_DUEDATE"].ToString());
                     txtCustRef.Text = dr["PQAF_CUSTPREFER"].ToString();
                     txtPricing.Text = dr["PQAF_PRICERECOMEND"].ToString();
                     txtPayment.Text = dr["PQAF_PAYTERMS"].ToString();
