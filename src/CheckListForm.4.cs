@@ -713,7 +713,7 @@ namespace AlvoTor
                         string[] printerlist = new string[0];
                         Array.Resize<string>(ref printerlist, PrinterSettings.InstalledPrinters.Count);
                         PrinterSettings settings = new PrinterSettings();
-                        PrinterSettings.InstalledPrinters.CopyTo(printerlist, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printerlist, 0);
                         string printerNotInPrinterList = string.Empty;
                         // Printer preference is CutePDF Writer, then Adobe PDF, then the system
                         // default printer. Exact, case-sensitive names are required for the first

@@ -2026,7 +2026,7 @@ namespace AlvoTor
                         string[] instPrint = new string[0];
                         PrinterSettings settings = new PrinterSettings();
                         Array.Resize(ref instPrint, PrinterSettings.InstalledPrinters.Count);
-                        PrinterSettings.InstalledPrinters.CopyTo(instPrint, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(instPrint, 0);
                         pkInstalledPrinters = string.Empty;
                        // Prefers one of two known PDF printer drivers by exact name and falls back
                        // to the default printer. The resulting PostScript depends on the chosen

@@ -675,7 +675,7 @@ namespace AlvoTor
                             Array.Resize(ref installerList, PrinterSettings.InstalledPrinters.Count);
                            
                             PrinterSettings ps = new PrinterSettings();
-                            PrinterSettings.InstalledPrinters.CopyTo(installerList, 0);
+                            ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(installerList, 0);
                             string psPrinter = string.Empty;
                             if (installerList.Contains("CutePDF Writer"))
                             {

@@ -250,7 +250,7 @@ namespace AlvoTor
                         // the array is empty and the default printer name is used.
                         Array.Resize(ref printers, PrinterSettings.InstalledPrinters.Count);
                         PrinterSettings printout = new PrinterSettings();
-                        PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printers, 0);
                         string pdfPrinter = string.Empty;
                         // CutePDF Writer is preferred, then Adobe PDF, otherwise the default
                         // printer. Any of these only acts as a PostScript driver here, because
@@ -393,7 +393,7 @@ namespace AlvoTor
                         string[] printers = new string[1];
                         Array.Resize(ref printers, PrinterSettings.InstalledPrinters.Count);
                         PrinterSettings printout = new PrinterSettings();
-                        PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printers, 0);
                         string pdfPrinter = string.Empty;
                         if (printers.Contains("CutePDF Writer"))
                         {
@@ -517,7 +517,7 @@ namespace AlvoTor
                         string[] printers = new string[1];
                         Array.Resize(ref printers, PrinterSettings.InstalledPrinters.Count);
                         PrinterSettings printout = new PrinterSettings();
-                        PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printers, 0);
                         string pdfPrinter = string.Empty;
                         if (printers.Contains("CutePDF Writer"))
                         {
@@ -640,7 +640,7 @@ namespace AlvoTor
                         string[] printers = new string[1];
                         Array.Resize(ref printers, PrinterSettings.InstalledPrinters.Count);
                         PrinterSettings printout = new PrinterSettings();
-                        PrinterSettings.InstalledPrinters.CopyTo(printers, 0);
+                        ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printers, 0);
                         string pdfPrinter = string.Empty;
                         if (printers.Contains("CutePDF Writer"))
                         {

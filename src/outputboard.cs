@@ -625,7 +625,7 @@ namespace AlvoTor
                                     // which needs room for every installed printer name.
                                     Array.Resize<string>(ref PrinterNames, PrinterSettings.InstalledPrinters.Count);
                                     PrinterSettings objPrintDoc = new PrinterSettings();
-                                    PrinterSettings.InstalledPrinters.CopyTo(PrinterNames, 0);
+                                    ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(PrinterNames, 0);
                                     string vPrinterName = string.Empty;
 
                                     // "CutePDF Writer" is preferred, then "Adobe PDF". Otherwise
