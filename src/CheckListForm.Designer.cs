@@ -982,7 +982,7 @@ namespace AlvoTor
             this.Commercial.BackColor = System.Drawing.Color.LightGray;
             this.Commercial.Location = new System.Drawing.Point(4, 22);
             this.Commercial.Name = "Commercial";
-            this.Commercial.Size = new System.Drawing.Size(862, 420);
+            this.Commercial.Size = new System.Drawing.Size(742, 370);
             this.Commercial.Text = "Commercial";
             // 
             // label33
@@ -998,7 +998,7 @@ namespace AlvoTor
             this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel6.Location = new System.Drawing.Point(6, 30);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(850, 26);
+            this.panel6.Size = new System.Drawing.Size(730, 26);
             // 
             // label8
             // 
@@ -1011,7 +1011,7 @@ namespace AlvoTor
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(256, 5);
+            this.label9.Location = new System.Drawing.Point(196, 5);
             this.label9.Name = "label9";
             this.label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label9.Text = "At / Not At / Not Applicable";
@@ -1019,7 +1019,7 @@ namespace AlvoTor
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(507, 5);
+            this.label10.Location = new System.Drawing.Point(427, 5);
             this.label10.Name = "label10";
             this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label10.Text = "Expected Date";
@@ -1027,7 +1027,7 @@ namespace AlvoTor
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(618, 5);
+            this.label11.Location = new System.Drawing.Point(528, 5);
             this.label11.Name = "label11";
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label11.Text = "Remarks";
@@ -1035,7 +1035,7 @@ namespace AlvoTor
             // label22
             // 
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(840, 5);
+            this.label22.Location = new System.Drawing.Point(715, 5);
             this.label22.Name = "label22";
             this.label22.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label22.Text = "";
@@ -1044,25 +1044,25 @@ namespace AlvoTor
             // 
             this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tableLayoutPanel1.ColumnCount = 4;
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 190F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
             this.tableLayoutPanel1.Location = new System.Drawing.Point(6, 58);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 11;
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(845, 342);
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(725, 298);
             // 
             // panel18
             // 
@@ -1071,24 +1071,24 @@ namespace AlvoTor
             // 
             // rdbLOI
             // 
-            this.rdbLOI.AutoSize = true;
-            this.rdbLOI.Location = new System.Drawing.Point(3, 3);
+            this.rdbLOI.Location = new System.Drawing.Point(3, 2);
+            this.rdbLOI.Size = new System.Drawing.Size(50, 20);
             this.rdbLOI.Name = "rdbLOI";
             this.rdbLOI.Text = "LOI";
             this.rdbLOI.CheckedChanged += new System.EventHandler(this.rdbLOI_CheckedChanged);
             // 
             // rdbPO
             // 
-            this.rdbPO.AutoSize = true;
-            this.rdbPO.Location = new System.Drawing.Point(60, 3);
+            this.rdbPO.Location = new System.Drawing.Point(55, 2);
+            this.rdbPO.Size = new System.Drawing.Size(50, 20);
             this.rdbPO.Name = "rdbPO";
             this.rdbPO.Text = "PO";
             this.rdbPO.CheckedChanged += new System.EventHandler(this.rdbPO_CheckedChanged);
             // 
             // rdbFOI
             // 
-            this.rdbFOI.AutoSize = true;
-            this.rdbFOI.Location = new System.Drawing.Point(117, 3);
+            this.rdbFOI.Location = new System.Drawing.Point(107, 2);
+            this.rdbFOI.Size = new System.Drawing.Size(50, 20);
             this.rdbFOI.Name = "rdbFOI";
             this.rdbFOI.Text = "FOI";
             this.rdbFOI.CheckedChanged += new System.EventHandler(this.rdbFOI_CheckedChanged);
@@ -1102,24 +1102,24 @@ namespace AlvoTor
             // 
             // comAt1
             // 
-            this.comAt1.AutoSize = true;
-            this.comAt1.Location = new System.Drawing.Point(3, 3);
+            this.comAt1.Location = new System.Drawing.Point(3, 2);
+            this.comAt1.Size = new System.Drawing.Size(45, 20);
             this.comAt1.Name = "comAt1";
             this.comAt1.Text = "At";
             this.comAt1.CheckedChanged += new System.EventHandler(this.comAt1_CheckedChanged);
             // 
             // comNAt1
             // 
-            this.comNAt1.AutoSize = true;
-            this.comNAt1.Location = new System.Drawing.Point(60, 3);
+            this.comNAt1.Location = new System.Drawing.Point(50, 2);
+            this.comNAt1.Size = new System.Drawing.Size(65, 20);
             this.comNAt1.Name = "comNAt1";
             this.comNAt1.Text = "Not At";
             this.comNAt1.CheckedChanged += new System.EventHandler(this.comNAt1_CheckedChanged);
             // 
             // comNApp1
             // 
-            this.comNApp1.AutoSize = true;
-            this.comNApp1.Location = new System.Drawing.Point(130, 3);
+            this.comNApp1.Location = new System.Drawing.Point(117, 2);
+            this.comNApp1.Size = new System.Drawing.Size(110, 20);
             this.comNApp1.Name = "comNApp1";
             this.comNApp1.Text = "Not Applicable";
             this.comNApp1.CheckedChanged += new System.EventHandler(this.comNApp1_CheckedChanged);
@@ -1149,24 +1149,24 @@ namespace AlvoTor
             // 
             // comAt2
             // 
-            this.comAt2.AutoSize = true;
-            this.comAt2.Location = new System.Drawing.Point(3, 3);
+            this.comAt2.Location = new System.Drawing.Point(3, 2);
+            this.comAt2.Size = new System.Drawing.Size(45, 20);
             this.comAt2.Name = "comAt2";
             this.comAt2.Text = "At";
             this.comAt2.CheckedChanged += new System.EventHandler(this.comAt2_CheckedChanged);
             // 
             // comNAt2
             // 
-            this.comNAt2.AutoSize = true;
-            this.comNAt2.Location = new System.Drawing.Point(60, 3);
+            this.comNAt2.Location = new System.Drawing.Point(50, 2);
+            this.comNAt2.Size = new System.Drawing.Size(65, 20);
             this.comNAt2.Name = "comNAt2";
             this.comNAt2.Text = "Not At";
             this.comNAt2.CheckedChanged += new System.EventHandler(this.comNAt2_CheckedChanged);
             // 
             // comNApp2
             // 
-            this.comNApp2.AutoSize = true;
-            this.comNApp2.Location = new System.Drawing.Point(130, 3);
+            this.comNApp2.Location = new System.Drawing.Point(117, 2);
+            this.comNApp2.Size = new System.Drawing.Size(110, 20);
             this.comNApp2.Name = "comNApp2";
             this.comNApp2.Text = "Not Applicable";
             this.comNApp2.CheckedChanged += new System.EventHandler(this.comNApp2_CheckedChanged);
@@ -1203,24 +1203,24 @@ namespace AlvoTor
             // 
             // comAt3
             // 
-            this.comAt3.AutoSize = true;
-            this.comAt3.Location = new System.Drawing.Point(3, 3);
+            this.comAt3.Location = new System.Drawing.Point(3, 2);
+            this.comAt3.Size = new System.Drawing.Size(45, 20);
             this.comAt3.Name = "comAt3";
             this.comAt3.Text = "At";
             this.comAt3.CheckedChanged += new System.EventHandler(this.comAt3_CheckedChanged);
             // 
             // comNAt3
             // 
-            this.comNAt3.AutoSize = true;
-            this.comNAt3.Location = new System.Drawing.Point(60, 3);
+            this.comNAt3.Location = new System.Drawing.Point(50, 2);
+            this.comNAt3.Size = new System.Drawing.Size(65, 20);
             this.comNAt3.Name = "comNAt3";
             this.comNAt3.Text = "Not At";
             this.comNAt3.CheckedChanged += new System.EventHandler(this.comNAt3_CheckedChanged);
             // 
             // comNApp3
             // 
-            this.comNApp3.AutoSize = true;
-            this.comNApp3.Location = new System.Drawing.Point(130, 3);
+            this.comNApp3.Location = new System.Drawing.Point(117, 2);
+            this.comNApp3.Size = new System.Drawing.Size(110, 20);
             this.comNApp3.Name = "comNApp3";
             this.comNApp3.Text = "Not Applicable";
             this.comNApp3.CheckedChanged += new System.EventHandler(this.comNApp3_CheckedChanged);
@@ -1257,24 +1257,24 @@ namespace AlvoTor
             // 
             // comAt4
             // 
-            this.comAt4.AutoSize = true;
-            this.comAt4.Location = new System.Drawing.Point(3, 3);
+            this.comAt4.Location = new System.Drawing.Point(3, 2);
+            this.comAt4.Size = new System.Drawing.Size(45, 20);
             this.comAt4.Name = "comAt4";
             this.comAt4.Text = "At";
             this.comAt4.CheckedChanged += new System.EventHandler(this.comAt4_CheckedChanged);
             // 
             // comNAt4
             // 
-            this.comNAt4.AutoSize = true;
-            this.comNAt4.Location = new System.Drawing.Point(60, 3);
+            this.comNAt4.Location = new System.Drawing.Point(50, 2);
+            this.comNAt4.Size = new System.Drawing.Size(65, 20);
             this.comNAt4.Name = "comNAt4";
             this.comNAt4.Text = "Not At";
             this.comNAt4.CheckedChanged += new System.EventHandler(this.comNAt4_CheckedChanged);
             // 
             // comNApp4
             // 
-            this.comNApp4.AutoSize = true;
-            this.comNApp4.Location = new System.Drawing.Point(130, 3);
+            this.comNApp4.Location = new System.Drawing.Point(117, 2);
+            this.comNApp4.Size = new System.Drawing.Size(110, 20);
             this.comNApp4.Name = "comNApp4";
             this.comNApp4.Text = "Not Applicable";
             this.comNApp4.CheckedChanged += new System.EventHandler(this.comNApp4_CheckedChanged);
@@ -1311,24 +1311,24 @@ namespace AlvoTor
             // 
             // comAt5
             // 
-            this.comAt5.AutoSize = true;
-            this.comAt5.Location = new System.Drawing.Point(3, 3);
+            this.comAt5.Location = new System.Drawing.Point(3, 2);
+            this.comAt5.Size = new System.Drawing.Size(45, 20);
             this.comAt5.Name = "comAt5";
             this.comAt5.Text = "At";
             this.comAt5.CheckedChanged += new System.EventHandler(this.comAt5_CheckedChanged);
             // 
             // comNAt5
             // 
-            this.comNAt5.AutoSize = true;
-            this.comNAt5.Location = new System.Drawing.Point(60, 3);
+            this.comNAt5.Location = new System.Drawing.Point(50, 2);
+            this.comNAt5.Size = new System.Drawing.Size(65, 20);
             this.comNAt5.Name = "comNAt5";
             this.comNAt5.Text = "Not At";
             this.comNAt5.CheckedChanged += new System.EventHandler(this.comNAt5_CheckedChanged);
             // 
             // comNApp5
             // 
-            this.comNApp5.AutoSize = true;
-            this.comNApp5.Location = new System.Drawing.Point(130, 3);
+            this.comNApp5.Location = new System.Drawing.Point(117, 2);
+            this.comNApp5.Size = new System.Drawing.Size(110, 20);
             this.comNApp5.Name = "comNApp5";
             this.comNApp5.Text = "Not Applicable";
             this.comNApp5.CheckedChanged += new System.EventHandler(this.comNApp5_CheckedChanged);
@@ -1365,24 +1365,24 @@ namespace AlvoTor
             // 
             // comAt6
             // 
-            this.comAt6.AutoSize = true;
-            this.comAt6.Location = new System.Drawing.Point(3, 3);
+            this.comAt6.Location = new System.Drawing.Point(3, 2);
+            this.comAt6.Size = new System.Drawing.Size(45, 20);
             this.comAt6.Name = "comAt6";
             this.comAt6.Text = "At";
             this.comAt6.CheckedChanged += new System.EventHandler(this.comAt6_CheckedChanged);
             // 
             // comNAt6
             // 
-            this.comNAt6.AutoSize = true;
-            this.comNAt6.Location = new System.Drawing.Point(60, 3);
+            this.comNAt6.Location = new System.Drawing.Point(50, 2);
+            this.comNAt6.Size = new System.Drawing.Size(65, 20);
             this.comNAt6.Name = "comNAt6";
             this.comNAt6.Text = "Not At";
             this.comNAt6.CheckedChanged += new System.EventHandler(this.comNAt6_CheckedChanged);
             // 
             // comNApp6
             // 
-            this.comNApp6.AutoSize = true;
-            this.comNApp6.Location = new System.Drawing.Point(130, 3);
+            this.comNApp6.Location = new System.Drawing.Point(117, 2);
+            this.comNApp6.Size = new System.Drawing.Size(110, 20);
             this.comNApp6.Name = "comNApp6";
             this.comNApp6.Text = "Not Applicable";
             this.comNApp6.CheckedChanged += new System.EventHandler(this.comNApp6_CheckedChanged);
@@ -1419,24 +1419,24 @@ namespace AlvoTor
             // 
             // comAt7
             // 
-            this.comAt7.AutoSize = true;
-            this.comAt7.Location = new System.Drawing.Point(3, 3);
+            this.comAt7.Location = new System.Drawing.Point(3, 2);
+            this.comAt7.Size = new System.Drawing.Size(45, 20);
             this.comAt7.Name = "comAt7";
             this.comAt7.Text = "At";
             this.comAt7.CheckedChanged += new System.EventHandler(this.comAt7_CheckedChanged);
             // 
             // comNAt7
             // 
-            this.comNAt7.AutoSize = true;
-            this.comNAt7.Location = new System.Drawing.Point(60, 3);
+            this.comNAt7.Location = new System.Drawing.Point(50, 2);
+            this.comNAt7.Size = new System.Drawing.Size(65, 20);
             this.comNAt7.Name = "comNAt7";
             this.comNAt7.Text = "Not At";
             this.comNAt7.CheckedChanged += new System.EventHandler(this.comNAt7_CheckedChanged);
             // 
             // comNApp7
             // 
-            this.comNApp7.AutoSize = true;
-            this.comNApp7.Location = new System.Drawing.Point(130, 3);
+            this.comNApp7.Location = new System.Drawing.Point(117, 2);
+            this.comNApp7.Size = new System.Drawing.Size(110, 20);
             this.comNApp7.Name = "comNApp7";
             this.comNApp7.Text = "Not Applicable";
             this.comNApp7.CheckedChanged += new System.EventHandler(this.comNApp7_CheckedChanged);
@@ -1473,24 +1473,24 @@ namespace AlvoTor
             // 
             // comAt8
             // 
-            this.comAt8.AutoSize = true;
-            this.comAt8.Location = new System.Drawing.Point(3, 3);
+            this.comAt8.Location = new System.Drawing.Point(3, 2);
+            this.comAt8.Size = new System.Drawing.Size(45, 20);
             this.comAt8.Name = "comAt8";
             this.comAt8.Text = "At";
             this.comAt8.CheckedChanged += new System.EventHandler(this.comAt8_CheckedChanged);
             // 
             // comNAt8
             // 
-            this.comNAt8.AutoSize = true;
-            this.comNAt8.Location = new System.Drawing.Point(60, 3);
+            this.comNAt8.Location = new System.Drawing.Point(50, 2);
+            this.comNAt8.Size = new System.Drawing.Size(65, 20);
             this.comNAt8.Name = "comNAt8";
             this.comNAt8.Text = "Not At";
             this.comNAt8.CheckedChanged += new System.EventHandler(this.comNAt8_CheckedChanged);
             // 
             // comNApp8
             // 
-            this.comNApp8.AutoSize = true;
-            this.comNApp8.Location = new System.Drawing.Point(130, 3);
+            this.comNApp8.Location = new System.Drawing.Point(117, 2);
+            this.comNApp8.Size = new System.Drawing.Size(110, 20);
             this.comNApp8.Name = "comNApp8";
             this.comNApp8.Text = "Not Applicable";
             this.comNApp8.CheckedChanged += new System.EventHandler(this.comNApp8_CheckedChanged);
@@ -1527,24 +1527,24 @@ namespace AlvoTor
             // 
             // comAt9
             // 
-            this.comAt9.AutoSize = true;
-            this.comAt9.Location = new System.Drawing.Point(3, 3);
+            this.comAt9.Location = new System.Drawing.Point(3, 2);
+            this.comAt9.Size = new System.Drawing.Size(45, 20);
             this.comAt9.Name = "comAt9";
             this.comAt9.Text = "At";
             this.comAt9.CheckedChanged += new System.EventHandler(this.comAt9_CheckedChanged);
             // 
             // comNAt9
             // 
-            this.comNAt9.AutoSize = true;
-            this.comNAt9.Location = new System.Drawing.Point(60, 3);
+            this.comNAt9.Location = new System.Drawing.Point(50, 2);
+            this.comNAt9.Size = new System.Drawing.Size(65, 20);
             this.comNAt9.Name = "comNAt9";
             this.comNAt9.Text = "Not At";
             this.comNAt9.CheckedChanged += new System.EventHandler(this.comNAt9_CheckedChanged);
             // 
             // comNApp9
             // 
-            this.comNApp9.AutoSize = true;
-            this.comNApp9.Location = new System.Drawing.Point(130, 3);
+            this.comNApp9.Location = new System.Drawing.Point(117, 2);
+            this.comNApp9.Size = new System.Drawing.Size(110, 20);
             this.comNApp9.Name = "comNApp9";
             this.comNApp9.Text = "Not Applicable";
             this.comNApp9.CheckedChanged += new System.EventHandler(this.comNApp9_CheckedChanged);
@@ -1581,24 +1581,24 @@ namespace AlvoTor
             // 
             // comAt10
             // 
-            this.comAt10.AutoSize = true;
-            this.comAt10.Location = new System.Drawing.Point(3, 3);
+            this.comAt10.Location = new System.Drawing.Point(3, 2);
+            this.comAt10.Size = new System.Drawing.Size(45, 20);
             this.comAt10.Name = "comAt10";
             this.comAt10.Text = "At";
             this.comAt10.CheckedChanged += new System.EventHandler(this.comAt10_CheckedChanged);
             // 
             // comNAt10
             // 
-            this.comNAt10.AutoSize = true;
-            this.comNAt10.Location = new System.Drawing.Point(60, 3);
+            this.comNAt10.Location = new System.Drawing.Point(50, 2);
+            this.comNAt10.Size = new System.Drawing.Size(65, 20);
             this.comNAt10.Name = "comNAt10";
             this.comNAt10.Text = "Not At";
             this.comNAt10.CheckedChanged += new System.EventHandler(this.comNAt10_CheckedChanged);
             // 
             // comNApp10
             // 
-            this.comNApp10.AutoSize = true;
-            this.comNApp10.Location = new System.Drawing.Point(130, 3);
+            this.comNApp10.Location = new System.Drawing.Point(117, 2);
+            this.comNApp10.Size = new System.Drawing.Size(110, 20);
             this.comNApp10.Name = "comNApp10";
             this.comNApp10.Text = "Not Applicable";
             this.comNApp10.CheckedChanged += new System.EventHandler(this.comNApp10_CheckedChanged);
@@ -1635,24 +1635,24 @@ namespace AlvoTor
             // 
             // comAt11
             // 
-            this.comAt11.AutoSize = true;
-            this.comAt11.Location = new System.Drawing.Point(3, 3);
+            this.comAt11.Location = new System.Drawing.Point(3, 2);
+            this.comAt11.Size = new System.Drawing.Size(45, 20);
             this.comAt11.Name = "comAt11";
             this.comAt11.Text = "At";
             this.comAt11.CheckedChanged += new System.EventHandler(this.comAt11_CheckedChanged);
             // 
             // comNAt11
             // 
-            this.comNAt11.AutoSize = true;
-            this.comNAt11.Location = new System.Drawing.Point(60, 3);
+            this.comNAt11.Location = new System.Drawing.Point(50, 2);
+            this.comNAt11.Size = new System.Drawing.Size(65, 20);
             this.comNAt11.Name = "comNAt11";
             this.comNAt11.Text = "Not At";
             this.comNAt11.CheckedChanged += new System.EventHandler(this.comNAt11_CheckedChanged);
             // 
             // comNApp11
             // 
-            this.comNApp11.AutoSize = true;
-            this.comNApp11.Location = new System.Drawing.Point(130, 3);
+            this.comNApp11.Location = new System.Drawing.Point(117, 2);
+            this.comNApp11.Size = new System.Drawing.Size(110, 20);
             this.comNApp11.Name = "comNApp11";
             this.comNApp11.Text = "Not Applicable";
             this.comNApp11.CheckedChanged += new System.EventHandler(this.comNApp11_CheckedChanged);
@@ -1685,7 +1685,7 @@ namespace AlvoTor
             this.Technical.BackColor = System.Drawing.Color.LightGray;
             this.Technical.Location = new System.Drawing.Point(4, 22);
             this.Technical.Name = "Technical";
-            this.Technical.Size = new System.Drawing.Size(862, 420);
+            this.Technical.Size = new System.Drawing.Size(742, 370);
             this.Technical.Text = "Technical";
             // 
             // label16
@@ -1701,7 +1701,7 @@ namespace AlvoTor
             this.panel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel15.Location = new System.Drawing.Point(6, 30);
             this.panel15.Name = "panel15";
-            this.panel15.Size = new System.Drawing.Size(850, 26);
+            this.panel15.Size = new System.Drawing.Size(730, 26);
             // 
             // label17
             // 
@@ -1714,7 +1714,7 @@ namespace AlvoTor
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(256, 5);
+            this.label18.Location = new System.Drawing.Point(196, 5);
             this.label18.Name = "label18";
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label18.Text = "At / Not At / Not Applicable";
@@ -1722,7 +1722,7 @@ namespace AlvoTor
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(507, 5);
+            this.label19.Location = new System.Drawing.Point(427, 5);
             this.label19.Name = "label19";
             this.label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label19.Text = "Expected Date";
@@ -1730,7 +1730,7 @@ namespace AlvoTor
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(618, 5);
+            this.label20.Location = new System.Drawing.Point(528, 5);
             this.label20.Name = "label20";
             this.label20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label20.Text = "Remarks";
@@ -1738,7 +1738,7 @@ namespace AlvoTor
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(840, 5);
+            this.label21.Location = new System.Drawing.Point(715, 5);
             this.label21.Name = "label21";
             this.label21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label21.Text = "";
@@ -1747,22 +1747,22 @@ namespace AlvoTor
             // 
             this.tableLayoutPanel2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tableLayoutPanel2.ColumnCount = 4;
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 190F));
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
             this.tableLayoutPanel2.Location = new System.Drawing.Point(6, 58);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 8;
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel2.Size = new System.Drawing.Size(845, 249);
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(725, 217);
             // 
             // panel3
             // 
@@ -1773,24 +1773,24 @@ namespace AlvoTor
             // 
             // techAt1
             // 
-            this.techAt1.AutoSize = true;
-            this.techAt1.Location = new System.Drawing.Point(3, 3);
+            this.techAt1.Location = new System.Drawing.Point(3, 2);
+            this.techAt1.Size = new System.Drawing.Size(45, 20);
             this.techAt1.Name = "techAt1";
             this.techAt1.Text = "At";
             this.techAt1.CheckedChanged += new System.EventHandler(this.techAt1_CheckedChanged);
             // 
             // techNAt1
             // 
-            this.techNAt1.AutoSize = true;
-            this.techNAt1.Location = new System.Drawing.Point(60, 3);
+            this.techNAt1.Location = new System.Drawing.Point(50, 2);
+            this.techNAt1.Size = new System.Drawing.Size(65, 20);
             this.techNAt1.Name = "techNAt1";
             this.techNAt1.Text = "Not At";
             this.techNAt1.CheckedChanged += new System.EventHandler(this.techNAt1_CheckedChanged);
             // 
             // techNApp1
             // 
-            this.techNApp1.AutoSize = true;
-            this.techNApp1.Location = new System.Drawing.Point(130, 3);
+            this.techNApp1.Location = new System.Drawing.Point(117, 2);
+            this.techNApp1.Size = new System.Drawing.Size(110, 20);
             this.techNApp1.Name = "techNApp1";
             this.techNApp1.Text = "Not Applicable";
             this.techNApp1.CheckedChanged += new System.EventHandler(this.techNApp1_CheckedChanged);
@@ -1827,24 +1827,24 @@ namespace AlvoTor
             // 
             // techAt2
             // 
-            this.techAt2.AutoSize = true;
-            this.techAt2.Location = new System.Drawing.Point(3, 3);
+            this.techAt2.Location = new System.Drawing.Point(3, 2);
+            this.techAt2.Size = new System.Drawing.Size(45, 20);
             this.techAt2.Name = "techAt2";
             this.techAt2.Text = "At";
             this.techAt2.CheckedChanged += new System.EventHandler(this.techAt2_CheckedChanged);
             // 
             // techNAt2
             // 
-            this.techNAt2.AutoSize = true;
-            this.techNAt2.Location = new System.Drawing.Point(60, 3);
+            this.techNAt2.Location = new System.Drawing.Point(50, 2);
+            this.techNAt2.Size = new System.Drawing.Size(65, 20);
             this.techNAt2.Name = "techNAt2";
             this.techNAt2.Text = "Not At";
             this.techNAt2.CheckedChanged += new System.EventHandler(this.techNAt2_CheckedChanged);
             // 
             // techNApp2
             // 
-            this.techNApp2.AutoSize = true;
-            this.techNApp2.Location = new System.Drawing.Point(130, 3);
+            this.techNApp2.Location = new System.Drawing.Point(117, 2);
+            this.techNApp2.Size = new System.Drawing.Size(110, 20);
             this.techNApp2.Name = "techNApp2";
             this.techNApp2.Text = "Not Applicable";
             this.techNApp2.CheckedChanged += new System.EventHandler(this.techNApp2_CheckedChanged);
@@ -1881,24 +1881,24 @@ namespace AlvoTor
             // 
             // techAt3
             // 
-            this.techAt3.AutoSize = true;
-            this.techAt3.Location = new System.Drawing.Point(3, 3);
+            this.techAt3.Location = new System.Drawing.Point(3, 2);
+            this.techAt3.Size = new System.Drawing.Size(45, 20);
             this.techAt3.Name = "techAt3";
             this.techAt3.Text = "At";
             this.techAt3.CheckedChanged += new System.EventHandler(this.techAt3_CheckedChanged);
             // 
             // techNAt3
             // 
-            this.techNAt3.AutoSize = true;
-            this.techNAt3.Location = new System.Drawing.Point(60, 3);
+            this.techNAt3.Location = new System.Drawing.Point(50, 2);
+            this.techNAt3.Size = new System.Drawing.Size(65, 20);
             this.techNAt3.Name = "techNAt3";
             this.techNAt3.Text = "Not At";
             this.techNAt3.CheckedChanged += new System.EventHandler(this.techNAt3_CheckedChanged);
             // 
             // techNApp3
             // 
-            this.techNApp3.AutoSize = true;
-            this.techNApp3.Location = new System.Drawing.Point(130, 3);
+            this.techNApp3.Location = new System.Drawing.Point(117, 2);
+            this.techNApp3.Size = new System.Drawing.Size(110, 20);
             this.techNApp3.Name = "techNApp3";
             this.techNApp3.Text = "Not Applicable";
             this.techNApp3.CheckedChanged += new System.EventHandler(this.techNApp3_CheckedChanged);
@@ -1935,24 +1935,24 @@ namespace AlvoTor
             // 
             // techAt4
             // 
-            this.techAt4.AutoSize = true;
-            this.techAt4.Location = new System.Drawing.Point(3, 3);
+            this.techAt4.Location = new System.Drawing.Point(3, 2);
+            this.techAt4.Size = new System.Drawing.Size(45, 20);
             this.techAt4.Name = "techAt4";
             this.techAt4.Text = "At";
             this.techAt4.CheckedChanged += new System.EventHandler(this.techAt4_CheckedChanged);
             // 
             // techNAt4
             // 
-            this.techNAt4.AutoSize = true;
-            this.techNAt4.Location = new System.Drawing.Point(60, 3);
+            this.techNAt4.Location = new System.Drawing.Point(50, 2);
+            this.techNAt4.Size = new System.Drawing.Size(65, 20);
             this.techNAt4.Name = "techNAt4";
             this.techNAt4.Text = "Not At";
             this.techNAt4.CheckedChanged += new System.EventHandler(this.techNAt4_CheckedChanged);
             // 
             // techNApp4
             // 
-            this.techNApp4.AutoSize = true;
-            this.techNApp4.Location = new System.Drawing.Point(130, 3);
+            this.techNApp4.Location = new System.Drawing.Point(117, 2);
+            this.techNApp4.Size = new System.Drawing.Size(110, 20);
             this.techNApp4.Name = "techNApp4";
             this.techNApp4.Text = "Not Applicable";
             this.techNApp4.CheckedChanged += new System.EventHandler(this.techNApp4_CheckedChanged);
@@ -1989,24 +1989,24 @@ namespace AlvoTor
             // 
             // techAt5
             // 
-            this.techAt5.AutoSize = true;
-            this.techAt5.Location = new System.Drawing.Point(3, 3);
+            this.techAt5.Location = new System.Drawing.Point(3, 2);
+            this.techAt5.Size = new System.Drawing.Size(45, 20);
             this.techAt5.Name = "techAt5";
             this.techAt5.Text = "At";
             this.techAt5.CheckedChanged += new System.EventHandler(this.techAt5_CheckedChanged);
             // 
             // techNAt5
             // 
-            this.techNAt5.AutoSize = true;
-            this.techNAt5.Location = new System.Drawing.Point(60, 3);
+            this.techNAt5.Location = new System.Drawing.Point(50, 2);
+            this.techNAt5.Size = new System.Drawing.Size(65, 20);
             this.techNAt5.Name = "techNAt5";
             this.techNAt5.Text = "Not At";
             this.techNAt5.CheckedChanged += new System.EventHandler(this.techNAt5_CheckedChanged);
             // 
             // techNApp5
             // 
-            this.techNApp5.AutoSize = true;
-            this.techNApp5.Location = new System.Drawing.Point(130, 3);
+            this.techNApp5.Location = new System.Drawing.Point(117, 2);
+            this.techNApp5.Size = new System.Drawing.Size(110, 20);
             this.techNApp5.Name = "techNApp5";
             this.techNApp5.Text = "Not Applicable";
             this.techNApp5.CheckedChanged += new System.EventHandler(this.techNApp5_CheckedChanged);
@@ -2043,24 +2043,24 @@ namespace AlvoTor
             // 
             // techAt6
             // 
-            this.techAt6.AutoSize = true;
-            this.techAt6.Location = new System.Drawing.Point(3, 3);
+            this.techAt6.Location = new System.Drawing.Point(3, 2);
+            this.techAt6.Size = new System.Drawing.Size(45, 20);
             this.techAt6.Name = "techAt6";
             this.techAt6.Text = "At";
             this.techAt6.CheckedChanged += new System.EventHandler(this.techAt6_CheckedChanged);
             // 
             // techNAt6
             // 
-            this.techNAt6.AutoSize = true;
-            this.techNAt6.Location = new System.Drawing.Point(60, 3);
+            this.techNAt6.Location = new System.Drawing.Point(50, 2);
+            this.techNAt6.Size = new System.Drawing.Size(65, 20);
             this.techNAt6.Name = "techNAt6";
             this.techNAt6.Text = "Not At";
             this.techNAt6.CheckedChanged += new System.EventHandler(this.techNAt6_CheckedChanged);
             // 
             // techNApp6
             // 
-            this.techNApp6.AutoSize = true;
-            this.techNApp6.Location = new System.Drawing.Point(130, 3);
+            this.techNApp6.Location = new System.Drawing.Point(117, 2);
+            this.techNApp6.Size = new System.Drawing.Size(110, 20);
             this.techNApp6.Name = "techNApp6";
             this.techNApp6.Text = "Not Applicable";
             this.techNApp6.CheckedChanged += new System.EventHandler(this.techNApp6_CheckedChanged);
@@ -2097,24 +2097,24 @@ namespace AlvoTor
             // 
             // techAt7
             // 
-            this.techAt7.AutoSize = true;
-            this.techAt7.Location = new System.Drawing.Point(3, 3);
+            this.techAt7.Location = new System.Drawing.Point(3, 2);
+            this.techAt7.Size = new System.Drawing.Size(45, 20);
             this.techAt7.Name = "techAt7";
             this.techAt7.Text = "At";
             this.techAt7.CheckedChanged += new System.EventHandler(this.techAt7_CheckedChanged);
             // 
             // techNAt7
             // 
-            this.techNAt7.AutoSize = true;
-            this.techNAt7.Location = new System.Drawing.Point(60, 3);
+            this.techNAt7.Location = new System.Drawing.Point(50, 2);
+            this.techNAt7.Size = new System.Drawing.Size(65, 20);
             this.techNAt7.Name = "techNAt7";
             this.techNAt7.Text = "Not At";
             this.techNAt7.CheckedChanged += new System.EventHandler(this.techNAt7_CheckedChanged);
             // 
             // techNApp7
             // 
-            this.techNApp7.AutoSize = true;
-            this.techNApp7.Location = new System.Drawing.Point(130, 3);
+            this.techNApp7.Location = new System.Drawing.Point(117, 2);
+            this.techNApp7.Size = new System.Drawing.Size(110, 20);
             this.techNApp7.Name = "techNApp7";
             this.techNApp7.Text = "Not Applicable";
             this.techNApp7.CheckedChanged += new System.EventHandler(this.techNApp7_CheckedChanged);
@@ -2151,24 +2151,24 @@ namespace AlvoTor
             // 
             // techAt8
             // 
-            this.techAt8.AutoSize = true;
-            this.techAt8.Location = new System.Drawing.Point(3, 3);
+            this.techAt8.Location = new System.Drawing.Point(3, 2);
+            this.techAt8.Size = new System.Drawing.Size(45, 20);
             this.techAt8.Name = "techAt8";
             this.techAt8.Text = "At";
             this.techAt8.CheckedChanged += new System.EventHandler(this.techAt8_CheckedChanged);
             // 
             // techNAt8
             // 
-            this.techNAt8.AutoSize = true;
-            this.techNAt8.Location = new System.Drawing.Point(60, 3);
+            this.techNAt8.Location = new System.Drawing.Point(50, 2);
+            this.techNAt8.Size = new System.Drawing.Size(65, 20);
             this.techNAt8.Name = "techNAt8";
             this.techNAt8.Text = "Not At";
             this.techNAt8.CheckedChanged += new System.EventHandler(this.techNAt8_CheckedChanged);
             // 
             // techNApp8
             // 
-            this.techNApp8.AutoSize = true;
-            this.techNApp8.Location = new System.Drawing.Point(130, 3);
+            this.techNApp8.Location = new System.Drawing.Point(117, 2);
+            this.techNApp8.Size = new System.Drawing.Size(110, 20);
             this.techNApp8.Name = "techNApp8";
             this.techNApp8.Text = "Not Applicable";
             this.techNApp8.CheckedChanged += new System.EventHandler(this.techNApp8_CheckedChanged);
@@ -2201,7 +2201,7 @@ namespace AlvoTor
             this.CommercialStatus.BackColor = System.Drawing.Color.LightGray;
             this.CommercialStatus.Location = new System.Drawing.Point(4, 22);
             this.CommercialStatus.Name = "CommercialStatus";
-            this.CommercialStatus.Size = new System.Drawing.Size(862, 420);
+            this.CommercialStatus.Size = new System.Drawing.Size(742, 370);
             this.CommercialStatus.Text = "Commercial Status";
             // 
             // label12
@@ -2217,7 +2217,7 @@ namespace AlvoTor
             this.panel29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel29.Location = new System.Drawing.Point(6, 30);
             this.panel29.Name = "panel29";
-            this.panel29.Size = new System.Drawing.Size(850, 26);
+            this.panel29.Size = new System.Drawing.Size(730, 26);
             // 
             // label43
             // 
@@ -2230,7 +2230,7 @@ namespace AlvoTor
             // label44
             // 
             this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(256, 5);
+            this.label44.Location = new System.Drawing.Point(196, 5);
             this.label44.Name = "label44";
             this.label44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label44.Text = "Guarantees / LC";
@@ -2238,7 +2238,7 @@ namespace AlvoTor
             // label45
             // 
             this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(617, 5);
+            this.label45.Location = new System.Drawing.Point(547, 5);
             this.label45.Name = "label45";
             this.label45.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label45.Text = "Remarks";
@@ -2246,7 +2246,7 @@ namespace AlvoTor
             // label47
             // 
             this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(840, 5);
+            this.label47.Location = new System.Drawing.Point(715, 5);
             this.label47.Name = "label47";
             this.label47.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label47.Text = "";
@@ -2255,15 +2255,15 @@ namespace AlvoTor
             // 
             this.tableLayoutPanel3.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tableLayoutPanel3.ColumnCount = 3;
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 360F));
-            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 190F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 350F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
             this.tableLayoutPanel3.Location = new System.Drawing.Point(6, 58);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 2;
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel3.Size = new System.Drawing.Size(844, 63);
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel3.Size = new System.Drawing.Size(724, 55);
             // 
             // label37
             // 
@@ -2280,29 +2280,29 @@ namespace AlvoTor
             // 
             // chkABG1
             // 
-            this.chkABG1.AutoSize = true;
-            this.chkABG1.Location = new System.Drawing.Point(3, 3);
+            this.chkABG1.Location = new System.Drawing.Point(3, 2);
+            this.chkABG1.Size = new System.Drawing.Size(60, 20);
             this.chkABG1.Name = "chkABG1";
             this.chkABG1.Text = "ABG";
             // 
             // chkSDBG1
             // 
-            this.chkSDBG1.AutoSize = true;
-            this.chkSDBG1.Location = new System.Drawing.Point(70, 3);
+            this.chkSDBG1.Location = new System.Drawing.Point(68, 2);
+            this.chkSDBG1.Size = new System.Drawing.Size(65, 20);
             this.chkSDBG1.Name = "chkSDBG1";
             this.chkSDBG1.Text = "SDBG";
             // 
             // chkPBG1
             // 
-            this.chkPBG1.AutoSize = true;
-            this.chkPBG1.Location = new System.Drawing.Point(145, 3);
+            this.chkPBG1.Location = new System.Drawing.Point(138, 2);
+            this.chkPBG1.Size = new System.Drawing.Size(60, 20);
             this.chkPBG1.Name = "chkPBG1";
             this.chkPBG1.Text = "PBG";
             // 
             // chkLC1
             // 
-            this.chkLC1.AutoSize = true;
-            this.chkLC1.Location = new System.Drawing.Point(215, 3);
+            this.chkLC1.Location = new System.Drawing.Point(203, 2);
+            this.chkLC1.Size = new System.Drawing.Size(50, 20);
             this.chkLC1.Name = "chkLC1";
             this.chkLC1.Text = "LC";
             // 
@@ -2329,29 +2329,29 @@ namespace AlvoTor
             // 
             // chkABG2
             // 
-            this.chkABG2.AutoSize = true;
-            this.chkABG2.Location = new System.Drawing.Point(3, 3);
+            this.chkABG2.Location = new System.Drawing.Point(3, 2);
+            this.chkABG2.Size = new System.Drawing.Size(60, 20);
             this.chkABG2.Name = "chkABG2";
             this.chkABG2.Text = "ABG";
             // 
             // chkSDBG2
             // 
-            this.chkSDBG2.AutoSize = true;
-            this.chkSDBG2.Location = new System.Drawing.Point(70, 3);
+            this.chkSDBG2.Location = new System.Drawing.Point(68, 2);
+            this.chkSDBG2.Size = new System.Drawing.Size(65, 20);
             this.chkSDBG2.Name = "chkSDBG2";
             this.chkSDBG2.Text = "SDBG";
             // 
             // chkPBG2
             // 
-            this.chkPBG2.AutoSize = true;
-            this.chkPBG2.Location = new System.Drawing.Point(145, 3);
+            this.chkPBG2.Location = new System.Drawing.Point(138, 2);
+            this.chkPBG2.Size = new System.Drawing.Size(60, 20);
             this.chkPBG2.Name = "chkPBG2";
             this.chkPBG2.Text = "PBG";
             // 
             // chkLC2
             // 
-            this.chkLC2.AutoSize = true;
-            this.chkLC2.Location = new System.Drawing.Point(215, 3);
+            this.chkLC2.Location = new System.Drawing.Point(203, 2);
+            this.chkLC2.Size = new System.Drawing.Size(50, 20);
             this.chkLC2.Name = "chkLC2";
             this.chkLC2.Text = "LC";
             // 
@@ -2368,7 +2368,7 @@ namespace AlvoTor
             this.IntegrationTransfer.BackColor = System.Drawing.Color.LightGray;
             this.IntegrationTransfer.Location = new System.Drawing.Point(4, 22);
             this.IntegrationTransfer.Name = "IntegrationTransfer";
-            this.IntegrationTransfer.Size = new System.Drawing.Size(862, 420);
+            this.IntegrationTransfer.Size = new System.Drawing.Size(742, 370);
             this.IntegrationTransfer.Text = "Integration / Transfer";
             // 
             // label42
@@ -2384,7 +2384,7 @@ namespace AlvoTor
             this.panel30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel30.Location = new System.Drawing.Point(6, 30);
             this.panel30.Name = "panel30";
-            this.panel30.Size = new System.Drawing.Size(850, 26);
+            this.panel30.Size = new System.Drawing.Size(730, 26);
             // 
             // label48
             // 
@@ -2397,7 +2397,7 @@ namespace AlvoTor
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(256, 5);
+            this.label49.Location = new System.Drawing.Point(196, 5);
             this.label49.Name = "label49";
             this.label49.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label49.Text = "Status";
@@ -2405,7 +2405,7 @@ namespace AlvoTor
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(500, 5);
+            this.label50.Location = new System.Drawing.Point(440, 5);
             this.label50.Name = "label50";
             this.label50.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label50.Text = "";
@@ -2413,7 +2413,7 @@ namespace AlvoTor
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(617, 5);
+            this.label51.Location = new System.Drawing.Point(547, 5);
             this.label51.Name = "label51";
             this.label51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label51.Text = "Remarks";
@@ -2421,7 +2421,7 @@ namespace AlvoTor
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(840, 5);
+            this.label52.Location = new System.Drawing.Point(715, 5);
             this.label52.Name = "label52";
             this.label52.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label52.Text = "";
@@ -2430,15 +2430,15 @@ namespace AlvoTor
             // 
             this.tableLayoutPanel4.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tableLayoutPanel4.ColumnCount = 3;
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 360F));
-            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 190F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 350F));
+            this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
             this.tableLayoutPanel4.Location = new System.Drawing.Point(6, 58);
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 2;
-            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel4.Size = new System.Drawing.Size(844, 63);
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel4.Size = new System.Drawing.Size(724, 55);
             // 
             // label40
             // 
@@ -2456,22 +2456,22 @@ namespace AlvoTor
             // 
             // PA1
             // 
-            this.PA1.AutoSize = true;
-            this.PA1.Location = new System.Drawing.Point(3, 3);
+            this.PA1.Location = new System.Drawing.Point(3, 2);
+            this.PA1.Size = new System.Drawing.Size(80, 20);
             this.PA1.Name = "PA1";
             this.PA1.Text = "Complete";
             // 
             // PA2
             // 
-            this.PA2.AutoSize = true;
-            this.PA2.Location = new System.Drawing.Point(90, 3);
+            this.PA2.Location = new System.Drawing.Point(85, 2);
+            this.PA2.Size = new System.Drawing.Size(85, 20);
             this.PA2.Name = "PA2";
             this.PA2.Text = "Commercial";
             // 
             // PA3
             // 
-            this.PA3.AutoSize = true;
-            this.PA3.Location = new System.Drawing.Point(185, 3);
+            this.PA3.Location = new System.Drawing.Point(172, 2);
+            this.PA3.Size = new System.Drawing.Size(170, 20);
             this.PA3.Name = "PA3";
             this.PA3.Text = "Commercial && Technical";
             // 
@@ -2499,22 +2499,22 @@ namespace AlvoTor
             // 
             // region1
             // 
-            this.region1.AutoSize = true;
-            this.region1.Location = new System.Drawing.Point(3, 3);
+            this.region1.Location = new System.Drawing.Point(3, 2);
+            this.region1.Size = new System.Drawing.Size(80, 20);
             this.region1.Name = "region1";
             this.region1.Text = "Complete";
             // 
             // region2
             // 
-            this.region2.AutoSize = true;
-            this.region2.Location = new System.Drawing.Point(90, 3);
+            this.region2.Location = new System.Drawing.Point(85, 2);
+            this.region2.Size = new System.Drawing.Size(85, 20);
             this.region2.Name = "region2";
             this.region2.Text = "Commercial";
             // 
             // region3
             // 
-            this.region3.AutoSize = true;
-            this.region3.Location = new System.Drawing.Point(185, 3);
+            this.region3.Location = new System.Drawing.Point(172, 2);
+            this.region3.Size = new System.Drawing.Size(170, 20);
             this.region3.Name = "region3";
             this.region3.Text = "Commercial && Technical";
             // 
@@ -2531,7 +2531,7 @@ namespace AlvoTor
             this.Registration.BackColor = System.Drawing.Color.LightGray;
             this.Registration.Location = new System.Drawing.Point(4, 22);
             this.Registration.Name = "Registration";
-            this.Registration.Size = new System.Drawing.Size(862, 420);
+            this.Registration.Size = new System.Drawing.Size(742, 370);
             this.Registration.Text = "Registration";
             // 
             // panel32
@@ -2539,7 +2539,7 @@ namespace AlvoTor
             this.panel32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel32.Location = new System.Drawing.Point(6, 30);
             this.panel32.Name = "panel32";
-            this.panel32.Size = new System.Drawing.Size(850, 26);
+            this.panel32.Size = new System.Drawing.Size(730, 26);
             // 
             // label36
             // 
@@ -2552,7 +2552,7 @@ namespace AlvoTor
             // label39
             // 
             this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(256, 5);
+            this.label39.Location = new System.Drawing.Point(196, 5);
             this.label39.Name = "label39";
             this.label39.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label39.Text = "SO / PSO / Green Channel";
@@ -2560,7 +2560,7 @@ namespace AlvoTor
             // label46
             // 
             this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(617, 5);
+            this.label46.Location = new System.Drawing.Point(547, 5);
             this.label46.Name = "label46";
             this.label46.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label46.Text = "Remarks";
@@ -2568,7 +2568,7 @@ namespace AlvoTor
             // label53
             // 
             this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(840, 5);
+            this.label53.Location = new System.Drawing.Point(715, 5);
             this.label53.Name = "label53";
             this.label53.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.label53.Text = "";
@@ -2577,14 +2577,14 @@ namespace AlvoTor
             // 
             this.tableLayoutPanel5.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
             this.tableLayoutPanel5.ColumnCount = 3;
-            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
-            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 360F));
-            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 230F));
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 190F));
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 350F));
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
             this.tableLayoutPanel5.Location = new System.Drawing.Point(6, 58);
             this.tableLayoutPanel5.Name = "tableLayoutPanel5";
             this.tableLayoutPanel5.RowCount = 1;
-            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel5.Size = new System.Drawing.Size(844, 32);
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel5.Size = new System.Drawing.Size(724, 28);
             // 
             // label35
             // 
@@ -2602,22 +2602,22 @@ namespace AlvoTor
             // 
             // so1
             // 
-            this.so1.AutoSize = true;
-            this.so1.Location = new System.Drawing.Point(3, 3);
+            this.so1.Location = new System.Drawing.Point(3, 2);
+            this.so1.Size = new System.Drawing.Size(60, 20);
             this.so1.Name = "so1";
             this.so1.Text = "SO";
             // 
             // pso1
             // 
-            this.pso1.AutoSize = true;
-            this.pso1.Location = new System.Drawing.Point(70, 3);
+            this.pso1.Location = new System.Drawing.Point(68, 2);
+            this.pso1.Size = new System.Drawing.Size(60, 20);
             this.pso1.Name = "pso1";
             this.pso1.Text = "PSO";
             // 
             // GreenChannel1
             // 
-            this.GreenChannel1.AutoSize = true;
-            this.GreenChannel1.Location = new System.Drawing.Point(140, 3);
+            this.GreenChannel1.Location = new System.Drawing.Point(133, 2);
+            this.GreenChannel1.Size = new System.Drawing.Size(120, 20);
             this.GreenChannel1.Name = "GreenChannel1";
             this.GreenChannel1.Text = "Green Channel";
             // 
@@ -2633,7 +2633,7 @@ namespace AlvoTor
             // 
             this.panel1.Location = new System.Drawing.Point(5, 5);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(870, 32);
+            this.panel1.Size = new System.Drawing.Size(750, 32);
             // 
             // label1
             // 
@@ -2646,7 +2646,7 @@ namespace AlvoTor
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(330, 9);
+            this.label13.Location = new System.Drawing.Point(220, 9);
             this.label13.Name = "label13";
             this.label13.Text = "From";
             // 
@@ -2654,15 +2654,15 @@ namespace AlvoTor
             // 
             this.cmbFrom.FormattingEnabled = true;
             this.cmbFrom.Items.AddRange(new object[] { "Marketing", "Regional Office", "Engineering", "Planning", "Works" });
-            this.cmbFrom.Location = new System.Drawing.Point(370, 5);
+            this.cmbFrom.Location = new System.Drawing.Point(260, 5);
             this.cmbFrom.Name = "cmbFrom";
-            this.cmbFrom.Size = new System.Drawing.Size(200, 21);
+            this.cmbFrom.Size = new System.Drawing.Size(180, 21);
             this.cmbFrom.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbFrom_KeyDown);
             // 
             // label34
             // 
             this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(600, 9);
+            this.label34.Location = new System.Drawing.Point(490, 9);
             this.label34.Name = "label34";
             this.label34.Text = "To";
             // 
@@ -2670,9 +2670,9 @@ namespace AlvoTor
             // 
             this.cmbTo.FormattingEnabled = true;
             this.cmbTo.Items.AddRange(new object[] { "Marketing", "Regional Office", "Engineering", "Planning", "Works" });
-            this.cmbTo.Location = new System.Drawing.Point(630, 5);
+            this.cmbTo.Location = new System.Drawing.Point(520, 5);
             this.cmbTo.Name = "cmbTo";
-            this.cmbTo.Size = new System.Drawing.Size(200, 21);
+            this.cmbTo.Size = new System.Drawing.Size(180, 21);
             this.cmbTo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbTo_KeyDown);
             // 
             // tabControl1
@@ -2685,18 +2685,18 @@ namespace AlvoTor
             this.tabControl1.Location = new System.Drawing.Point(5, 42);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(870, 446);
+            this.tabControl1.Size = new System.Drawing.Size(750, 396);
             // 
             // lblClearance
             // 
-            this.lblClearance.Location = new System.Drawing.Point(8, 498);
+            this.lblClearance.Location = new System.Drawing.Point(8, 446);
             this.lblClearance.Name = "lblClearance";
-            this.lblClearance.Size = new System.Drawing.Size(110, 20);
+            this.lblClearance.Size = new System.Drawing.Size(122, 20);
             this.lblClearance.Text = "Despatch Clearance";
             // 
             // lblCl1
             // 
-            this.lblCl1.Location = new System.Drawing.Point(120, 498);
+            this.lblCl1.Location = new System.Drawing.Point(130, 446);
             this.lblCl1.Name = "lblCl1";
             this.lblCl1.Size = new System.Drawing.Size(10, 20);
             this.lblCl1.Text = ":";
@@ -2704,19 +2704,19 @@ namespace AlvoTor
             // txtDespatchClearance
             // 
             this.txtDespatchClearance.Name = "txtDespatchClearance";
-            this.txtDespatchClearance.Size = new System.Drawing.Size(730, 20);
-            this.txtDespatchClearance.Location = new System.Drawing.Point(135, 495);
+            this.txtDespatchClearance.Size = new System.Drawing.Size(610, 20);
+            this.txtDespatchClearance.Location = new System.Drawing.Point(145, 443);
             // 
             // lblSpNotes
             // 
-            this.lblSpNotes.Location = new System.Drawing.Point(8, 524);
+            this.lblSpNotes.Location = new System.Drawing.Point(8, 472);
             this.lblSpNotes.Name = "lblSpNotes";
-            this.lblSpNotes.Size = new System.Drawing.Size(110, 20);
+            this.lblSpNotes.Size = new System.Drawing.Size(122, 20);
             this.lblSpNotes.Text = "Special Notes";
             // 
             // lblCol2
             // 
-            this.lblCol2.Location = new System.Drawing.Point(120, 524);
+            this.lblCol2.Location = new System.Drawing.Point(130, 472);
             this.lblCol2.Name = "lblCol2";
             this.lblCol2.Size = new System.Drawing.Size(10, 20);
             this.lblCol2.Text = ":";
@@ -2724,12 +2724,12 @@ namespace AlvoTor
             // txtSecialNotes
             // 
             this.txtSecialNotes.Name = "txtSecialNotes";
-            this.txtSecialNotes.Size = new System.Drawing.Size(730, 20);
-            this.txtSecialNotes.Location = new System.Drawing.Point(135, 521);
+            this.txtSecialNotes.Size = new System.Drawing.Size(610, 20);
+            this.txtSecialNotes.Location = new System.Drawing.Point(145, 469);
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(600, 553);
+            this.btnSave.Location = new System.Drawing.Point(495, 498);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(80, 25);
             this.btnSave.Text = "Save";
@@ -2737,7 +2737,7 @@ namespace AlvoTor
             // 
             // btnReport
             // 
-            this.btnReport.Location = new System.Drawing.Point(690, 553);
+            this.btnReport.Location = new System.Drawing.Point(585, 498);
             this.btnReport.Name = "btnReport";
             this.btnReport.Size = new System.Drawing.Size(80, 25);
             this.btnReport.Text = "Report";
@@ -2745,7 +2745,7 @@ namespace AlvoTor
             // 
             // btnExit
             // 
-            this.btnExit.Location = new System.Drawing.Point(780, 553);
+            this.btnExit.Location = new System.Drawing.Point(675, 498);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(80, 25);
             this.btnExit.Text = "Exit";
@@ -2909,9 +2909,9 @@ namespace AlvoTor
             // CheckListForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
-            this.ClientSize = new System.Drawing.Size(880, 585);
+            this.ClientSize = new System.Drawing.Size(760, 560);
             this.ControlBox = false;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.tabControl1);

@@ -170,7 +170,7 @@ namespace AlvoTor
 			// 
 			// btnClose
 			// 
-			this.btnClose.Location = new System.Drawing.Point(590, 343);
+			this.btnClose.Location = new System.Drawing.Point(590, 254);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(120, 25);
 			this.btnClose.TabIndex = 11;
@@ -180,9 +180,9 @@ namespace AlvoTor
 			// output
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.BackColor = System.Drawing.Color.LightGray;
-			this.ClientSize = new System.Drawing.Size(725, 385);
+			this.ClientSize = new System.Drawing.Size(725, 400);
 			this.ControlBox = false;
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.cmbQuotationNo);
