@@ -101,7 +101,7 @@ insert into DEVIATIONS_GRG(QTNNO, USED_FOR, CLAUSE, DEVIATION) values('IXR/QTN/M
             Ui.Get<CheckBox>(f, "chkSelectAll").Checked = true;
             Assert.Equal(4, Items(f).CheckedItems.Count);
             Ui.Get<CheckBox>(f, "chkSelectAll").Checked = false;
-            Assert.Equal(0, Items(f).CheckedItems.Count);
+            Assert.Empty(Items(f).CheckedItems);
 
             ComboBox qtns = Ui.Get<ComboBox>(f, "cmbQuotationNo");
             Ui.Get<DateTimePicker>(f, "dtpYear").Value = new DateTime(2023, 6, 1);
