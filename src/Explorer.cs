@@ -37,13 +37,14 @@ namespace AlvoTor
             switch (step)
             {
                 case "DEFAULTS": return new DefaultsForm(this);
+                case "DRAWING": return new TDCurve(this);
             }
             return null;
         }
 
         private bool HasForm(string step)
         {
-            return step == "DEFAULTS";
+            return step == "DEFAULTS" || step == "DRAWING";
         }
 
         /// <summary>

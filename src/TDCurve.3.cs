@@ -13,20 +13,6 @@ namespace AlvoTor
 	/// </summary>
 	public partial class TDCurve : System.Windows.Forms.Form
 	{
-		//Doubles single quotes so a value can be placed inside a SQL string literal.
-		static string SqlText(string value)
-		{
-			// A null value becomes an empty literal, so the query compares ITEMID with '' and
-			// finds no row. It does not throw.
-			if (value == null)
-			{
-				return "";
-			}
-			// This guards only the quoting of a single-quoted literal. Example: O'Neil becomes
-			// O''Neil.
-			return value.Replace("'", "''");
-		}
-
 		//Section to get values from databases.
 		//Gets the values of the catridge component.
 		void GetFrmCatridge()

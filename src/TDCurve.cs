@@ -8,8 +8,6 @@ namespace AlvoTor
 {
     public partial class TDCurve : Form
     {
-        private IContainer components = null;
-
         private int[] basic = new int[34];
         private int[] defaultForm = new int[32];
         private int[] selection = new int[42];
