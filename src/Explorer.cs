@@ -38,13 +38,14 @@ namespace AlvoTor
             {
                 case "DEFAULTS": return new DefaultsForm(this);
                 case "ACTUATOR": return new ActuatorForm(this);
+                case "DRAWING": return new TDCurve(this);
             }
             return null;
         }
 
         private bool HasForm(string step)
         {
-            return step == "DEFAULTS" || step == "ACTUATOR";
+            return step == "DEFAULTS" || step == "ACTUATOR" || step == "DRAWING";
         }
 
         /// <summary>
