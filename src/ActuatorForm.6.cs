@@ -737,174 +737,47 @@ namespace AlvoTor
 
         public void ActuatorForV780()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           string strsql = "";
-           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
-           {
-               if (this.cmbActuatrAction.Text != "")
-               {
-                   strsql = "select top 1 * from V780_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-               }
-           }
-           else
-           {
-               strsql = "select top 1 * from V780_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-           }
-
-           dt = objBase.myDataTable(strsql);
-           if (dt.Rows.Count > 0)
-           {
-               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
-               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
-               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
-               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
-               this.txtShutPressure.Text = p.ToString();
-           }
-           else
-           {
-               this.txtSize.Text = "";
-               this.txtRatedLevel.Text = "";
-               this.txtSpringRange.Text = "";
-               this.txtSupplyPre.Text = "";
-               this.txtShutPressure.Text = "";
-           }
+           ActuatorFromTable("V780_MST");
        }
-
-       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
         public void ActuatorForV810()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           string strsql = "";
-           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
-           {
-               if (this.cmbActuatrAction.Text != "")
-               {
-                   strsql = "select top 1 * from V810_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-               }
-           }
-           else
-           {
-               strsql = "select top 1 * from V810_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-           }
-
-           dt = objBase.myDataTable(strsql);
-           if (dt.Rows.Count > 0)
-           {
-               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
-               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
-               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
-               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
-               this.txtShutPressure.Text = p.ToString();
-           }
-           else
-           {
-               this.txtSize.Text = "";
-               this.txtRatedLevel.Text = "";
-               this.txtSpringRange.Text = "";
-               this.txtSupplyPre.Text = "";
-               this.txtShutPressure.Text = "";
-           }
+           ActuatorFromTable("V810_MST");
        }
-
-       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
         public void ActuatorForV41M()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           string strsql = "";
-           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
-           {
-               if (this.cmbActuatrAction.Text != "")
-               {
-                   strsql = "select top 1 * from V41M_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-               }
-           }
-           else
-           {
-               strsql = "select top 1 * from V41M_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-           }
-
-           dt = objBase.myDataTable(strsql);
-           if (dt.Rows.Count > 0)
-           {
-               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
-               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
-               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
-               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
-               this.txtShutPressure.Text = p.ToString();
-           }
-           else
-           {
-               this.txtSize.Text = "";
-               this.txtRatedLevel.Text = "";
-               this.txtSpringRange.Text = "";
-               this.txtSupplyPre.Text = "";
-               this.txtShutPressure.Text = "";
-           }
+           ActuatorFromTable("V41M_MST");
        }
-
-       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
         public void ActuatorForV412()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           string strsql = "";
-           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
-           {
-               if (this.cmbActuatrAction.Text != "")
-               {
-                   strsql = "select top 1 * from V412_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-               }
-           }
-           else
-           {
-               strsql = "select top 1 * from V412_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-           }
-
-           dt = objBase.myDataTable(strsql);
-           if (dt.Rows.Count > 0)
-           {
-               this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
-               this.txtRatedLevel.Text = dt.Rows[0]["TRAVEL"].ToString();
-               this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
-               this.txtSupplyPre.Text = dt.Rows[0]["SUPPLY"].ToString();
-               this.txtShutPressure.Text = p.ToString();
-           }
-           else
-           {
-               this.txtSize.Text = "";
-               this.txtRatedLevel.Text = "";
-               this.txtSpringRange.Text = "";
-               this.txtSupplyPre.Text = "";
-               this.txtShutPressure.Text = "";
-           }
+           ActuatorFromTable("V412_MST");
        }
-
-       //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
         public void ActuatorForV910()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           string strsql = "";
-           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
-           {
-               if (this.cmbActuatrAction.Text != "")
-               {
-                   strsql = "select top 1 * from V910_MST where VALVE_SIZE= " + size + " and ACTUATOR_ACTION = '" + SqlText(this.cmbActuatrAction.Text) + "' and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-               }
-           }
-           else
-           {
-               strsql = "select top 1 * from V910_MST where VALVE_SIZE= " + size + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by ACT_SIZE,SHUTOFF ";
-           }
+           ActuatorFromTable("V910_MST");
+       }
 
-           dt = objBase.myDataTable(strsql);
+        /// <summary>
+        /// The refer-table lookup of the categories above, on the pattern of their siblings: the
+        /// smallest actuator of the table for the size, Cv, shut-off (in bar) and action.
+        /// </summary>
+        private void ActuatorFromTable(string table)
+       {
+           double dblPressure = PressureConvrssion("bar");
+           bool byAction = this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm";
+           System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select top 1 * from " + table + " where VALVE_SIZE= ?" + (byAction ? " and ACTUATOR_ACTION = ?" : "") + " and VALVE_CV >= ? and SHUTOFF >= ? order by ACT_SIZE,SHUTOFF", new System.Data.OleDb.OleDbConnection(GlobalClass.conGlobal));
+           cmd.Parameters.AddWithValue("?", size);
+           if (byAction)
+           {
+               cmd.Parameters.AddWithValue("?", this.cmbActuatrAction.Text);
+           }
+           cmd.Parameters.AddWithValue("?", cv);
+           cmd.Parameters.AddWithValue("?", dblPressure);
+           System.Data.DataTable dt = new System.Data.DataTable();
+           new System.Data.OleDb.OleDbDataAdapter(cmd).Fill(dt);
            if (dt.Rows.Count > 0)
            {
                this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
@@ -931,9 +804,13 @@ namespace AlvoTor
         /// </summary>
         public void GetActuatorFor29000()
        {
-           double dblPressure = 0; System.Data.DataTable dt;
-           dblPressure = PressureConvrssion("bar");
-           dt = objBase.myDataTable("select top 1 * from V290_MST where VALVE_SIZE= " + size + " and STROKE= " + vStroke + " and VALVE_CV >= " + cv + " and SHUTOFF >= " + dblPressure + " order by SHUTOFF,SUPPLY ");
+           System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select top 1 * from V290_MST where VALVE_SIZE= ? and STROKE= ? and VALVE_CV >= ? and SHUTOFF >= ? order by SHUTOFF,SUPPLY", new System.Data.OleDb.OleDbConnection(GlobalClass.conGlobal));
+           cmd.Parameters.AddWithValue("?", size);
+           cmd.Parameters.AddWithValue("?", vStroke);
+           cmd.Parameters.AddWithValue("?", cv);
+           cmd.Parameters.AddWithValue("?", PressureConvrssion("bar"));
+           System.Data.DataTable dt = new System.Data.DataTable();
+           new System.Data.OleDb.OleDbDataAdapter(cmd).Fill(dt);
            if (dt.Rows.Count > 0)
            {
                this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();
