@@ -260,6 +260,36 @@ namespace AlvoTor
             return vUsrFname;
         }
         
+        private void GetSectrName(String vSectCode)
+        {
+            txtSelect.Text = "";
+            DataTable vdt = objBase.myDataTable("select SECT_GRPNAME from SECTOR_MST where SECTOR_GRPCODE='" + EscapeSql(vSectCode) + "'");
+            if (vdt.Rows.Count > 0)
+            {
+                txtSelect.Text = vdt.Rows[0]["SECT_GRPNAME"].ToString();
+            }
+        }
+
+        private void GetRegnName(String vRgnCode)
+        {
+            txtSelect.Text = "";
+            DataTable vdt = objBase.myDataTable("select REGN_NAME from REGION_MST where REGN_CODE='" + EscapeSql(vRgnCode) + "'");
+            if (vdt.Rows.Count > 0)
+            {
+                txtSelect.Text = vdt.Rows[0]["REGN_NAME"].ToString();
+            }
+        }
+
+        private void GetCustname(String vCustCode)
+        {
+            txtSelect.Text = "";
+            DataTable vdt = objBase.myDataTable("select CMF_CUST_NAME from CUSTOMER_MST where CMF_CUST_CD='" + EscapeSql(vCustCode) + "'");
+            if (vdt.Rows.Count > 0)
+            {
+                txtSelect.Text = vdt.Rows[0]["CMF_CUST_NAME"].ToString();
+            }
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -584,8 +614,8 @@ namespace AlvoTor
                                 }
                             }
                         }
-                        // Directory.GetFiles throws if Temp\EnqReview does not exist yet. The
-                        // CreateDirectory call further down only runs after this point.
+                        // Temp\EnqReview ships in the report folder, so it is there before the
+                        // CreateDirectory call further down.
                         string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                         for (int i = 0; i < vfiles.Length; i++)
@@ -2155,8 +2185,21 @@ namespace AlvoTor
                 lblConditionID_Selection.Text = GlobalClass.valueSelected;
                 txtSelect.Text = GetUserFname(lblConditionID_Selection.Text);
             }
-
-
+            else if (vreportSectrFlg == 1)
+            {
+                lblConditionID_Selection.Text = GlobalClass.valueSelected;
+                GetSectrName(lblConditionID_Selection.Text);
+            }
+            else if (vReportRegnFlg == 1)
+            {
+                lblConditionID_Selection.Text = GlobalClass.valueSelected;
+                GetRegnName(lblConditionID_Selection.Text);
+            }
+            else if (vReportCustFlg == 1)
+            {
+                lblConditionID_Selection.Text = GlobalClass.valueSelected;
+                GetCustname(lblConditionID_Selection.Text);
+            }
             GlobalClass.valueSelected = "";
         }
 

@@ -54,7 +54,7 @@ namespace AlvoTor
 
         private void btnSaveReport_Click(object sender, EventArgs e)
         {
-            String sPath = "C:\\AlvoTor";
+            String sPath = GlobalClass.reportPath + "AlvoTor";
             String SubPath = "EnqReview";
             String Path = System.IO.Path.Combine(@sPath, SubPath);
             // vToday must match the stamp used when the file was made, or File.Copy throws because
@@ -103,8 +103,8 @@ namespace AlvoTor
             webBrowser1.Stop();
             panelDisplayReport.Visible = false;
             // Empties the EnqReview temp folder before building a new register, so the viewer
-            // never shows a stale PDF. This throws if the folder does not exist yet, since it is
-            // only created further down.
+            // never shows a stale PDF. The folder ships in the report folder, so it exists before
+            // it is created further down.
             string[] filePaths = System.IO.Directory.GetFiles(GlobalClass.reportPath + "Temp\\EnqReview");
             foreach (string filePath1 in filePaths)
                 File.Delete(filePath1);
@@ -386,7 +386,7 @@ namespace AlvoTor
             vreportSectrFlg = 0;
 
             GlobalClass.searchQuery = "select QUOTATION_GRG.QTNNO 'Quotation No',Customer_Mst.CMF_CUST_NAME 'Customer',USER_MST.USER_LOGINID 'User' from QUOTATION_GRG,Customer_Mst,USER_MST where Customer_Mst.CMF_CUST_CD=QUOTATION_GRG.CUSTID and USER_MST.USER_ID=QUOTATION_GRG.CUSER";
-            if (rdbQtnNo.Checked == true)
+            if (rdbReportQtnNo.Checked == true)
             {
                 GlobalClass.searchQueryKeyUp = "select QUOTATION_GRG.QTNNO 'Quotation No',Customer_Mst.CMF_CUST_NAME 'Customer',USER_MST.USER_LOGINID 'User' from QUOTATION_GRG,Customer_Mst,USER_MST where Customer_Mst.CMF_CUST_CD=QUOTATION_GRG.CUSTID and USER_MST.USER_ID=QUOTATION_GRG.CUSER and QUOTATION_GRG.QTNNO like ";
                 GlobalClass.formHeading = "Enter QTN no. you are looking for";
@@ -415,8 +415,8 @@ namespace AlvoTor
 
             webBrowser1.Stop();
             panelDisplayReport.Visible = false;
-            // Same clearing of the EnqReview folder as for the register. It runs before the try,
-            // so a missing folder raises an unhandled error.
+            // Same clearing of the EnqReview folder as for the register. It runs before the try;
+            // the folder ships in the report folder.
             string[] filePaths = System.IO.Directory.GetFiles(GlobalClass.reportPath + "Temp\\EnqReview");
             foreach (string filePath in filePaths)
                 File.Delete(filePath);

@@ -167,7 +167,7 @@ namespace AlvoTor
             }
             GlobalClass.indexCode = 3;
             GlobalClass.gridColumnSize = "4,450,120,120,90";
-            panelSearchQtn.Visible = false;
+            PanelSearchCustmr.Visible = false;
             GlobalClass.gridWidth = 800;
             DisplayDetails frmDetails = new DisplayDetails(820, 480);
             frmDetails.MdiParent = Application.OpenForms["MDIParent1"];

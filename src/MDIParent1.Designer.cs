@@ -19,6 +19,9 @@ namespace AlvoTor
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryReviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryAnalysisReportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.lblQuotation = new System.Windows.Forms.ToolStripStatusLabel();
             this.menuStrip.SuspendLayout();
@@ -28,7 +31,8 @@ namespace AlvoTor
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenu});
+            this.fileMenu,
+            this.enquiryMenu});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -52,6 +56,26 @@ namespace AlvoTor
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // enquiryMenu
+            // 
+            this.enquiryMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.enquiryReviewToolStripMenuItem,
+            this.enquiryAnalysisReportsToolStripMenuItem});
+            this.enquiryMenu.Name = "enquiryMenu";
+            this.enquiryMenu.Text = "&Enquiry";
+            // 
+            // enquiryReviewToolStripMenuItem
+            // 
+            this.enquiryReviewToolStripMenuItem.Name = "enquiryReviewToolStripMenuItem";
+            this.enquiryReviewToolStripMenuItem.Text = "Enquiry &Review";
+            this.enquiryReviewToolStripMenuItem.Click += new System.EventHandler(this.enquiryReviewToolStripMenuItem_Click);
+            // 
+            // enquiryAnalysisReportsToolStripMenuItem
+            // 
+            this.enquiryAnalysisReportsToolStripMenuItem.Name = "enquiryAnalysisReportsToolStripMenuItem";
+            this.enquiryAnalysisReportsToolStripMenuItem.Text = "Enquiry &Analysis Reports";
+            this.enquiryAnalysisReportsToolStripMenuItem.Click += new System.EventHandler(this.enquiryAnalysisReportsToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -87,6 +111,9 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enquiryMenu;
+        private System.Windows.Forms.ToolStripMenuItem enquiryReviewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enquiryAnalysisReportsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel lblQuotation;
     }

@@ -60,6 +60,34 @@ namespace AlvoTor
             }
         }
 
+        private void enquiryReviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                EnqReviewForm f = new EnqReviewForm();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void enquiryAnalysisReportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                EnqAnalysisReports f = new EnqAnalysisReports();
+                f.MdiParent = this;
+                f.Show();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
