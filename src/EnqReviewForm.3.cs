@@ -344,7 +344,7 @@ namespace AlvoTor
                                     // printer name is used.
                                     Array.Resize(ref printerName, PrinterSettings.InstalledPrinters.Count);
                                     System.Drawing.Printing.PrinterSettings vDfltPrinter = new System.Drawing.Printing.PrinterSettings();
-                                    PrinterSettings.InstalledPrinters.CopyTo(printerName, 0);
+                                    ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printerName, 0);
                                     string myPrinter = string.Empty;
                                     // Two known PDF printer names are checked in order. If neither
                                     // is installed, the system default printer is used.
@@ -575,7 +575,7 @@ namespace AlvoTor
                             // CopyTo fills it.
                             Array.Resize(ref printerName, PrinterSettings.InstalledPrinters.Count);
                             System.Drawing.Printing.PrinterSettings vDfltPrinter = new System.Drawing.Printing.PrinterSettings();
-                            PrinterSettings.InstalledPrinters.CopyTo(printerName, 0);
+                            ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printerName, 0);
                             string myPrinter = string.Empty;
                             // The PDF printer names are preferred in order, and the default
                             // printer is used if neither is present.
@@ -782,7 +782,7 @@ namespace AlvoTor
                             // names are copied in.
                             Array.Resize(ref printerName, PrinterSettings.InstalledPrinters.Count);
                             System.Drawing.Printing.PrinterSettings vDfltPrinter = new System.Drawing.Printing.PrinterSettings();
-                            PrinterSettings.InstalledPrinters.CopyTo(printerName, 0);
+                            ((System.Collections.ICollection)PrinterSettings.InstalledPrinters).CopyTo(printerName, 0);
                             string myPrinter = string.Empty;
                             // The known PDF printer names are tried in order, then the system
                             // default printer.

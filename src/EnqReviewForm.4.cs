@@ -322,7 +322,7 @@ namespace AlvoTor
                         Array.Resize(ref settings, System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count);
                         System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
 
-                        System.Drawing.Printing.PrinterSettings.InstalledPrinters.CopyTo(settings, 0);
+                        ((System.Collections.ICollection)System.Drawing.Printing.PrinterSettings.InstalledPrinters).CopyTo(settings, 0);
                         string printerName = string.Empty;
 
                         // Prefers a PDF printer by its exact installed name. The names must match
@@ -613,7 +613,7 @@ namespace AlvoTor
                             Array.Resize(ref settings, System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count);
                             System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
 
-                            System.Drawing.Printing.PrinterSettings.InstalledPrinters.CopyTo(settings, 0);
+                            ((System.Collections.ICollection)System.Drawing.Printing.PrinterSettings.InstalledPrinters).CopyTo(settings, 0);
                             string printerName = string.Empty;
 
                             if (settings.Contains("CutePDF Writer"))
