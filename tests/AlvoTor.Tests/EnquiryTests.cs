@@ -276,12 +276,14 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
 
         // ---------------------------------------------------------------- EnqAnalysisReports (workbooks)
 
-        static EnqAnalysisReports Analysis(string user, string rank)
+        /// <summary>Opens the analysis reports as the given user, on a workstation the login's setting lists
+        /// (or on the listed addresses given).</summary>
+        static EnqAnalysisReports Analysis(string user, string rank, string listed = null)
         {
             Data();
             GlobalClass.userId = user;
             GlobalClass.userRank = rank;
-            GlobalClass.IpAddress = string.Join(",", Dns.GetHostEntry(Dns.GetHostName()).AddressList.Select(a => a.ToString()));
+            GlobalClass.IpAddress = listed ?? string.Join(",", Dns.GetHostEntry(Dns.GetHostName()).AddressList.Select(a => a.ToString()));
             return Open<EnqAnalysisReports>("enquiryAnalysisReportsToolStripMenuItem_Click");
         }
 
@@ -375,13 +377,10 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         [Fact]
         public void RegisterReviewAndUserWiseNeedRankOneOrTwoOnAListedWorkstation()
         {
-            foreach (string[] c in new[] { new[] { "1", "" }, new[] { "2", "" }, new[] { "", "" }, new[] { "1", "10.254.254.254" } })
+            foreach (string[] c in new[] { new[] { "1", null }, new[] { "2", null }, new[] { "", null }, new[] { "3", null }, new[] { "1", "10.254.254.254" } })
             {
-                EnqAnalysisReports f = Analysis("boss", c[0]);
-                if (c[1] != "") GlobalClass.IpAddress = c[1];
-                Ui.CloseAll();
-                f = Open<EnqAnalysisReports>("enquiryAnalysisReportsToolStripMenuItem_Click");
-                bool allowed = c[0] != "" && c[1] == "";
+                EnqAnalysisReports f = Analysis("boss", c[0], c[1]);
+                bool allowed = (c[0] == "1" || c[0] == "2") && c[1] == null;
                 Assert.Equal(allowed, Ui.Get<Button>(f, "btnshowPanelEnqReg").Enabled);
                 Assert.Equal(allowed, Ui.Get<Button>(f, "btnshowPanelEnqReview").Enabled);
                 Assert.Equal(allowed, Ui.Get<RadioButton>(f, "rdbPendingUser").Enabled);
