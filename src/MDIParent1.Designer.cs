@@ -21,6 +21,9 @@ namespace AlvoTor
             this.chooseQuotationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mastersMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.customerMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryReviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enquiryAnalysisReportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.contractReviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pqafToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,6 +50,7 @@ namespace AlvoTor
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenu,
             this.mastersMenu,
+            this.enquiryMenu,
             this.reportsMenu,
             this.outputsMenu,
             this.pricingMenu,
@@ -87,6 +91,26 @@ namespace AlvoTor
             this.customerMasterToolStripMenuItem.Name = "customerMasterToolStripMenuItem";
             this.customerMasterToolStripMenuItem.Text = "&Customer Master";
             this.customerMasterToolStripMenuItem.Click += new System.EventHandler(this.customerMasterToolStripMenuItem_Click);
+            // 
+            // enquiryMenu
+            // 
+            this.enquiryMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.enquiryReviewToolStripMenuItem,
+            this.enquiryAnalysisReportsToolStripMenuItem});
+            this.enquiryMenu.Name = "enquiryMenu";
+            this.enquiryMenu.Text = "&Enquiry";
+            // 
+            // enquiryReviewToolStripMenuItem
+            // 
+            this.enquiryReviewToolStripMenuItem.Name = "enquiryReviewToolStripMenuItem";
+            this.enquiryReviewToolStripMenuItem.Text = "Enquiry &Review";
+            this.enquiryReviewToolStripMenuItem.Click += new System.EventHandler(this.enquiryReviewToolStripMenuItem_Click);
+            // 
+            // enquiryAnalysisReportsToolStripMenuItem
+            // 
+            this.enquiryAnalysisReportsToolStripMenuItem.Name = "enquiryAnalysisReportsToolStripMenuItem";
+            this.enquiryAnalysisReportsToolStripMenuItem.Text = "Enquiry &Analysis Reports";
+            this.enquiryAnalysisReportsToolStripMenuItem.Click += new System.EventHandler(this.enquiryAnalysisReportsToolStripMenuItem_Click);
             // 
             // reportsMenu
             // 
@@ -225,6 +249,9 @@ namespace AlvoTor
         private System.Windows.Forms.ToolStripMenuItem chooseQuotationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mastersMenu;
         private System.Windows.Forms.ToolStripMenuItem customerMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enquiryMenu;
+        private System.Windows.Forms.ToolStripMenuItem enquiryReviewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enquiryAnalysisReportsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsMenu;
         private System.Windows.Forms.ToolStripMenuItem contractReviewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pqafToolStripMenuItem;

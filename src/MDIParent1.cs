@@ -82,6 +82,16 @@ namespace AlvoTor
             ShowChild(() => new CustomerMaster());
         }
 
+        private void enquiryReviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new EnqReviewForm());
+        }
+
+        private void enquiryAnalysisReportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(() => new EnqAnalysisReports());
+        }
+
         private void contractReviewToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowChild(() => 
