@@ -767,17 +767,15 @@ namespace AlvoTor
         private void ActuatorFromTable(string table)
        {
            double dblPressure = PressureConvrssion("bar");
-           bool byAction = this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm";
-           System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select top 1 * from " + table + " where VALVE_SIZE= ?" + (byAction ? " and ACTUATOR_ACTION = ?" : "") + " and VALVE_CV >= ? and SHUTOFF >= ? order by ACT_SIZE,SHUTOFF", new System.Data.OleDb.OleDbConnection(GlobalClass.conGlobal));
-           cmd.Parameters.AddWithValue("?", size);
-           if (byAction)
+           System.Data.DataTable dt;
+           if (this.cmbActuatrType.Text == "Pneumatic Spring Diaphragm")
            {
-               cmd.Parameters.AddWithValue("?", this.cmbActuatrAction.Text);
+               dt = objBase.myDataTable("select top 1 * from " + table + " where VALVE_SIZE= ? and ACTUATOR_ACTION = ? and VALVE_CV >= ? and SHUTOFF >= ? order by ACT_SIZE,SHUTOFF", size, this.cmbActuatrAction.Text, cv, dblPressure);
            }
-           cmd.Parameters.AddWithValue("?", cv);
-           cmd.Parameters.AddWithValue("?", dblPressure);
-           System.Data.DataTable dt = new System.Data.DataTable();
-           new System.Data.OleDb.OleDbDataAdapter(cmd).Fill(dt);
+           else
+           {
+               dt = objBase.myDataTable("select top 1 * from " + table + " where VALVE_SIZE= ? and VALVE_CV >= ? and SHUTOFF >= ? order by ACT_SIZE,SHUTOFF", size, cv, dblPressure);
+           }
            if (dt.Rows.Count > 0)
            {
                this.txtSize.Text = dt.Rows[0]["ACT_SIZE"].ToString();
@@ -804,13 +802,7 @@ namespace AlvoTor
         /// </summary>
         public void GetActuatorFor29000()
        {
-           System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select top 1 * from V290_MST where VALVE_SIZE= ? and STROKE= ? and VALVE_CV >= ? and SHUTOFF >= ? order by SHUTOFF,SUPPLY", new System.Data.OleDb.OleDbConnection(GlobalClass.conGlobal));
-           cmd.Parameters.AddWithValue("?", size);
-           cmd.Parameters.AddWithValue("?", vStroke);
-           cmd.Parameters.AddWithValue("?", cv);
-           cmd.Parameters.AddWithValue("?", PressureConvrssion("bar"));
-           System.Data.DataTable dt = new System.Data.DataTable();
-           new System.Data.OleDb.OleDbDataAdapter(cmd).Fill(dt);
+           System.Data.DataTable dt = objBase.myDataTable("select top 1 * from V290_MST where VALVE_SIZE= ? and STROKE= ? and VALVE_CV >= ? and SHUTOFF >= ? order by SHUTOFF,SUPPLY", size, vStroke, cv, PressureConvrssion("bar"));
            if (dt.Rows.Count > 0)
            {
                this.txtSpringRange.Text = dt.Rows[0]["SPRING_RANGE"].ToString();

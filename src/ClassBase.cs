@@ -58,15 +58,16 @@ namespace AlvoTor
 
         /// <summary>
         /// On failure, the error is shown and an empty table is returned, so callers cannot tell an
-        /// error from an empty result.
+        /// error from an empty result. The values, if any, are bound to the query's "?" placeholders in order.
         /// </summary>
-        public DataTable myDataTable(string myQuery)
+        public DataTable myDataTable(string myQuery, params object[] values)
         {
             DataTable dt = new DataTable();
             try
             {
                 myConnection();
                 OleDbDataAdapter adapFill = new OleDbDataAdapter(myQuery, con);
+                foreach (object value in values) adapFill.SelectCommand.Parameters.AddWithValue("?", value);
                 adapFill.Fill(dt);
             }
             catch (Exception err)

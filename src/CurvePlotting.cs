@@ -28,7 +28,7 @@ namespace AlvoTor
             try
             {
                 lblItemId.Text = GlobalClass.itemId;
-                dtSizing = objBase.myDataTable("select CONDITION_TITLE,PERCENTAGE_OPENING,REQ_CV from SIZING_GRG where ITEMID='" + GlobalClass.itemId.Replace("'", "''") + "' and PERCENTAGE_OPENING is not null and REQ_CV is not null order by PERCENTAGE_OPENING");
+                dtSizing = objBase.myDataTable("select CONDITION_TITLE,PERCENTAGE_OPENING,REQ_CV from SIZING_GRG where ITEMID=? and PERCENTAGE_OPENING is not null and REQ_CV is not null order by PERCENTAGE_OPENING", GlobalClass.itemId);
                 pnlCurve.Invalidate();
             }
             catch (Exception ex)

@@ -33,9 +33,9 @@ namespace AlvoTor
             }
         }
 
-        private void FillGrid(string query)
+        private void FillGrid(string query, params object[] values)
         {
-            dgvDetails.DataSource = objBase.myDataTable(query);
+            dgvDetails.DataSource = objBase.myDataTable(query, values);
             string[] sizes = (GlobalClass.gridColumnSize ?? "").Split(',');
             for (int i = 0; i < dgvDetails.Columns.Count; i++)
             {
@@ -57,7 +57,7 @@ namespace AlvoTor
                     dgvDetails.Focus();
                     return;
                 }
-                FillGrid(GlobalClass.searchQueryKeyUp + " '%" + txtSearch.Text.Replace("'", "''") + "%'");
+                FillGrid(GlobalClass.searchQueryKeyUp + " ?", "%" + txtSearch.Text + "%");
             }
             catch (Exception ex)
             {

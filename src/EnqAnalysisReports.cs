@@ -263,7 +263,7 @@ namespace AlvoTor
         private void GetSectrName(String vSectCode)
         {
             txtSelect.Text = "";
-            DataTable vdt = objBase.myDataTable("select SECT_GRPNAME from SECTOR_MST where SECTOR_GRPCODE='" + EscapeSql(vSectCode) + "'");
+            DataTable vdt = objBase.myDataTable("select SECT_GRPNAME from SECTOR_MST where SECTOR_GRPCODE=?", vSectCode);
             if (vdt.Rows.Count > 0)
             {
                 txtSelect.Text = vdt.Rows[0]["SECT_GRPNAME"].ToString();
@@ -273,7 +273,7 @@ namespace AlvoTor
         private void GetRegnName(String vRgnCode)
         {
             txtSelect.Text = "";
-            DataTable vdt = objBase.myDataTable("select REGN_NAME from REGION_MST where REGN_CODE='" + EscapeSql(vRgnCode) + "'");
+            DataTable vdt = objBase.myDataTable("select REGN_NAME from REGION_MST where REGN_CODE=?", vRgnCode);
             if (vdt.Rows.Count > 0)
             {
                 txtSelect.Text = vdt.Rows[0]["REGN_NAME"].ToString();
@@ -283,7 +283,7 @@ namespace AlvoTor
         private void GetCustname(String vCustCode)
         {
             txtSelect.Text = "";
-            DataTable vdt = objBase.myDataTable("select CMF_CUST_NAME from CUSTOMER_MST where CMF_CUST_CD='" + EscapeSql(vCustCode) + "'");
+            DataTable vdt = objBase.myDataTable("select CMF_CUST_NAME from CUSTOMER_MST where CMF_CUST_CD=?", vCustCode);
             if (vdt.Rows.Count > 0)
             {
                 txtSelect.Text = vdt.Rows[0]["CMF_CUST_NAME"].ToString();

@@ -82,7 +82,7 @@ namespace AlvoTor
             {
                 tvItems.BeginUpdate();
                 tvItems.Nodes.Clear();
-                DataTable dt = new ClassBase().myDataTable("select * from EXPLORER_GRG where QTNNO = '" + GlobalClass.quotationNo.Replace("'", "''") + "' order by ITEMID");
+                DataTable dt = new ClassBase().myDataTable("select * from EXPLORER_GRG where QTNNO = ? order by ITEMID", GlobalClass.quotationNo);
                 foreach (DataRow row in dt.Rows)
                 {
                     TreeNode item = tvItems.Nodes.Add(row["ITEMID"].ToString());

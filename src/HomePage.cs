@@ -24,13 +24,16 @@ namespace AlvoTor
             try
             {
                 lblQuotation.Text = GlobalClass.quotationNo;
-                DataTable dt = objBase.myDataTable("select c.CMF_CUST_NAME, q.PROJECT from QUOTATION_GRG q left join Customer_Mst c on c.CMF_CUST_CD = q.CUSTID where q.QTNNO = '" + GlobalClass.quotationNo.Replace("'", "''") + "'");
+                DataTable dt = objBase.myDataTable("select c.CMF_CUST_NAME, q.PROJECT from QUOTATION_GRG q left join Customer_Mst c on c.CMF_CUST_CD = q.CUSTID where q.QTNNO = ?", GlobalClass.quotationNo);
                 if (dt.Rows.Count > 0)
                 {
                     lblCustomer.Text = dt.Rows[0][0].ToString();
                     lblProject.Text = dt.Rows[0][1].ToString();
                 }
-                objBase.GetFromDataTable(lvItems, "select ITEMID from EXPLORER_GRG where QTNNO = '" + GlobalClass.quotationNo.Replace("'", "''") + "' order by ITEMID");
+                foreach (DataRow row in objBase.myDataTable("select ITEMID from EXPLORER_GRG where QTNNO = ? order by ITEMID", GlobalClass.quotationNo).Rows)
+                {
+                    lvItems.Items.Add(row[0].ToString());
+                }
             }
             catch (Exception ex)
             {

@@ -69,7 +69,7 @@ namespace AlvoTor
             ContactPerson = ""; contactDesig = ""; vProjName = ""; enqRef = ""; enqDate = ""; vQtnType = ""; vQplan = ""; Qcatgry = "";
             regionCode = ""; RegnAdr1 = ""; RegnAdr2 = ""; RegPhone = ""; RegnFax = ""; RegnMail = ""; vRegContactPersn = ""; vRegContactNo = "";
             SigningAuthorityName = ""; SigningAuthorityName2 = ""; SigningAuthorityDesignation = ""; SigningAuthorityDesignation2 = "";
-            System.Data.DataTable dtQtn = objBase.myDataTable("select * from QUOTATION_GRG,Customer_Mst where Customer_Mst.CMF_CUST_CD=QUOTATION_GRG.CUSTID and QTNNO='" + (qtn ?? "").Replace("'", "''") + "'");
+            System.Data.DataTable dtQtn = objBase.myDataTable("select * from QUOTATION_GRG,Customer_Mst where Customer_Mst.CMF_CUST_CD=QUOTATION_GRG.CUSTID and QTNNO=?", qtn ?? "");
             if (dtQtn.Rows.Count > 0)
             {
                 System.Data.DataRow row = dtQtn.Rows[0];
@@ -96,7 +96,7 @@ namespace AlvoTor
                 SigningAuthorityDesignation = row["SIGN_AUTH_DESG"].ToString();
                 SigningAuthorityName2 = row["SIGN_AUTH_NAME2"].ToString();
                 SigningAuthorityDesignation2 = row["SIGN_AUTH_DESG2"].ToString();
-                System.Data.DataTable dtRegn = objBase.myDataTable("select * from REGION_MST where REGN_CODE='" + regionCode.Replace("'", "''") + "'");
+                System.Data.DataTable dtRegn = objBase.myDataTable("select * from REGION_MST where REGN_CODE=?", regionCode);
                 if (dtRegn.Rows.Count > 0)
                 {
                     RegnAdr1 = dtRegn.Rows[0]["REGN_ADD1"].ToString();

@@ -9,5 +9,10 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(OleDbCommand selectCommand) { SelectCommand = selectCommand; }
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
             : this(new OleDbCommand(selectCommandText, selectConnection)) { }
+        public new OleDbCommand SelectCommand
+        {
+            get { return (OleDbCommand)base.SelectCommand; }
+            set { base.SelectCommand = value; }
+        }
     }
 }
