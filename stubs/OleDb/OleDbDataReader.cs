@@ -32,7 +32,7 @@ namespace System.Data.OleDb
             while (inner.Read())
             {
                 var row = new object[n];
-                for (int i = 0; i < n; i++) row[i] = inner.IsDBNull(i) ? DBNull.Value : Normalize(inner.GetValue(i));
+                for (int i = 0; i < n; i++) row[i] = inner.IsDBNull(i) ? DBNull.Value : inner.GetValue(i) is float ? inner.GetDouble(i) : Normalize(inner.GetValue(i));
                 rows.Add(row);
             }
             for (int i = 0; i < n; i++) types[i] = ColumnType(i, inner.GetDataTypeName(i));
