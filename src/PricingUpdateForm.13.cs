@@ -631,6 +631,7 @@ namespace AlvoTor
             dgvPricing.Rows[vRowCount-1].Cells[ColItmNo].Value = txtNewItemItmId.Text;
             dgvPricing.Rows[vRowCount - 1].Cells[ColAltNo].Value = "0";
             dgvPricing.Rows[vRowCount-1].Cells[ColItmType].Value = "M";
+            dgvPricing.Rows[vRowCount - 1].Cells[ColItemCategry].Value = SetNewItmCatgry();
             string vTmpItmNo = "";
             string vTmpAltno = "";
 
