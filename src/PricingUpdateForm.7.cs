@@ -35,9 +35,9 @@ namespace AlvoTor
 			{
 				int i = 0;
 				this.txtRevNo.Text = dt_SavedCom.Rows[i]["PRICING_REVNO"].ToString();
-				this.dtpRevDate.Text = dt_SavedCom.Rows[i]["PRICING_REVDATE"].ToString();
+				if (dt_SavedCom.Rows[i]["PRICING_REVDATE"].ToString() != "") this.dtpRevDate.Value = DateTime.Parse(dt_SavedCom.Rows[i]["PRICING_REVDATE"].ToString());
 				this.lblLstUpdate.Text = dt_SavedCom.Rows[i]["FROMDB_UPDATED"].ToString();
-				this.dtpLstUpdate.Text = dt_SavedCom.Rows[i]["FROMDB_UPDATED"].ToString();
+				if (dt_SavedCom.Rows[i]["FROMDB_UPDATED"].ToString() != "") this.dtpLstUpdate.Value = DateTime.Parse(dt_SavedCom.Rows[i]["FROMDB_UPDATED"].ToString());
 				
 				this.cmbCommercePriceBase.Text = dt_SavedCom.Rows[i]["PRICE_BASIS"].ToString();
 				this.cmbExportPriceBase.Text = dt_SavedCom.Rows[i]["PRICE_BASIS"].ToString();
