@@ -29,13 +29,6 @@ namespace AlvoTor.Tests
             return db;
         }
 
-        static T Open<T>(string menuItemHandler) where T : Form
-        {
-            MDIParent1 main = Ui.Main();
-            Ui.Call(main, menuItemHandler);
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
         /// <summary>Waits for Ghostscript's PDF (AlvoTor\folder\name.pdf), then gives the text of the
         /// PostScript it was made from (Temp\name.ps), one printed line per line.</summary>
         static string Report(string folder, string name)
@@ -53,23 +46,12 @@ namespace AlvoTor.Tests
             return text.ToString();
         }
 
-        /// <summary>Picks the row whose column indexCode holds value in the open lookup dialog, as a
-        /// double click does; the dialog closes and the PQAF applies the pick when activated again.</summary>
-        static void Pick(PQAF f, string value)
-        {
-            DisplayDetails dd = Application.OpenForms.OfType<DisplayDetails>().Single();
-            DataGridView grid = Ui.Get<DataGridView>(dd, "dgvDetails");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[GlobalClass.indexCode].Value.ToString() == value).Cells[0];
-            Ui.Call(dd, "dgvDetails_CellDoubleClick", dd, new DataGridViewCellEventArgs(0, grid.CurrentCell.RowIndex));
-            Ui.Call(f, "PQAF_Activated");
-        }
-
         [Fact]
         public void ContractReviewReportShowsTheAnswersForTheChosenQuotation()
         {
             Db();
             GlobalClass.quotationNo = "QT/0042/082014";
-            CotractReviewForm f = Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
+            CotractReviewForm f = Ui.Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
             foreach (string answer in new[] { "A1H", "B1Y", "B2H", "B3N" }) Ui.Get<RadioButton>(f, answer).Checked = true;
             Ui.Call(f, "btnOk_Click");
             string text = Report("2014-08", "2014-08-ContractReview");
@@ -86,14 +68,14 @@ namespace AlvoTor.Tests
         {
             Db();
             GlobalClass.quotationNo = "";
-            CotractReviewForm f = Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
+            CotractReviewForm f = Ui.Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
             Ui.Call(f, "btnOk_Click");
             Assert.Empty(Ui.Messages);
             Assert.False(Directory.Exists(Path.Combine(Bin, "AlvoTor")));
 
             // A number starting MIL is filed under month 12 of its last four characters.
             GlobalClass.quotationNo = "MIL/7/2015";
-            f = Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
+            f = Ui.Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
             Ui.Call(f, "btnOk_Click");
             Assert.Contains("H3: MIL/7/2015\n", Report("2015-12", "2015-12-ContractReview"));
             Ui.Answer = DialogResult.No;
@@ -110,7 +92,7 @@ namespace AlvoTor.Tests
         public void PqafListsFillAndCustomerAndPmcComeFromTheLookup()
         {
             Db();
-            PQAF f = Open<PQAF>("pqafToolStripMenuItem_Click");
+            PQAF f = Ui.Open<PQAF>("pqafToolStripMenuItem_Click");
             Ui.Call(f, "cmbRegName_DropDown");
             Ui.Call(f, "cmbLocation_DropDown");
             Ui.Call(f, "cmbYear_DropDown");
@@ -123,14 +105,14 @@ namespace AlvoTor.Tests
             Assert.True(Ui.Get<Panel>(f, "panelSearch").Visible);
             Ui.Text(f, "txtSearch", "bhar");
             Ui.Call(f, "btnSearchCust_Click");
-            Pick(f, "C0001");
+            Ui.Lookup(f, "C0001");
             Assert.Equal("Bharat Refineries", Ui.Get<TextBox>(f, "txtCustName").Text);
 
             Ui.Call(f, "btnPMChelp_Click");
             Ui.Text(f, "txtSearch", "EIL");
             Ui.Call(f, "btnSearchCust_Click");
             Assert.Equal(1, Ui.Get<DataGridView>(Application.OpenForms.OfType<DisplayDetails>().Single(), "dgvDetails").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-            Pick(f, "P0001");
+            Ui.Lookup(f, "P0001");
             Assert.Equal("Engineers India", Ui.Get<TextBox>(f, "txtPMC").Text);
             Assert.Equal("Bharat Refineries", Ui.Get<TextBox>(f, "txtCustName").Text);
         }
@@ -140,7 +122,7 @@ namespace AlvoTor.Tests
         {
             string db = Db();
             TestDb.Sqlite(db, "insert into PQAF_GRG(PQAF_ID, PQAF_REGION, PQAF_LOCATION) values(41, 'North', 1);");
-            PQAF f = Open<PQAF>("pqafToolStripMenuItem_Click");
+            PQAF f = Ui.Open<PQAF>("pqafToolStripMenuItem_Click");
             Ui.Text(f, "cmbRegName", "South");
             Ui.Text(f, "txtRegRef", "SR-12");
             Ui.Text(f, "txtCustName", "Bharat Refineries");
@@ -172,9 +154,9 @@ namespace AlvoTor.Tests
         {
             string db = Db();
             TestDb.Sqlite(db, "insert into PQAF_GRG values(5, 'South', 'SR-5', 'C0001', 'Panipat', 2, 'P0001', 'L', 'ENQ-9', '2014/08/20', 'B', 'P/M', 'I/K/O-xyz', 'prefers IL', 'G', 'P/T', 'MARCH', '2015', 'N', 'Y', '5%', 'list price', '30 days', 'E', 3, 'urgent', 'B', 'Asha', '2014/08/01', '16 weeks', 'local', 'EIL specs', 4, 'Y', 'N');");
-            PQAF f = Open<PQAF>("pqafToolStripMenuItem_Click");
+            PQAF f = Ui.Open<PQAF>("pqafToolStripMenuItem_Click");
             Ui.Call(f, "txtId_KeyDown", f, new KeyEventArgs(Keys.F1));
-            Pick(f, "5");
+            Ui.Lookup(f, "5");
             Assert.Equal("Bharat Refineries", Ui.Get<TextBox>(f, "txtCustName").Text);
             Assert.Equal("Engineers India", Ui.Get<TextBox>(f, "txtPMC").Text);
             Assert.Equal("Chennai", Ui.Get<ComboBox>(f, "cmbLocation").Text);

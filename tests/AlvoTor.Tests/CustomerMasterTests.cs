@@ -31,17 +31,6 @@ insert into CUSTOMER_COMMENTS values('B0007', 'ravi', '01-Jan-2024', 'Pays late'
             return cm;
         }
 
-        /// <summary>Picks a row of the open lookup dialog as a double-click does; the caller's Activated applies it.</summary>
-        static void Pick(CustomerMaster cm, Func<DataGridViewRow, bool> row)
-        {
-            DisplayDetails dd = Application.OpenForms.OfType<DisplayDetails>().Single();
-            DataGridView grid = Ui.Get<DataGridView>(dd, "dgvDetails");
-            DataGridViewRow r = grid.Rows.Cast<DataGridViewRow>().First(row);
-            grid.CurrentCell = r.Cells[0];
-            Ui.Call(dd, "dgvDetails_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, r.Index));
-            Ui.Call(cm, "CustomerMaster_Activated");
-        }
-
         static void Fill(CustomerMaster cm, string name)
         {
             foreach (var f in new[] { "txtName:" + name, "txtShortName:NCL", "txtIdentifier:PUNE", "txtAdrs1:3 Lane", "txtCity:Pune", "txtState:MH", "txtPin:411001", "txtCountry:India", "txtSector:Power", "txtRegion:North", "txtPhone1:020-1", "txtEid:n@c.in" })
@@ -58,7 +47,7 @@ insert into CUSTOMER_COMMENTS values('B0007', 'ravi', '01-Jan-2024', 'Pays late'
             Ui.Text(cm, "txtSearch", "bharat");
             Ui.Get<CheckBox>(cm, "chkCustName").Checked = true;
             Ui.Call(cm, "btnSearchCust_Click");
-            Pick(cm, r => r.Cells[0].Value.ToString().StartsWith("BHARAT"));
+            Ui.Lookup(cm, "B0007");
             Assert.Equal("B0007", GlobalClass.valueSelected);
             Assert.Equal("BHARAT PETRO (P) LTD.", Ui.Get<TextBox>(cm, "txtName").Text);
             Assert.Equal("South", Ui.Get<TextBox>(cm, "txtRegion").Text);
@@ -82,11 +71,11 @@ insert into CUSTOMER_COMMENTS values('B0007', 'ravi', '01-Jan-2024', 'Pays late'
             CustomerMaster cm = Open();
             Ui.Text(cm, "txtSector", "");
             Ui.Call(cm, "txtSector_KeyDown", null, new KeyEventArgs(Keys.F1));
-            Pick(cm, r => r.Cells[0].Value.ToString() == "G2");
+            Ui.Lookup(cm, "G2");
             Assert.Equal("Power", Ui.Get<TextBox>(cm, "txtSector").Text);
             Ui.Text(cm, "txtRegion", "");
             Ui.Call(cm, "txtRegion_KeyDown", null, new KeyEventArgs(Keys.F1));
-            Pick(cm, r => r.Cells[1].Value.ToString() == "North");
+            Ui.Lookup(cm, "N");
             Assert.Equal("North", Ui.Get<TextBox>(cm, "txtRegion").Text);
             Ui.CloseAll();
         }

@@ -44,51 +44,6 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             return db;
         }
 
-        /// <summary>Opens a form from the Enquiry menu as the user does.</summary>
-        static T Open<T>(string menuHandler) where T : Form
-        {
-            MDIParent1 main = Ui.Main();
-            Ui.Call(main, menuHandler);
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
-        /// <summary>Picks, in the open lookup dialog, the row whose handed-back column holds value.</summary>
-        static void Pick(Form caller, string value)
-        {
-            DisplayDetails dd = Application.OpenForms.OfType<DisplayDetails>().Last();
-            DataGridView grid = Ui.Get<DataGridView>(dd, "dgvDetails");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[GlobalClass.indexCode].Value) == value);
-            grid.CurrentCell = row.Cells[GlobalClass.indexCode];
-            Ui.Call(dd, "SelectRow");
-            caller.Activate();
-            Application.DoEvents();
-        }
-
-        /// <summary>The text of a PDF that Ghostscript writes in the background (waits for it).</summary>
-        static string PdfText(string path)
-        {
-            for (int i = 0; i < 100; i++)
-            {
-                if (File.Exists(path))
-                {
-                    ProcessStartInfo psi = new ProcessStartInfo("gs", "-q -dBATCH -dNOPAUSE -sDEVICE=txtwrite -sOutputFile=- \"" + path + "\"")
-                    {
-                        UseShellExecute = false,
-                        RedirectStandardOutput = true,
-                        RedirectStandardError = true
-                    };
-                    using (Process p = Process.Start(psi))
-                    {
-                        string text = p.StandardOutput.ReadToEnd();
-                        p.WaitForExit();
-                        if (text.Contains("Sheet1")) return text;
-                    }
-                }
-                Thread.Sleep(100);
-            }
-            throw new FileNotFoundException(path);
-        }
-
         /// <summary>The filled cells of a workbook the Excel stand-in saved, as "B3=value" lines.</summary>
         static string Cells(string path)
         {
@@ -99,7 +54,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         {
             Ui.Get<RadioButton>(f, radio).Checked = true;
             Ui.Call(f, "btnSelectionSearch_Click");
-            Pick(f, value);
+            Ui.Lookup(f, value);
         }
 
         // ---------------------------------------------------------------- EnqReviewForm: the entry tab
@@ -108,10 +63,10 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         public void ReviewIsRecordedForAPickedQuotation()
         {
             string db = Data();
-            EnqReviewForm f = Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
+            EnqReviewForm f = Ui.Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
             Ui.Call(f, "btnHelpQtnNo_Click");
             Ui.Call(f, "btnSearchCust_Click");
-            Pick(f, "Q-AB-240701");
+            Ui.Lookup(f, "Q-AB-240701");
             // The quotation's details, then its saved review over the creator (Ravi).
             Assert.Equal("Acme Ltd", Ui.Get<TextBox>(f, "txtCustname").Text);
             Assert.Equal("Refinery", Ui.Get<TextBox>(f, "txtProject").Text);
@@ -120,7 +75,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Assert.Equal("02/07/2024", Ui.Get<TextBox>(f, "txtEnqReceived").Text);
             Assert.Equal("5", Ui.Get<TextBox>(f, "txtQty").Text);
             Ui.Call(f, "btnSearchUser_Click");
-            Pick(f, "mona");
+            Ui.Lookup(f, "mona");
             Assert.Equal("Mona", Ui.Get<TextBox>(f, "txtEnqAllottedTo").Text);
             Ui.Text(f, "txtEnqReceived", "04/07/2024");
             Ui.Text(f, "txtEnqAllottedForQuote", "05/07/2024");
@@ -140,7 +95,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         public void SaveRefusesAMissingOrBadFieldAndClearAllEmpties()
         {
             string db = Data();
-            EnqReviewForm f = Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
+            EnqReviewForm f = Ui.Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
             Ui.Text(f, "txtQtnNo", "Q-AB-240703");
             Assert.Equal("Ravi", Ui.Get<TextBox>(f, "txtEnqAllottedTo").Text); // the creator, no review yet
             ErrorProvider err = Ui.Get<ErrorProvider>(f, "errorProvider1");
@@ -163,7 +118,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         static EnqReviewForm ReportsTab()
         {
             Data();
-            EnqReviewForm f = Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
+            EnqReviewForm f = Ui.Open<EnqReviewForm>("enquiryReviewToolStripMenuItem_Click");
             Ui.Get<TabControl>(f, "tabCntrlMain").SelectedIndex = 1;
             return f;
         }
@@ -173,7 +128,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Ui.Get<ComboBox>(f, "cmbPendingList").Text = list;
             Ui.Get<DateTimePicker>(f, "dtpPending").Value = date;
             Ui.Call(f, "btnPendingReport_Click");
-            return PdfText(Path.Combine(Dir, "Pending Details-" + title + Today + ".pdf"));
+            return Ui.PdfText(Path.Combine(Dir, "Pending Details-" + title + Today + ".pdf"));
         }
 
         [Fact]
@@ -231,13 +186,13 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Assert.True(Ui.Get<Panel>(f, "PanelSearchCustmr").Visible);
             Ui.Call(f, "btnSearch_Custmr_Click");
             Assert.False(Ui.Get<Panel>(f, "PanelSearchCustmr").Visible);
-            Pick(f, "C0002");
+            Ui.Lookup(f, "C0002");
             Assert.Equal("Bolt Co", Ui.Get<TextBox>(f, "txtSelect").Text);
             Ui.Get<DateTimePicker>(f, "dtpFrmDate").Value = new DateTime(2024, 7, 2);
             Ui.Get<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2024, 7, 5);
             Ui.Answer = DialogResult.Yes;
             Ui.Call(f, "btnEnqRegister_Click");
-            string text = PdfText(Path.Combine(Dir, "Pending Details-ReviewDue" + Today + ".pdf"));
+            string text = Ui.PdfText(Path.Combine(Dir, "Pending Details-ReviewDue" + Today + ".pdf"));
             Assert.Contains("Enquiry Register", text);
             Assert.Contains("Q-AB-240702", text);
             Assert.Contains("Mona", text);
@@ -264,10 +219,10 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Ui.Text(dd, "txtSearch", "acme");
             Ui.Call(dd, "txtSearch_KeyUp", dd, new KeyEventArgs(Keys.E));
             Assert.Equal(2, Ui.Get<DataGridView>(dd, "dgvDetails").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-            Pick(f, "Q-AB-240701");
+            Ui.Lookup(f, "Q-AB-240701");
             Ui.Answer = DialogResult.Yes;
             Ui.Call(f, "btnEnqReview_Click");
-            string text = PdfText(Path.Combine(folder, "0701-24-EnquiryReview.pdf"));
+            string text = Ui.PdfText(Path.Combine(folder, "0701-24-EnquiryReview.pdf"));
             foreach (string s in new[] { "C2: Acme Ltd", "C3: Refinery", "C7: Q-AB-240701", "P3: Pune", "P5: <=150", "C6: 02/07/2024", "V6: 10/07/2024", "V7: 5", "D9: X", "D15: X" })
                 Assert.Contains(s, text);
             Assert.True(Ui.Get<LinkLabel>(f, "lnkEnqReview").Visible);
@@ -284,7 +239,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             GlobalClass.userId = user;
             GlobalClass.userRank = rank;
             GlobalClass.IpAddress = listed ?? string.Join(",", Dns.GetHostEntry(Dns.GetHostName()).AddressList.Select(a => a.ToString()));
-            return Open<EnqAnalysisReports>("enquiryAnalysisReportsToolStripMenuItem_Click");
+            return Ui.Open<EnqAnalysisReports>("enquiryAnalysisReportsToolStripMenuItem_Click");
         }
 
         static string PendingBook(EnqAnalysisReports f, string list, DateTime date, string title)
@@ -354,7 +309,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Ui.Get<RadioButton>(f, "rdbEnqRegCustmr").Checked = true;
             Ui.Call(f, "btnSelectionSearch_Click");
             Ui.Call(f, "btnSearch_Custmr_Click");
-            Pick(f, "C0001");
+            Ui.Lookup(f, "C0001");
             Assert.Equal("Acme Ltd", Ui.Get<TextBox>(f, "txtSelect").Text);
             Ui.Get<DateTimePicker>(f, "dtpFrmDate").Value = new DateTime(2024, 7, 1);
             Ui.Get<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2024, 7, 31);
@@ -365,7 +320,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Assert.DoesNotContain("Q-AB-240702", cells);
             Ui.Call(f, "btnshowPanelEnqReview_Click");
             Ui.Call(f, "btnReportSearchCust_Click");
-            Pick(f, "Q-AB-240702");
+            Ui.Lookup(f, "Q-AB-240702");
             Ui.Call(f, "btnEnqReview_Click");
             cells = Cells(Path.Combine(Dir, "0702-24-EnquiryReview.xls"));
             foreach (string s in new[] { "C2=Bolt Co", "C4=Oil", "P4=Oil and Gas", "P5=40", "V17=12/07/2024", "F9=X", "F15=X", "A24=ENGR : mona" })

@@ -61,15 +61,7 @@ insert into DEVIATIONS_GRG(QTNNO, USED_FOR, CLAUSE, DEVIATION) values('IXR/QTN/M
         static string Pdf(params string[] path)
         {
             string file = Path.Combine(new[] { AppDomain.CurrentDomain.BaseDirectory, "bin", "AlvoTor" }.Concat(path).ToArray());
-            for (int i = 0; i < 200 && !(File.Exists(file) && new FileInfo(file).Length > 0 && PdfText(file).Length > 0); i++) Thread.Sleep(50);
-            Assert.True(File.Exists(file), file);
-            return PdfText(file);
-        }
-
-        static string PdfText(string file)
-        {
-            ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            using (Process p = Process.Start(psi)) { string text = p.StandardOutput.ReadToEnd(); p.WaitForExit(); return p.ExitCode == 0 ? text : ""; }
+            return Ui.PdfText(file);
         }
 
         static void Clear(string folder)

@@ -40,14 +40,6 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             GlobalClass.quotationNo = "";
         }
 
-        /// <summary>Opens a form from the main window's Tools menu, as a user does.</summary>
-        static T Open<T>(string menuItem) where T : Form
-        {
-            MDIParent1 main = Ui.Main();
-            Ui.Call(main, menuItem + "_Click");
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
         static int Rows(string sql) { return int.Parse(TestDb.Sqlite(db, "select count(*) " + sql)); }
 
         static int RowsOf(string qtn)
@@ -59,7 +51,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
 
         static Deletion DeleteQuotation(string qtn, string password)
         {
-            Deletion f = Open<Deletion>("deletionToolStripMenuItem");
+            Deletion f = Ui.Open<Deletion>("deletionToolStripMenuItem_Click");
             Ui.Call(f, "cmbSourQtnNo_DropDown");
             Ui.Text(f, "cmbSourQtnNo", qtn);
             Ui.Answer = DialogResult.Yes;
@@ -85,7 +77,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
         public void DeletionRemovesOneItemOnly()
         {
             Seed();
-            Deletion f = Open<Deletion>("deletionToolStripMenuItem");
+            Deletion f = Ui.Open<Deletion>("deletionToolStripMenuItem_Click");
             Ui.Get<RadioButton>(f, "rdbItemCopy").Checked = true;
             ComboBox qtn = Ui.Get<ComboBox>(f, "cmbQtnNo");
             Ui.Call(f, "cmbQtnNo_DropDown");
@@ -137,7 +129,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             // The Access file of the older version, where the program runs.
             TestDb.Sqlite("SpecTransfer.mdb", "create table if not exists SPEC_TRANSFER_GRG (ITEMID TEXT, CODE TEXT, VALUE TEXT); delete from SPEC_TRANSFER_GRG;");
             GlobalClass.quotationNo = Q1;
-            SpecTransfer f = Open<SpecTransfer>("specTransferToolStripMenuItem");
+            SpecTransfer f = Ui.Open<SpecTransfer>("specTransferToolStripMenuItem_Click");
             ComboBox qtn = Ui.Get<ComboBox>(f, "cmbQtnNo");
             qtn.SelectedItem = Q1;
             Assert.Equal(new[] { "1-0", "2-0" }, Ui.Get<ComboBox>(f, "cmbItemNo").Items.Cast<object>().Select(o => o.ToString()));
@@ -153,7 +145,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
         public void ChangeUserGivesAQuotationToAnotherUser()
         {
             Seed();
-            ChangeUser f = Open<ChangeUser>("changeUserToolStripMenuItem");
+            ChangeUser f = Ui.Open<ChangeUser>("changeUserToolStripMenuItem_Click");
             Assert.Equal(3, Ui.Get<ComboBox>(f, "cmbQtnNo").Items.Count);
             Ui.Text(f, "txtQtnPart", "nothing-like-it");
             Ui.Call(f, "btnSrchQtn_Click");
@@ -192,7 +184,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
         {
             Seed(Questions(2, "Valve trim") + "insert into FORUM_QTN_GRG values (9, 'Other', 'x', 'admin', '', '');" +
                  "insert into FORUM_RPLY_GRG values (1, 'Use a cage', 'bob', 'Delhi', '03/03/2024');");
-            Forum f = Open<Forum>("forumToolStripMenuItem");
+            Forum f = Ui.Open<Forum>("forumToolStripMenuItem_Click");
             Ui.Text(f, "txtSearch", "trim");
             Ui.Call(f, "btnSearch_Click");
             Assert.Equal(new[] { "Valve trim 1", "Valve trim 2", "", "", "", "" }, Slots(f));
@@ -222,7 +214,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             string replies = "";
             for (int i = 1; i <= 5; i++) replies += "insert into FORUM_RPLY_GRG values (1, 'Reply " + i + "', 'bob', '', '');";
             Seed(Questions(8, "Seal") + replies);
-            Forum f = Open<Forum>("forumToolStripMenuItem");
+            Forum f = Ui.Open<Forum>("forumToolStripMenuItem_Click");
             Ui.Call(f, "btnSearch_Click");
             LinkLabel next = Ui.Get<LinkLabel>(f, "lnkLblNext"), back = Ui.Get<LinkLabel>(f, "lnkLblBack");
             Assert.Equal("Next 7-13", next.Text);
@@ -267,7 +259,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             Seed(Reminder(1, "Send offer", "admin", "I", 3, -1) +
                  Reminder(2, "Review", "bob", "S", 0, 0, "admin/carl", "2/1") +
                  Reminder(3, "Not yet", "admin", "I", 9, 2));
-            ReminderForm f = Open<ReminderForm>("remindersToolStripMenuItem");
+            ReminderForm f = Ui.Open<ReminderForm>("remindersToolStripMenuItem_Click");
             Assert.Equal(new[] { "Send offer", "Review", "", "" }, Boxes(f));
             Assert.Equal("Send offer\n Target Date : " + Day(3) + "\n ( Individual Schedule )", Ui.Get<RichTextBox>(f, "rtbRemind1").Text);
             Assert.EndsWith("( Shared Schedule By :bob)", Ui.Get<RichTextBox>(f, "rtbRemind2").Text);
@@ -287,7 +279,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
                  Reminder(8, "Six", "admin", "I", 6, -6) +
                  Reminder(9, "Seven", "admin", "I", 7, -7) +
                  Reminder(10, "Eight", "admin", "I", 8, -8));
-            ReminderForm f = Open<ReminderForm>("remindersToolStripMenuItem");
+            ReminderForm f = Ui.Open<ReminderForm>("remindersToolStripMenuItem_Click");
             Assert.Equal(new[] { "Due today", "Own shared", "Six", "Seven" }, Boxes(f));
             LinkLabel next = Ui.Get<LinkLabel>(f, "lnkLblNextReminder");
             Assert.Equal("Next 5-9 >>", next.Text);
@@ -306,7 +298,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             string shown = Path.Combine(Path.GetTempPath(), "Book1.xls");
             File.Delete(shown);
             GlobalClass.quotationNo = Q1;
-            GroupviseReport f = Open<GroupviseReport>("groupwiseReportToolStripMenuItem");
+            GroupviseReport f = Ui.Open<GroupviseReport>("groupwiseReportToolStripMenuItem_Click");
             Assert.Equal(Q1, Ui.Get<ComboBox>(f, "cmbSourQtnNo").Text);
             Ui.Call(f, "btnExport_Click");
             Assert.False(File.Exists(shown)); // nothing ticked: nothing done
@@ -324,7 +316,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
         {
             Seed();
             GlobalClass.quotationNo = Q1;
-            WarningParentForm f = Open<WarningParentForm>("warningsToolStripMenuItem");
+            WarningParentForm f = Ui.Open<WarningParentForm>("warningsToolStripMenuItem_Click");
             Assert.Equal("1-0 ", Ui.Get<LinkLabel>(f, "linkLblWarningItem").Text);
             Assert.True(Ui.Get<LinkLabel>(f, "lnkLblDeviations").Visible);
             Assert.True(Ui.Get<LinkLabel>(f, "lnkLblCustCommnts").Visible);
@@ -347,7 +339,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             Assert.Empty(Ui.Messages);
 
             GlobalClass.quotationNo = Q2;
-            f = Open<WarningParentForm>("warningsToolStripMenuItem");
+            f = Ui.Open<WarningParentForm>("warningsToolStripMenuItem_Click");
             Assert.True(Ui.Get<Label>(f, "lblNoWarnings").Visible);
             Assert.False(Ui.Get<Panel>(f, "panelCmmnts").Visible);
         }
@@ -363,7 +355,7 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
 insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFormvalues) values
  ('IXR-24-NORTH-0012/1-0', 1, 'FLUID$LINESIZE', 'Steam$2'), ('IXR-24-NORTH-0012/1-0', 0, 'FLUID$LINESIZE', 'Water$2');");
             GlobalClass.quotationNo = Q1;
-            WarningParentForm parent = Open<WarningParentForm>("warningsToolStripMenuItem");
+            WarningParentForm parent = Ui.Open<WarningParentForm>("warningsToolStripMenuItem_Click");
             Ui.Call(parent, "linkLblWarningItem_LinkClicked", null, null);
             WarningNew f = Ui.Main().MdiChildren.OfType<WarningNew>().Single();
             ComboBox item = Ui.Get<ComboBox>(f, "cmbItmId");

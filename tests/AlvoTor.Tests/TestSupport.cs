@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -117,6 +118,54 @@ namespace AlvoTor.Tests
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>Opens a form from the main window's menu, as a user does.</summary>
+        public static T Open<T>(string menuHandler) where T : Form
+        {
+            MDIParent1 main = Main();
+            Call(main, menuHandler);
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        /// <summary>
+        /// Picks, in the open lookup dialog, the row whose handed-back column holds value, as a
+        /// double-click does; the caller then applies the pick when it is activated again.
+        /// </summary>
+        public static void Lookup(Form caller, string value)
+        {
+            DisplayDetails dd = Application.OpenForms.OfType<DisplayDetails>().Last();
+            DataGridView grid = Get<DataGridView>(dd, "dgvDetails");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[GlobalClass.indexCode].Value) == value);
+            grid.CurrentCell = row.Cells[0];
+            Call(dd, "dgvDetails_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, row.Index));
+            caller.Activate();
+            Application.DoEvents();
+        }
+
+        /// <summary>The text of a PDF that a report has Ghostscript write in the background (waits for it).</summary>
+        public static string PdfText(string path)
+        {
+            for (int i = 0; i < 200; i++)
+            {
+                if (File.Exists(path) && File.ReadAllText(path).TrimEnd().EndsWith("%%EOF"))
+                {
+                    ProcessStartInfo psi = new ProcessStartInfo("gs", "-q -dBATCH -dNOPAUSE -sDEVICE=txtwrite -sOutputFile=- \"" + path + "\"")
+                    {
+                        UseShellExecute = false,
+                        RedirectStandardOutput = true,
+                        RedirectStandardError = true
+                    };
+                    using (Process p = Process.Start(psi))
+                    {
+                        string text = p.StandardOutput.ReadToEnd();
+                        p.WaitForExit();
+                        if (p.ExitCode == 0 && text.Length > 0) return text;
+                    }
+                }
+                System.Threading.Thread.Sleep(50);
+            }
+            throw new FileNotFoundException(path);
         }
 
         /// <summary>The open main window, made as the login makes it.</summary>
