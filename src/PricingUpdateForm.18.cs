@@ -607,7 +607,7 @@ namespace AlvoTor
 					// deleted before the defaults are fetched.
 					UpdatePrice();
 					lblLstUpdate.Text = System.DateTime.Now.ToString();
-					dtpLstUpdate.Value = DateTime.Parse(System.DateTime.Now.ToString());
+					dtpLstUpdate.Value = System.DateTime.Now;
 					btnSave.Enabled = false;
 					btnCalculate.Enabled = false;
 					DeleteAlreadyExistsFactros();
@@ -817,7 +817,7 @@ namespace AlvoTor
 					ClearPanelDomsticExport();
 					UpdatePrice();
 					lblLstUpdate.Text = System.DateTime.Now.ToString();
-					dtpLstUpdate.Value = DateTime.Parse(System.DateTime.Now.ToString());
+					dtpLstUpdate.Value = System.DateTime.Now;
 					btnSave.Enabled = false;
 					btnCalculate.Enabled = false;
 					FactrFlag = 0;

@@ -607,7 +607,7 @@ namespace AlvoTor
                     }
                     UpdatePriceForSelectedItemsFrmListNew();
                     lblLstUpdate.Text = DateTime.Now.ToString();
-                    dtpLstUpdate.Value = DateTime.Parse(DateTime.Now.ToString());
+                    dtpLstUpdate.Value = DateTime.Now;
                     btnSave.Enabled = false;
                     btnCalculate.Enabled=false ;
                     // The factor flag is cleared after every update, so a later calculation starts
