@@ -70,6 +70,12 @@ namespace AlvoTor
 
                             p.EnableRaisingEvents = false;
                             p.StartInfo.FileName = GlobalClass.reportPath + "Flash\\Main.html";
+                            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                            {
+                                // Mono does not shell-execute a page: the desktop's opener gets it.
+                                p.StartInfo.Arguments = "\"" + p.StartInfo.FileName.Replace('\\', '/') + "\"";
+                                p.StartInfo.FileName = "xdg-open";
+                            }
                             p.Start();
                         }
                         else
