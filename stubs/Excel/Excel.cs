@@ -20,35 +20,22 @@ using System.Text;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlInsertShiftDirection { xlShiftToRight = -4161, xlShiftDown = -4121 }
+    public enum XlInsertShiftDirection { xlShiftDown = -4121 }
 
-    public enum XlPasteType
-    {
-        xlPasteAll = -4104, xlPasteFormats = -4122, xlPasteValues = -4163, xlPasteFormulas = -4123,
-        xlPasteComments = -4144, xlPasteAllExceptBorders = 7, xlPasteColumnWidths = 8
-    }
+    public enum XlPasteType { xlPasteFormats = -4122 }
 
-    public enum XlPasteSpecialOperation
-    {
-        xlPasteSpecialOperationNone = -4142, xlPasteSpecialOperationAdd = 2,
-        xlPasteSpecialOperationSubtract = 3, xlPasteSpecialOperationMultiply = 4,
-        xlPasteSpecialOperationDivide = 5
-    }
+    public enum XlPasteSpecialOperation { xlPasteSpecialOperationNone = -4142 }
 
     public interface _Application
     {
         Workbooks Workbooks { get; }
         bool Visible { get; set; }
-        bool DisplayAlerts { get; set; }
         void Quit();
     }
 
     public class Application : _Application
     {
-        // What Range.Copy() put on the clipboard: the values of the copied cells, by offset.
-        internal static object[,] Clipboard;
-
-        public Application() { Workbooks = new Workbooks(this); DisplayAlerts = true; }
+        public Application() { Workbooks = new Workbooks(this); }
         public Workbooks Workbooks { get; private set; }
         bool visible;
         /// <summary>Showing Excel shows its workbooks: with no window here, each workbook that has no
@@ -64,9 +51,6 @@ namespace Microsoft.Office.Interop.Excel
                         if (wb.FullName == null) WorkbookText.Write(wb, Path.Combine(Path.GetTempPath(), wb.Name + ".xls"));
             }
         }
-        public bool DisplayAlerts { get; set; }
-        public bool ScreenUpdating { get; set; }
-        public Workbook ActiveWorkbook { get { return Workbooks.Count > 0 ? Workbooks[Workbooks.Count] : null; } }
         public void Quit() { Workbooks.Clear(); }
     }
 
@@ -76,14 +60,6 @@ namespace Microsoft.Office.Interop.Excel
         internal Workbooks(Application app) { Application = app; }
         public Application Application { get; private set; }
         public int Count { get { return books.Count; } }
-        public Workbook this[object index]
-        {
-            get
-            {
-                if (index is string) return books.First(b => string.Equals(b.Name, (string)index, StringComparison.OrdinalIgnoreCase));
-                return books[Convert.ToInt32(index) - 1];
-            }
-        }
         public IEnumerator GetEnumerator() { return books.GetEnumerator(); }
         internal void Clear() { books.Clear(); }
         internal void Remove(Workbook wb) { books.Remove(wb); }
@@ -129,13 +105,12 @@ namespace Microsoft.Office.Interop.Excel
         {
             Application = app;
             FullName = path;
-            Worksheets = new Sheets(this);
+            Worksheets = new Sheets();
         }
         public Application Application { get; private set; }
         /// <summary>The file the workbook was opened from or saved to (null for a new one).</summary>
         public string FullName { get; private set; }
         public string Name { get { return FullName != null ? Path.GetFileName(FullName) : NewName; } }
-        public bool Saved { get; set; }
         public Sheets Worksheets { get; private set; }
         public Sheets Sheets { get { return Worksheets; } }
         public Worksheet ActiveSheet { get { return Worksheets.Active; } }
@@ -146,25 +121,10 @@ namespace Microsoft.Office.Interop.Excel
         {
             if (FullName == null) throw new InvalidOperationException("The workbook has no file yet: use SaveAs.");
             WorkbookText.Write(this, FullName);
-            Saved = true;
-        }
-
-        public void SaveAs(object Filename = null, object FileFormat = null, object Password = null,
-            object WriteResPassword = null, object ReadOnlyRecommended = null, object CreateBackup = null,
-            object AccessMode = null, object ConflictResolution = null, object AddToMru = null,
-            object TextCodepage = null, object TextVisualLayout = null, object Local = null)
-        {
-            string f = Filename as string;
-            if (f != null) FullName = Path.GetFullPath(WorkbookText.HostPath(f));
-            Save();
         }
 
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
         {
-            if (SaveChanges is bool && (bool)SaveChanges)
-            {
-                if (Filename is string) SaveAs(Filename); else if (FullName != null) Save();
-            }
             Application.Workbooks.Remove((Workbook)this);
         }
 
@@ -188,14 +148,11 @@ namespace Microsoft.Office.Interop.Excel
         internal Workbook(Application app, string path) : base(app, path) { }
     }
 
-    public class Sheets : IEnumerable
+    public class Sheets
     {
         readonly List<Worksheet> sheets = new List<Worksheet>();
         internal Worksheet Active;
-        internal Sheets(_Workbook parent) { Parent = parent; }
-        public _Workbook Parent { get; private set; }
         public int Count { get { return sheets.Count; } }
-        public IEnumerator GetEnumerator() { return sheets.GetEnumerator(); }
         internal List<Worksheet> List { get { return sheets; } }
 
         [System.Runtime.CompilerServices.IndexerName("_Default")]
@@ -219,15 +176,12 @@ namespace Microsoft.Office.Interop.Excel
 
         public Worksheet get_Item(object index) { return this[index]; }
 
-        /// <summary>Adds a new sheet before the active one (or before/after the sheet given) and activates it.</summary>
-        public Worksheet Add(object Before = null, object After = null, object Count = null, object Type = null)
+        /// <summary>Adds a new sheet before the active one and activates it.</summary>
+        public Worksheet Add()
         {
             int n = sheets.Count + 1;
             while (sheets.Any(s => string.Equals(s.Name, "Sheet" + n, StringComparison.OrdinalIgnoreCase))) n++;
-            int at = Active != null ? sheets.IndexOf(Active) : 0;
-            if (Before is Worksheet) at = sheets.IndexOf((Worksheet)Before);
-            else if (After is Worksheet) at = sheets.IndexOf((Worksheet)After) + 1;
-            return AddSheet("Sheet" + n, at);
+            return AddSheet("Sheet" + n, Active != null ? sheets.IndexOf(Active) : 0);
         }
 
         internal Worksheet AddSheet(string name, int at)
@@ -249,23 +203,11 @@ namespace Microsoft.Office.Interop.Excel
         internal _Worksheet(Sheets owner, string name) { Owner = owner; Name = name; }
 
         public string Name { get; set; }
-        public _Workbook Parent { get { return Owner.Parent; } }
-        public int Index { get { return Owner.List.IndexOf((Worksheet)this) + 1; } }
 
         /// <summary>The whole sheet: index it as Range["A1"], Range["A1", "B2"], Range["A1:B2"].</summary>
         public Range Range { get { return new Range((Worksheet)this, 1, 1, Range.MaxRow, Range.MaxCol); } }
         /// <summary>The whole sheet: index it as Cells[row, column].</summary>
         public Range Cells { get { return Range; } }
-        public Range UsedRange
-        {
-            get
-            {
-                if (Cells_.Count == 0) return new Range((Worksheet)this, 1, 1, 1, 1);
-                int r2 = 1, c2 = 1;
-                foreach (long k in Cells_.Keys) { r2 = Math.Max(r2, (int)(k >> 20)); c2 = Math.Max(c2, (int)(k & 0xFFFFF)); }
-                return new Range((Worksheet)this, 1, 1, r2, c2);
-            }
-        }
 
         public Range get_Range(object Cell1, object Cell2 = null) { return Range[Cell1, Cell2]; }
 
@@ -294,7 +236,7 @@ namespace Microsoft.Office.Interop.Excel
         internal Worksheet(Sheets owner, string name) : base(owner, name) { }
     }
 
-    public class Range : IEnumerable
+    public class Range
     {
         internal const int MaxRow = 1048576, MaxCol = 16384;
         internal readonly Worksheet Sheet;
@@ -307,12 +249,8 @@ namespace Microsoft.Office.Interop.Excel
             Col1 = Math.Min(col1, col2); Col2 = Math.Max(col1, col2);
         }
 
-        public Worksheet Worksheet { get { return Sheet; } }
-        public int Row { get { return Row1; } }
-        public int Column { get { return Col1; } }
         public int Count { get { return (int)Math.Min(int.MaxValue, (long)(Row2 - Row1 + 1) * (Col2 - Col1 + 1)); } }
         public Range Cells { get { return this; } }
-        public Range EntireRow { get { return new Range(Sheet, Row1, 1, Row2, MaxCol); } }
         public string Address { get { return WorkbookText.CellName(Row1, Col1) + (Count > 1 ? ":" + WorkbookText.CellName(Row2, Col2) : ""); } }
 
         /// <summary>Range["A1"], Range["A1", "B2"], Range["A1:B2"] (addresses on the sheet) or
@@ -365,25 +303,21 @@ namespace Microsoft.Office.Interop.Excel
         bool Contains(int r, int c) { return r >= Row1 && r <= Row2 && c >= Col1 && c <= Col2; }
 
         public object Select() { Sheet.Activate(); return true; }
-        public object Activate() { return Select(); }
 
         public object Value
         {
             get { return Sheet.GetCell(Row1, Col1); }
             set { SetAll(value); }
         }
-        public object Value2 { get { return Value; } set { Value = value; } }
-        public object Formula { get { return Value; } set { Value = value; } }
-        public object FormulaR1C1 { get { return Value; } set { Value = value; } }
-        public object get_Value(object RangeValueDataType) { return Value; }
+        public object FormulaR1C1 { set { Value = value; } }
         public void set_Value(object RangeValueDataType, object value) { Value = value; }
 
         /// <summary>The value as text (dates as dd/MM/yyyy, numbers as in the current culture).</summary>
         public object Text { get { return WorkbookText.Show(Value); } }
 
+
         public object RowHeight
         {
-            get { double h; return Sheet.RowHeights.TryGetValue(Row1, out h) ? h : 15.0; }
             set
             {
                 double h = Convert.ToDouble(value, CultureInfo.InvariantCulture);
@@ -391,23 +325,21 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        /// <summary>Inserts empty cells where this range is: xlShiftDown moves the cells of its columns at and
-        /// below its first row down by its height; xlShiftToRight moves the cells of its rows right.</summary>
+        /// <summary>Inserts empty cells where this range is (xlShiftDown): moves the cells of its columns at and
+        /// below its first row down by its height.</summary>
         public object Insert(object Shift = null, object CopyOrigin = null)
         {
-            bool right = Shift is XlInsertShiftDirection && (XlInsertShiftDirection)Shift == XlInsertShiftDirection.xlShiftToRight;
-            int rows = Row2 - Row1 + 1, cols = Col2 - Col1 + 1;
+            int rows = Row2 - Row1 + 1;
             var moved = new List<KeyValuePair<long, object>>();
             foreach (var kv in Sheet.Cells_.ToList())
             {
                 int r = (int)(kv.Key >> 20), c = (int)(kv.Key & 0xFFFFF);
-                bool move = right ? (r >= Row1 && r <= Row2 && c >= Col1) : (c >= Col1 && c <= Col2 && r >= Row1);
-                if (!move) continue;
+                if (c < Col1 || c > Col2 || r < Row1) continue;
                 Sheet.Cells_.Remove(kv.Key);
-                moved.Add(new KeyValuePair<long, object>(right ? _Worksheet.Key(r, c + cols) : _Worksheet.Key(r + rows, c), kv.Value));
+                moved.Add(new KeyValuePair<long, object>(_Worksheet.Key(r + rows, c), kv.Value));
             }
             foreach (var kv in moved) Sheet.Cells_[kv.Key] = kv.Value;
-            if (!right && Col1 == 1 && Col2 >= 26)
+            if (Col1 == 1 && Col2 >= 26)
             {
                 // A whole-row insert moves the row heights with the rows.
                 var heights = Sheet.RowHeights.Where(h => h.Key >= Row1).ToList();
@@ -417,39 +349,10 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
-        /// <summary>Copies the values to Destination, or to the clipboard for PasteSpecial.</summary>
-        public object Copy(object Destination = null)
-        {
-            int rows = Math.Min(Row2 - Row1 + 1, 10000), cols = Math.Min(Col2 - Col1 + 1, 1000);
-            object[,] data = new object[rows, cols];
-            for (int r = 0; r < rows; r++)
-                for (int c = 0; c < cols; c++)
-                    data[r, c] = Sheet.GetCell(Row1 + r, Col1 + c);
-            Range dest = Destination as Range;
-            if (dest != null) dest.Paste(data, true);
-            else Application.Clipboard = data;
-            return true;
-        }
-
-        /// <summary>Pastes the clipboard. Formats are not kept by this stand-in, so pasting formats
-        /// (xlPasteFormats, ...) leaves the values as they are; values and "all" paste the values.</summary>
-        public object PasteSpecial(XlPasteType Paste = XlPasteType.xlPasteAll,
-            XlPasteSpecialOperation Operation = XlPasteSpecialOperation.xlPasteSpecialOperationNone,
-            object SkipBlanks = null, object Transpose = null)
-        {
-            if (Application.Clipboard == null) return true;
-            if (Paste == XlPasteType.xlPasteAll || Paste == XlPasteType.xlPasteValues || Paste == XlPasteType.xlPasteFormulas
-                || Paste == XlPasteType.xlPasteAllExceptBorders)
-                this.Paste(Application.Clipboard, !(SkipBlanks is bool && (bool)SkipBlanks));
-            return true;
-        }
-
-        void Paste(object[,] data, bool blanks)
-        {
-            for (int r = 0; r < data.GetLength(0); r++)
-                for (int c = 0; c < data.GetLength(1); c++)
-                    if (blanks || data[r, c] != null) Sheet.SetCell(Row1 + r, Col1 + c, data[r, c]);
-        }
+        /// <summary>The program copies only to paste formats (xlPasteFormats), which this stand-in does not
+        /// keep: both leave the cells as they are.</summary>
+        public object Copy(object Destination) { return true; }
+        public object PasteSpecial(XlPasteType Paste, XlPasteSpecialOperation Operation, object SkipBlanks, object Transpose) { return true; }
 
         /// <summary>Merges the cells: the top-left value stays, the other values are dropped.</summary>
         public void Merge(object Across = null)
@@ -457,15 +360,6 @@ namespace Microsoft.Office.Interop.Excel
             object keep = Value;
             SetAll(null);
             Sheet.SetCell(Row1, Col1, keep);
-        }
-
-        public object ClearContents() { SetAll(null); return true; }
-
-        public IEnumerator GetEnumerator()
-        {
-            for (int r = Row1; r <= Math.Min(Row2, Row1 + 10000); r++)
-                for (int c = Col1; c <= Math.Min(Col2, Col1 + 1000); c++)
-                    yield return new Range(Sheet, r, c, r, c);
         }
     }
 
