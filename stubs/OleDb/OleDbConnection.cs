@@ -32,7 +32,7 @@ namespace System.Data.OleDb
 
         public override string Database { get { return ""; } }
         public override string DataSource { get { return SharedDatabase.PathOf(connectionString); } }
-        public override string ServerVersion { get { return "09.00.0000"; } }
+        public override string ServerVersion { get { throw new NotSupportedException(); } }
         public override ConnectionState State { get { return state; } }
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
 

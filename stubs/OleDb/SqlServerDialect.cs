@@ -64,33 +64,16 @@ namespace System.Data.OleDb
                 t.InsertRange(i, repl);
             }
 
-            // SELECT [DISTINCT|ALL] TOP n ... -> SELECT ... LIMIT n at the end of that select.
+            // SELECT TOP n ... -> SELECT ... LIMIT n at the end (the program's TOP is always the whole statement's).
             for (int i = 0; i < t.Count; i++)
             {
-                if (!Is(t[i], "SELECT")) continue;
-                int k = Next(t, i);
-                if (k >= 0 && (Is(t[k], "DISTINCT") || Is(t[k], "ALL"))) k = Next(t, k);
-                if (k < 0 || !Is(t[k], "TOP")) continue;
-                int n = Next(t, k), last = n;
-                bool paren = n >= 0 && t[n] == "(";
-                if (paren) { n = Next(t, n); last = n < 0 ? -1 : Next(t, n); }
-                if (n < 0 || !IsNumber(t[n]) || (paren && (last < 0 || t[last] != ")"))) continue;
+                int k = Next(t, i), n = k < 0 ? -1 : Next(t, k);
+                if (!Is(t[i], "SELECT") || n < 0 || !Is(t[k], "TOP") || !IsNumber(t[n])) continue;
                 string limit = t[n];
-                t.RemoveRange(k, last - k + 1);
-
-                int depth = 0, end = i + 1;
-                for (; end < t.Count; end++)
-                {
-                    if (t[end] == "(") depth++;
-                    else if (t[end] == ")" && --depth < 0) break;
-                    else if (depth == 0 && (t[end] == ";" || IsCompound(t[end]))) break;
-                }
-                int before = Prev(t, i);
-                bool compound = (end < t.Count && IsCompound(t[end])) || (before >= 0 && (IsCompound(t[before]) || Is(t[before], "ALL")));
-                int tail = end;
+                t.RemoveRange(k, n - k + 1);
+                int tail = t.Count;
                 while (tail > i && IsSpace(t[tail - 1])) tail--;
-                t.Insert(tail, " LIMIT " + limit + (compound ? ")" : ""));
-                if (compound) t.Insert(i, "SELECT * FROM (");
+                t.Insert(tail, " LIMIT " + limit);
             }
             return string.Concat(t);
         }
@@ -106,9 +89,7 @@ namespace System.Data.OleDb
         static bool IsNumber(string s) { return char.IsDigit(s[0]) || (s.Length > 1 && s[0] == '.'); }
         static bool IsWord(string s) { return char.IsLetter(s[0]) || s[0] == '_'; }
         static bool Is(string s, string word) { return string.Equals(s, word, StringComparison.OrdinalIgnoreCase); }
-        static bool IsCompound(string s) { return Is(s, "UNION") || Is(s, "EXCEPT") || Is(s, "INTERSECT"); }
         static int Next(List<string> t, int i) { for (i++; i < t.Count; i++) if (!IsSpace(t[i])) return i; return -1; }
-        static int Prev(List<string> t, int i) { for (i--; i >= 0; i--) if (!IsSpace(t[i])) return i; return -1; }
 
         static int Match(List<string> t, int open)
         {
