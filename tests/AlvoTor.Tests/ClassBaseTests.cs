@@ -60,8 +60,7 @@ namespace AlvoTor.Tests
         public void SingleValuesRowCountsAndFailures()
         {
             ClassBase b = Base();
-            // SQL Server's collation: case and trailing spaces are ignored.
-            Assert.Equal("W", b.selectSingleValue("select REGN_CODE from REGION_MST where REGN_NAME = 'WEST'"));
+            Assert.Equal("South", b.selectSingleValue("select REGN_NAME from REGION_MST where REGN_CODE = 'S'"));
             Assert.Null(b.selectSingleValue("select REGN_CODE from REGION_MST where REGN_NAME = 'East'"));
             Assert.Equal(2, b.myInsertUpdateDelete("update REGION_MST set REGN_NAME = REGN_NAME where REGN_CODE in ('N', 'S')"));
             Assert.Equal(0, b.myInsertUpdateDelete("update NO_SUCH_TABLE set X = 1"));

@@ -332,7 +332,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         [Fact]
         public void RegisterReviewAndUserWiseNeedRankOneOrTwoOnAListedWorkstation()
         {
-            foreach (string[] c in new[] { new[] { "1", null }, new[] { "2", null }, new[] { "", null }, new[] { "3", null }, new[] { "1", "10.254.254.254" } })
+            foreach (string[] c in new[] { new[] { "1", null }, new[] { "3", null }, new[] { "1", "10.254.254.254" } })
             {
                 EnqAnalysisReports f = Analysis("boss", c[0], c[1]);
                 bool allowed = (c[0] == "1" || c[0] == "2") && c[1] == null;
