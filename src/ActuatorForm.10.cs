@@ -17,7 +17,6 @@ namespace AlvoTor
         {
             try
             {
-                closeallforms();
                 lblItemId.Text = GlobalClass.itemId;
                 GetValveSeriesSizeCV();
                 GetBodyRating();
