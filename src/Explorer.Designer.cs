@@ -29,10 +29,9 @@ namespace AlvoTor
             // Explorer
             // 
             this.ClientSize = new System.Drawing.Size(218, 524);
-            this.ControlBox = false;
             this.Controls.Add(this.tvItems);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Location = new System.Drawing.Point(0, 0);
+            this.Location = new System.Drawing.Point(138, 0);
             this.Name = "Explorer";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Explorer";
