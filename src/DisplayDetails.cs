@@ -12,6 +12,7 @@ namespace AlvoTor
     public partial class DisplayDetails : Form
     {
         ClassBase objBase = new ClassBase();
+        string columnSizes;
 
         public DisplayDetails(int width, int height)
         {
@@ -25,6 +26,11 @@ namespace AlvoTor
             {
                 lblHeading.Text = GlobalClass.formHeading;
                 dgvDetails.Width = Math.Min(GlobalClass.gridWidth, ClientSize.Width - 2 * dgvDetails.Left);
+                columnSizes = GlobalClass.gridColumnSize;
+                // The sizes are this caller's: the next caller that sets none gets the default width
+                // (GlobalClass's, cut to the dialog) and column widths.
+                GlobalClass.gridWidth = 809;
+                GlobalClass.gridColumnSize = null;
                 FillGrid(GlobalClass.searchQuery);
             }
             catch (Exception ex)
@@ -36,7 +42,7 @@ namespace AlvoTor
         private void FillGrid(string query, params object[] values)
         {
             dgvDetails.DataSource = objBase.myDataTable(query, values);
-            string[] sizes = (GlobalClass.gridColumnSize ?? "").Split(',');
+            string[] sizes = (columnSizes ?? "").Split(',');
             for (int i = 0; i < dgvDetails.Columns.Count; i++)
             {
                 int width;
