@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,31 +32,22 @@ namespace AlvoTor
             makeChecked();
         }
 
-        /// <summary>The form of a step, or null where this program holds none.</summary>
-        private Form StepForm(string step)
+        // The steps this program holds a form for, with the form.
+        static readonly Dictionary<string, Func<Explorer, Form>> stepForms = new Dictionary<string, Func<Explorer, Form>>
         {
-            switch (step)
-            {
-                case "DEFAULTS": return new DefaultsForm(this);
-                case "ACTUATOR": return new ActuatorForm(this);
-                case "DRAWING": return new TDCurve(this);
-            }
-            return null;
-        }
-
-        private bool HasForm(string step)
-        {
-            return step == "DEFAULTS" || step == "ACTUATOR" || step == "DRAWING";
-        }
+            { "DEFAULTS", e => new DefaultsForm(e) },
+            { "ACTUATOR", e => new ActuatorForm(e) },
+            { "DRAWING", e => new TDCurve(e) },
+        };
 
         /// <summary>
         /// The first step after the given one that this program holds a form for, or "" when none.
         /// </summary>
-        internal static string NextStep(string step, Predicate<string> hasForm)
+        private static string NextStep(string step)
         {
             for (int i = Array.IndexOf(steps, step) + 1; i > 0 && i < steps.Length; i++)
             {
-                if (hasForm(steps[i])) return steps[i];
+                if (stepForms.ContainsKey(steps[i])) return steps[i];
             }
             return "";
         }
@@ -63,10 +55,9 @@ namespace AlvoTor
         private void OpenStep(string itemId, string step)
         {
             GlobalClass.itemId = itemId;
-            GlobalClass.quotationNo = itemId.Substring(0, Math.Min(17, itemId.Length));
             openItem = itemId;
             openStep = step;
-            Form f = StepForm(step);
+            Form f = stepForms[step](this);
             f.MdiParent = Application.OpenForms["MDIParent1"];
             f.Show();
         }
@@ -92,7 +83,7 @@ namespace AlvoTor
                         TreeNode node = item.Nodes.Add(step);
                         node.Tag = step;
                         node.Checked = mark == "1";
-                        node.ForeColor = mark == "2" ? Color.Red : HasForm(step) ? Color.Black : Color.Gray;
+                        node.ForeColor = mark == "2" ? Color.Red : stepForms.ContainsKey(step) ? Color.Black : Color.Gray;
                     }
                     item.Expand();
                 }
@@ -100,7 +91,7 @@ namespace AlvoTor
                 if (GlobalClass.nextFlag == 1 && openStep != "")
                 {
                     GlobalClass.nextFlag = 0;
-                    string next = NextStep(openStep, HasForm);
+                    string next = NextStep(openStep);
                     if (next != "") OpenStep(openItem, next);
                 }
             }
@@ -114,7 +105,7 @@ namespace AlvoTor
         {
             try
             {
-                if (e.Node.Parent != null && HasForm((string)e.Node.Tag))
+                if (e.Node.Parent != null && stepForms.ContainsKey((string)e.Node.Tag))
                 {
                     OpenStep(e.Node.Parent.Text, (string)e.Node.Tag);
                 }

@@ -97,6 +97,7 @@ namespace AlvoTor.Tests
             Assert.Equal("1", Row("select ACTUATOR from EXPLORER_GRG"));
             Assert.Equal("1", Row("select count(*) from RACTUATORNUM_GRG"));
             Assert.Equal("0|$37$13$Pneumatic Spring Diaphragm$$No$0.75", Row("select FORMSTATUS, ActuatorFormvalues from VALIDATION_GRG"));
+            Assert.Single(Ui.Main().MdiChildren.OfType<TDCurve>());   // the explorer opened the next step with a form
             Ui.CloseAll();
         }
 

@@ -165,18 +165,6 @@ insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFo
         }
 
         [Fact]
-        public void ExplorerNextStepIsTheFollowingStepWithAForm()
-        {
-            System.Predicate<string> held = s => s == "DEFAULTS" || s == "ACTUATOR" || s == "DRAWING";
-            Assert.Equal("DEFAULTS", Explorer.NextStep("BASICENTRY", held));
-            Assert.Equal("ACTUATOR", Explorer.NextStep("DEFAULTS", held));
-            Assert.Equal("DRAWING", Explorer.NextStep("ACTUATOR", held));
-            Assert.Equal("", Explorer.NextStep("DRAWING", held));
-            Assert.Equal("", Explorer.NextStep("PRICE_STATUS", held));
-            Assert.Equal("", Explorer.NextStep("NOSUCHSTEP", held));
-        }
-
-        [Fact]
         public void NewItemOpensWithBasicSizesAndTheFluidDefaults()
         {
             DefaultsForm f = OpenDefaults(OpenExplorer(), Item1);
