@@ -511,7 +511,7 @@ namespace AlvoTor
            }
            else
            {
-               this.txtSize.Text = "Case 5";
+               this.txtSize.Text = "case 5";
                this.txtRatedLevel.Text = "";
                this.txtSupplyPre.Text = "";
                this.txtShutPressure.Text = "";
@@ -733,7 +733,6 @@ namespace AlvoTor
          }
 
        //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
-           //////'----------------X-X----------------X-X-----------------X-X------------X-X--------------X-X---------------
 
         public void ActuatorForV780()
        {
