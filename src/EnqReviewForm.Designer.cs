@@ -10,6 +10,7 @@ namespace AlvoTor
     {
         #region Members decleration
 
+        private Label lblEnqReceived;
         
         #endregion
         #region Functions
