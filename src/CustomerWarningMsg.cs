@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace AlvoTor
@@ -11,6 +10,8 @@ namespace AlvoTor
     /// </summary>
     public partial class CustomerWarningMsg : Form
     {
+        ClassBase objBase = new ClassBase();
+
         public CustomerWarningMsg()
         {
             InitializeComponent();
@@ -21,11 +22,7 @@ namespace AlvoTor
             try
             {
                 dgvComments.Rows.Clear();
-                DataTable dataTable = new DataTable();
-                OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
-                OleDbCommand cmd = new OleDbCommand("select * from CUSTOMER_COMMENTS where CMF_CUST_CD=(select CUSTID from QUOTATION_GRG where QTNNO=?)", con);
-                cmd.Parameters.AddWithValue("?", GlobalClass.quotationNo);
-                new OleDbDataAdapter(cmd).Fill(dataTable);
+                DataTable dataTable = objBase.myDataTable("select * from CUSTOMER_COMMENTS where CMF_CUST_CD=(select CUSTID from QUOTATION_GRG where QTNNO=?)", GlobalClass.quotationNo);
                 for (int j = 0; j < dataTable.Rows.Count; j++)
                 {
                     if (dataTable.Rows[j]["COMMENT_DATE"].ToString() != "")

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace AlvoTor
@@ -11,6 +10,8 @@ namespace AlvoTor
     /// </summary>
     public partial class DeviationsForm : Form
     {
+        ClassBase objBase = new ClassBase();
+
         public DeviationsForm()
         {
             InitializeComponent();
@@ -20,12 +21,7 @@ namespace AlvoTor
         {
             try
             {
-                DataTable dtDeviations = new DataTable();
-                OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
-                OleDbCommand cmd = new OleDbCommand("select USED_FOR 'Used For',CLAUSE 'Clause',DEVIATION 'Deviation' from DEVIATIONS_GRG where QTNNO=?", con);
-                cmd.Parameters.AddWithValue("?", GlobalClass.quotationNo);
-                new OleDbDataAdapter(cmd).Fill(dtDeviations);
-                dgvDeviations.DataSource = dtDeviations;
+                dgvDeviations.DataSource = objBase.myDataTable("select USED_FOR 'Used For',CLAUSE 'Clause',DEVIATION 'Deviation' from DEVIATIONS_GRG where QTNNO=?", GlobalClass.quotationNo);
             }
             catch (Exception ex)
             {
