@@ -28,7 +28,7 @@ namespace AlvoTor
                     MessageBox.Show("No Details Found", "Ixralin", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                Microsoft.Office.Interop.Excel._Application excelapp = (Microsoft.Office.Interop.Excel._Application)Activator.CreateInstance(typeof(Microsoft.Office.Interop.Excel.Application));
+                Microsoft.Office.Interop.Excel._Application excelapp = new Microsoft.Office.Interop.Excel.Application();
                 Microsoft.Office.Interop.Excel._Workbook workBook = excelapp.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet workSheet = null;
                 workSheet = workBook.Sheets["Sheet1"];
