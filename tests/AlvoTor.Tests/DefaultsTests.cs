@@ -300,7 +300,7 @@ insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFo
             Assert.Equal("1", Sql("select DEFAULTS from EXPLORER_GRG where ITEMID = '" + Item1 + "'"));
             Assert.Equal("0|D01_BodyMaterial$D02_BodyRating$D03_Fl$D04_MaxVelocity$D05_CvOversize$D06_DesignPressure$D07_DesignTemp$D08_EndConnChild$D09_EndConnection$D10_SeatLeakage$D11_ShutoffPressure$D12_ValveStyle|WCB$300$0.9$10$1.2$25$120$RF$Flanged-ASME$Class IV$20$Globe",
                 Sql("select FORMSTATUS, DefaultsFormField, DefaultsFormvalues from VALIDATION_GRG where ITEMID = '" + Item1 + "'"));
-            // The explorer re-read its marks; no later step has a form in this build, so none opens.
+            // The explorer re-read its marks and took the flag to open the next step.
             Assert.True(Step(ex, Item1, "DEFAULTS").Checked);
             Assert.Equal(0, GlobalClass.nextFlag);
             Assert.Empty(Application.OpenForms.OfType<DefaultsForm>());
