@@ -576,12 +576,12 @@ namespace AlvoTor
                             }
                             else if (iIsNumber == 1)
                             {
-                                dgvPricing.Rows[i].Cells[ColFactr].Value = 1;
+                                dgvPricing.Rows[i].Cells[ColFactr].Value = 1.0;
                             }
                         }
                         else if (Convert.ToString(dgvPricing.Rows[i].Cells[ColFactr].Value) == "")
                         {
-                            dgvPricing.Rows[i].Cells[ColFactr].Value = 1;
+                            dgvPricing.Rows[i].Cells[ColFactr].Value = 1.0;
                         }
                         dgvPricing.Rows[i].Cells[ColUnitPrice].Value = vUnitPrice;
                         arrUnitPrice[i] = vUnitPrice;

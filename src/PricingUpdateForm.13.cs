@@ -544,7 +544,7 @@ namespace AlvoTor
                             dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 0;
                             if (j == ColFactr)
                             {
-                                dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 1;
+                                dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 1.0;
                             }
                         }
             }
@@ -620,7 +620,7 @@ namespace AlvoTor
                             dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 0;
                             if (j == ColFactr)
                             {
-                                dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 1;
+                                dgvPricing.Rows[vRowCount - 1].Cells[j].Value = 1.0;
                             }
                         }
             }

@@ -599,7 +599,7 @@ namespace AlvoTor
 							dgvPricing.Rows[l].Cells[i].Value = 0;
 							if (i == ColFactr)
 							{
-								dgvPricing.Rows[l].Cells[i].Value = 1;
+								dgvPricing.Rows[l].Cells[i].Value = 1.0;
 							}
 						}
 					}

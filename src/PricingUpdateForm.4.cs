@@ -139,11 +139,11 @@ namespace AlvoTor
                         // the list price.
                         if (dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value == null)
                         {
-                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1;
+                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1.0;
                         }
                         else if (dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value.ToString() == "")
                         {
-                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1;
+                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1.0;
                         }
                         // Columns 0 to 34 are assumed to be every priced cell. The colouring pass
                         // at the end depends on the same bound.
@@ -455,12 +455,12 @@ namespace AlvoTor
                             }
                             else if (charChkExsts == 1)
                             {
-                                dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1;
+                                dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1.0;
                             }
                         }
                         else if (Convert.ToString(dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value) == "")
                         {
-                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1;
+                            dgvPricing.Rows[tempItemRowIndex].Cells[ColFactr].Value = 1.0;
                         }
                         dgvPricing.Rows[tempItemRowIndex].Cells[ColUnitPrice].Value = vUnitPrice;
                         arrUnitPrice[tempItemRowIndex] = vUnitPrice;

@@ -121,7 +121,7 @@ namespace AlvoTor
                         for (int k = 3; k < 35; k++)
                         {
                             dgvPricing.Rows[i].Cells[k].Style.BackColor = Color.White; dgvPricing.Rows[i].Cells[k].Value = 0;
-                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1; }
+                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1.0; }
                         }
                     }
                 }
@@ -144,7 +144,7 @@ namespace AlvoTor
                         for (int k = 3; k < 35; k++)
                         {
                             dgvPricing.Rows[i].Cells[k].Style.BackColor = Color.White; dgvPricing.Rows[i].Cells[k].Value = 0;
-                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1; }
+                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1.0; }
                         }
                     }
                 }
@@ -162,7 +162,7 @@ namespace AlvoTor
                         for (int k = 3; k < 35; k++)
                         {
                             dgvPricing.Rows[i].Cells[k].Style.BackColor = Color.White; dgvPricing.Rows[i].Cells[k].Value = 0;
-                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1; }
+                            if (k == ColFactr) { dgvPricing.Rows[i].Cells[k].Value = 1.0; }
                         }
                     }
                 }
