@@ -413,7 +413,7 @@ public partial class PricingUpdateForm : Form
                             // The order of the values must match the placeholders: revision,
                             // revision date, the domestic amounts, pricing date, last-update time,
                             // notes, and finally the quotation number for WHERE.
-                            AddSqlParameters(cmdPC1, txtRevNo.Text, dtpRevDate.Value.ToString("yyyy/MM/dd"), txtdomsticTotalPrice.Text, txtDomsticExfactory.Text, txtDomsticSurCharge.Text, txtDomsticFreight.Text, txtDomsticInsurance.Text, txtDomsticPF.Text, txtDomsticInspectncharge.Text, txtDomsticExiseDuty.Text, txtpriceCalcSaleTax.Text, today, dtpLstUpdate.Value.ToString("yyyy/MM/dd hh:mm:ss"), txtNotes.Text, GlobalClass.quotationNo);
+                            AddSqlParameters(cmdPC1, txtRevNo.Text, dtpRevDate.Value.ToString("yyyy/MM/dd"), txtdomsticTotalPrice.Text, txtDomsticExfactory.Text, txtDomsticSurCharge.Text, txtDomsticFreight.Text, txtDomsticInsurance.Text, txtDomsticPF.Text, txtDomsticInspectncharge.Text, txtDomsticExiseDuty.Text, txtpriceCalcSaleTax.Text, today, dtpLstUpdate.Value.ToString("yyyy/MM/dd HH:mm:ss"), txtNotes.Text, GlobalClass.quotationNo);
                             cmdPC1.Transaction = trans;
                             result = cmdPC1.ExecuteNonQuery();
                         }
@@ -424,7 +424,7 @@ public partial class PricingUpdateForm : Form
                             // Export writes the port and FOB charges instead of surcharge,
                             // packing, excise and sales tax. The quotation number is still the
                             // last value.
-                            AddSqlParameters(cmdPC1, txtRevNo.Text, dtpRevDate.Value.ToString("yyyy/MM/dd"), cmbExportPort.Text, txtExportTotalPrice.Text, txtExportExfactry.Text, txtExportFOBchange.Text, txtExportInspectn.Text, txtExportFreight.Text, txtExportInsurance.Text, today, dtpLstUpdate.Value.ToString("yyyy/MM/dd hh:mm:ss"), txtNotes.Text, GlobalClass.quotationNo);
+                            AddSqlParameters(cmdPC1, txtRevNo.Text, dtpRevDate.Value.ToString("yyyy/MM/dd"), cmbExportPort.Text, txtExportTotalPrice.Text, txtExportExfactry.Text, txtExportFOBchange.Text, txtExportInspectn.Text, txtExportFreight.Text, txtExportInsurance.Text, today, dtpLstUpdate.Value.ToString("yyyy/MM/dd HH:mm:ss"), txtNotes.Text, GlobalClass.quotationNo);
                             cmdPC1.Transaction = trans;
                             result = cmdPC1.ExecuteNonQuery();
                         }
