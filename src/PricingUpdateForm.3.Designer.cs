@@ -492,9 +492,9 @@ namespace AlvoTor
             //
             // lblLstUpdate
             //
-            lblLstUpdate.Location = new System.Drawing.Point(75, 55);
+            lblLstUpdate.Location = new System.Drawing.Point(85, 55);
             lblLstUpdate.Name = "lblLstUpdate";
-            lblLstUpdate.Size = new System.Drawing.Size(87, 31);
+            lblLstUpdate.Size = new System.Drawing.Size(80, 31);
             lblLstUpdate.TabIndex = 190;
             //
             // PanelPasswrd
@@ -736,7 +736,7 @@ namespace AlvoTor
             lblShowCalcMsg.AutoSize = true;
             lblShowCalcMsg.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             lblShowCalcMsg.ForeColor = System.Drawing.Color.Maroon;
-            lblShowCalcMsg.Location = new System.Drawing.Point(378, 500);
+            lblShowCalcMsg.Location = new System.Drawing.Point(55, 503);
             lblShowCalcMsg.Name = "lblShowCalcMsg";
             lblShowCalcMsg.Size = new System.Drawing.Size(222, 13);
             lblShowCalcMsg.TabIndex = 239;
@@ -749,7 +749,7 @@ namespace AlvoTor
             shapeContainer1.Margin = new System.Windows.Forms.Padding(0);
             shapeContainer1.Name = "shapeContainer1";
             shapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] { rectangleShape2, rectangleShape1 });
-            shapeContainer1.Size = new System.Drawing.Size(873, 521);
+            shapeContainer1.Size = new System.Drawing.Size(879, 550);
             shapeContainer1.TabIndex = 240;
             shapeContainer1.TabStop = false;
             //
@@ -1038,7 +1038,7 @@ namespace AlvoTor
             //
             label159.AutoSize = true;
             label159.ForeColor = System.Drawing.Color.Red;
-            label159.Location = new System.Drawing.Point(355, 503);
+            label159.Location = new System.Drawing.Point(295, 503);
             label159.Name = "label159";
             label159.Size = new System.Drawing.Size(266, 13);
             label159.TabIndex = 382;
@@ -1046,10 +1046,9 @@ namespace AlvoTor
             //
             // PricingUpdateForm
             //
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
-            this.ClientSize = new System.Drawing.Size(873, 521);
+            this.ClientSize = new System.Drawing.Size(879, 550);
             this.ControlBox = false;
             this.Controls.Add(label159);
             this.Controls.Add(panelRefItemF1);
