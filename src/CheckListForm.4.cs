@@ -568,139 +568,139 @@ namespace AlvoTor
 
                         // A date is written only while its picker is enabled, which happens when
                         // the matching "NAt" box is ticked. Otherwise the template's E cell is
-                        // left as it was. The picker's display text is written, so the format
-                        // follows the picker and the system culture.
+                        // left as it was. The picker's Value is written in its dd/MM/yyyy format
+                        // (under Mono a picker never shown has an empty Text).
                         if (comDTP1.Enabled == true)
                         {
                             Range rangedt1 = mySheet.get_Range("E7");
                             rangedt1.Select();
-                            rangedt1.Cells.FormulaR1C1 = comDTP1.Text;
+                            rangedt1.Cells.FormulaR1C1 = comDTP1.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP2.Enabled == true)
                         {
                             Range rangedt2 = mySheet.get_Range("E8");
                             rangedt2.Select();
-                            rangedt2.Cells.FormulaR1C1 = comDTP2.Text;
+                            rangedt2.Cells.FormulaR1C1 = comDTP2.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP3.Enabled == true)
                         {
                             Range rangedt3 = mySheet.get_Range("E9");
                             rangedt3.Select();
-                            rangedt3.Cells.FormulaR1C1 = comDTP3.Text;
+                            rangedt3.Cells.FormulaR1C1 = comDTP3.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP4.Enabled == true)
                         {
                             Range rangedt4 = mySheet.get_Range("E10");
                             rangedt4.Select();
-                            rangedt4.Cells.FormulaR1C1 = comDTP4.Text;
+                            rangedt4.Cells.FormulaR1C1 = comDTP4.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP5.Enabled == true)
                         {
                             Range rangedt5 = mySheet.get_Range("E11");
                             rangedt5.Select();
-                            rangedt5.Cells.FormulaR1C1 = comDTP5.Text;
+                            rangedt5.Cells.FormulaR1C1 = comDTP5.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP6.Enabled == true)
                         {
                             Range rangedt6 = mySheet.get_Range("E12");
                             rangedt6.Select();
-                            rangedt6.Cells.FormulaR1C1 = comDTP6.Text;
+                            rangedt6.Cells.FormulaR1C1 = comDTP6.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP7.Enabled == true)
                         {
                             Range rangedt7 = mySheet.get_Range("E13");
                             rangedt7.Select();
-                            rangedt7.Cells.FormulaR1C1 = comDTP7.Text;
+                            rangedt7.Cells.FormulaR1C1 = comDTP7.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP8.Enabled == true)
                         {
                             Range rangedt8 = mySheet.get_Range("E14");
                             rangedt8.Select();
-                            rangedt8.Cells.FormulaR1C1 = comDTP8.Text;
+                            rangedt8.Cells.FormulaR1C1 = comDTP8.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP9.Enabled == true)
                         {
                             Range rangedt9 = mySheet.get_Range("E15");
                             rangedt9.Select();
-                            rangedt9.Cells.FormulaR1C1 = comDTP9.Text;
+                            rangedt9.Cells.FormulaR1C1 = comDTP9.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP10.Enabled == true)
                         {
                             Range rangedt10 = mySheet.get_Range("E16");
                             rangedt10.Select();
-                            rangedt10.Cells.FormulaR1C1 = comDTP10.Text;
+                            rangedt10.Cells.FormulaR1C1 = comDTP10.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (comDTP11.Enabled == true)
                         {
                             Range rangedt11 = mySheet.get_Range("E17");
                             rangedt11.Select();
-                            rangedt11.Cells.FormulaR1C1 = comDTP11.Text;
+                            rangedt11.Cells.FormulaR1C1 = comDTP11.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP1.Enabled == true)
                         {
                             Range rangetdt1 = mySheet.get_Range("E19");
                             rangetdt1.Select();
-                            rangetdt1.Cells.FormulaR1C1 = techDTP1.Text;
+                            rangetdt1.Cells.FormulaR1C1 = techDTP1.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP2.Enabled == true)
                         {
                             Range rangetdt2 = mySheet.get_Range("E20");
                             rangetdt2.Select();
-                            rangetdt2.Cells.FormulaR1C1 = techDTP2.Text;
+                            rangetdt2.Cells.FormulaR1C1 = techDTP2.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP3.Enabled == true)
                         {
                             Range rangetdt3 = mySheet.get_Range("E21");
                             rangetdt3.Select();
-                            rangetdt3.Cells.FormulaR1C1 = techDTP3.Text;
+                            rangetdt3.Cells.FormulaR1C1 = techDTP3.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP4.Enabled == true)
                         {
                             Range rangetdt4 = mySheet.get_Range("E22");
                             rangetdt4.Select();
-                            rangetdt4.Cells.FormulaR1C1 = techDTP4.Text;
+                            rangetdt4.Cells.FormulaR1C1 = techDTP4.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP5.Enabled == true)
                         {
                             Range rangetdt5 = mySheet.get_Range("E23");
                             rangetdt5.Select();
-                            rangetdt5.Cells.FormulaR1C1 = techDTP5.Text;
+                            rangetdt5.Cells.FormulaR1C1 = techDTP5.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP6.Enabled == true)
                         {
                             Range rangetdt6 = mySheet.get_Range("E24");
                             rangetdt6.Select();
-                            rangetdt6.Cells.FormulaR1C1 = techDTP6.Text;
+                            rangetdt6.Cells.FormulaR1C1 = techDTP6.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP7.Enabled == true)
                         {
                             Range rangetdt7 = mySheet.get_Range("E25");
                             rangetdt7.Select();
-                            rangetdt7.Cells.FormulaR1C1 = techDTP7.Text;
+                            rangetdt7.Cells.FormulaR1C1 = techDTP7.Value.ToString("dd/MM/yyyy");
                         }
 
                         if (techDTP8.Enabled == true)
                         {
                             Range rangetdt8 = mySheet.get_Range("E26");
                             rangetdt8.Select();
-                            rangetdt8.Cells.FormulaR1C1 = techDTP8.Text;
+                            rangetdt8.Cells.FormulaR1C1 = techDTP8.Value.ToString("dd/MM/yyyy");
                         }
 
                         // The copy is saved before printing and before it is deleted. PrintOut

@@ -262,11 +262,18 @@ insert into PRICE_DTLS_GRG(ITEMID, FACTOR, UNIT_PRICE, QTY, TOTAL_PRICE, TECHNIC
             Ui.Get<RadioButton>(chk, "comNAt2").Checked = true;
             Ui.Get<DateTimePicker>(chk, "comDTP2").Value = new DateTime(2024, 7, 15);
             Ui.Text(chk, "txtComRemark2", "Awaiting buyer");
+            Ui.Get<RadioButton>(chk, "techNAt3").Checked = true;
+            Ui.Get<DateTimePicker>(chk, "techDTP3").Value = new DateTime(2024, 8, 20);
+            Ui.Call(chk, "btnSave_Click");
+            Ui.Call(chk, "btnExit_Click");
+            // Saved dates reach the report with neither the Commercial nor the Technical tab shown.
+            chk = OpenCheckList(f);
             Ui.Call(chk, "btnReport_Click");
             string text = Pdf("0157-24", "0157-24-CheckList.pdf");
             Assert.Contains("Northwind Refineries Ltd", text);
             Assert.Contains("Works", text);
-            Assert.Contains("15/07/2024", text);
+            Assert.Contains("E8: 15/07/2024", text);
+            Assert.Contains("E21: 20/08/2024", text);
             Assert.Contains("Awaiting buyer", text);
             // The Not At mark of row 2 (the stand-in's PostScript shows the tick as '?').
             Assert.Matches(@"D8: \S", text);
