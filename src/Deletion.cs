@@ -409,7 +409,6 @@ namespace AlvoTor
             // 
             this.cmbQtnNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbQtnNo.FormattingEnabled = true;
-            this.cmbQtnNo.ItemHeight = 13;
             this.cmbQtnNo.Location = new System.Drawing.Point(93, 9);
             this.cmbQtnNo.MaxDropDownItems = 20;
             this.cmbQtnNo.Name = "cmbQtnNo";
@@ -446,7 +445,6 @@ namespace AlvoTor
             // 
             this.cmbItemNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbItemNo.FormattingEnabled = true;
-            this.cmbItemNo.ItemHeight = 13;
             this.cmbItemNo.Location = new System.Drawing.Point(332, 9);
             this.cmbItemNo.MaxDropDownItems = 20;
             this.cmbItemNo.Name = "cmbItemNo";
@@ -541,7 +539,6 @@ namespace AlvoTor
             // 
             this.cmbSourQtnNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbSourQtnNo.FormattingEnabled = true;
-            this.cmbSourQtnNo.ItemHeight = 13;
             this.cmbSourQtnNo.Location = new System.Drawing.Point(193, 14);
             this.cmbSourQtnNo.MaxDropDownItems = 20;
             this.cmbSourQtnNo.Name = "cmbSourQtnNo";

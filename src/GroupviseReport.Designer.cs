@@ -99,7 +99,6 @@ namespace AlvoTor
             // 
             this.cmbSourQtnNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbSourQtnNo.FormattingEnabled = true;
-            this.cmbSourQtnNo.ItemHeight = 13;
             this.cmbSourQtnNo.Location = new System.Drawing.Point(388, 87);
             this.cmbSourQtnNo.MaxDropDownItems = 20;
             this.cmbSourQtnNo.Name = "cmbSourQtnNo";

@@ -55,7 +55,6 @@ namespace AlvoTor
             // 
             this.cmbQtnNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbQtnNo.FormattingEnabled = true;
-            this.cmbQtnNo.ItemHeight = 13;
             this.cmbQtnNo.Location = new System.Drawing.Point(93, 9);
             this.cmbQtnNo.MaxDropDownItems = 20;
             this.cmbQtnNo.Name = "cmbQtnNo";
@@ -91,7 +90,6 @@ namespace AlvoTor
             // 
             this.cmbItemNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbItemNo.FormattingEnabled = true;
-            this.cmbItemNo.ItemHeight = 13;
             this.cmbItemNo.Location = new System.Drawing.Point(332, 9);
             this.cmbItemNo.MaxDropDownItems = 20;
             this.cmbItemNo.Name = "cmbItemNo";
