@@ -89,7 +89,7 @@ namespace AlvoTor
             this.btnOkLoginId.ForeColor = System.Drawing.Color.White;
             this.btnOkLoginId.Location = new System.Drawing.Point(113, -1);
             this.btnOkLoginId.Name = "btnOkLoginId";
-            this.btnOkLoginId.Size = new System.Drawing.Size(22, 21);
+            this.btnOkLoginId.Size = new System.Drawing.Size(22, 23);
             this.btnOkLoginId.TabIndex = 78;
             this.btnOkLoginId.Text = "X";
             this.btnOkLoginId.UseVisualStyleBackColor = false;
@@ -186,7 +186,7 @@ namespace AlvoTor
             // LstUsers
             // 
             this.LstUsers.FormattingEnabled = true;
-            this.LstUsers.Location = new System.Drawing.Point(1, 18);
+            this.LstUsers.Location = new System.Drawing.Point(1, 22);
             this.LstUsers.Name = "LstUsers";
             this.LstUsers.Size = new System.Drawing.Size(132, 121);
             this.LstUsers.TabIndex = 117;
@@ -204,7 +204,7 @@ namespace AlvoTor
             // 
             this.btnSrchQtn.Location = new System.Drawing.Point(245, 39);
             this.btnSrchQtn.Name = "btnSrchQtn";
-            this.btnSrchQtn.Size = new System.Drawing.Size(23, 21);
+            this.btnSrchQtn.Size = new System.Drawing.Size(23, 22);
             this.btnSrchQtn.TabIndex = 351;
             this.btnSrchQtn.TabStop = false;
             this.btnSrchQtn.Text = "--";
@@ -227,9 +227,9 @@ namespace AlvoTor
             // ChangeUser
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
-            this.ClientSize = new System.Drawing.Size(447, 248);
+            this.ClientSize = new System.Drawing.Size(447, 273);
             this.ControlBox = false;
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtQtnPart);

@@ -65,7 +65,7 @@ namespace AlvoTor
             this.btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnClose.Location = new System.Drawing.Point(805, 489);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new System.Drawing.Size(50, 20);
+            this.btnClose.Size = new System.Drawing.Size(50, 23);
             this.btnClose.TabIndex = 2;
             this.btnClose.Text = "Close";
             this.btnClose.UseVisualStyleBackColor = true;
@@ -74,9 +74,9 @@ namespace AlvoTor
             // DeviationsForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
-            this.ClientSize = new System.Drawing.Size(867, 521);
+            this.ClientSize = new System.Drawing.Size(867, 546);
             this.ControlBox = false;
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.dgvDeviations);

@@ -231,7 +231,7 @@ namespace AlvoTor
             this.lnkLblQustn.AutoSize = true;
             this.lnkLblQustn.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lnkLblQustn.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lnkLblQustn.Location = new System.Drawing.Point(674, 67);
+            this.lnkLblQustn.Location = new System.Drawing.Point(650, 67);
             this.lnkLblQustn.Name = "lnkLblQustn";
             this.lnkLblQustn.Size = new System.Drawing.Size(187, 13);
             this.lnkLblQustn.TabIndex = 139;
@@ -691,9 +691,9 @@ namespace AlvoTor
             // Forum
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
-            this.ClientSize = new System.Drawing.Size(867, 521);
+            this.ClientSize = new System.Drawing.Size(867, 546);
             this.ControlBox = false;
             this.Controls.Add(this.panelViewAll);
             this.Controls.Add(this.panelQustn);

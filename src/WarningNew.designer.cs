@@ -168,7 +168,7 @@ namespace AlvoTor
             this.lblHeading.BackColor = System.Drawing.Color.Transparent;
             this.lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeading.ForeColor = System.Drawing.Color.Blue;
-            this.lblHeading.Location = new System.Drawing.Point(12, 18);
+            this.lblHeading.Location = new System.Drawing.Point(12, 24);
             this.lblHeading.Name = "lblHeading";
             this.lblHeading.Size = new System.Drawing.Size(161, 16);
             this.lblHeading.TabIndex = 128;
@@ -179,7 +179,7 @@ namespace AlvoTor
             this.btnPanelClose.BackColor = System.Drawing.Color.White;
             this.btnPanelClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPanelClose.ForeColor = System.Drawing.Color.Maroon;
-            this.btnPanelClose.Location = new System.Drawing.Point(286, 3);
+            this.btnPanelClose.Location = new System.Drawing.Point(286, 1);
             this.btnPanelClose.Name = "btnPanelClose";
             this.btnPanelClose.Size = new System.Drawing.Size(28, 23);
             this.btnPanelClose.TabIndex = 127;
@@ -212,8 +212,8 @@ namespace AlvoTor
             // WarningNew
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(871, 521);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(877, 546);
             this.ControlBox = false;
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.pnlWarningDtls);
