@@ -181,7 +181,7 @@ namespace AlvoTor
             this.cmbActuatrType.FormattingEnabled = true;
             this.cmbActuatrType.Location = new System.Drawing.Point(93, 33);
             this.cmbActuatrType.Name = "cmbActuatrType";
-            this.cmbActuatrType.Size = new System.Drawing.Size(171, 21);
+            this.cmbActuatrType.Size = new System.Drawing.Size(200, 21);
             this.cmbActuatrType.TabIndex = 60;
             this.cmbActuatrType.DropDown += new System.EventHandler(this.cmbActuatrType_DropDown);
             this.cmbActuatrType.SelectedIndexChanged += new System.EventHandler(this.cmbActuatrType_SelectedIndexChanged);
@@ -661,7 +661,7 @@ namespace AlvoTor
             // lblSpringRange
             // 
             this.lblSpringRange.AutoSize = true;
-            this.lblSpringRange.Location = new System.Drawing.Point(177, 36);
+            this.lblSpringRange.Location = new System.Drawing.Point(173, 36);
             this.lblSpringRange.Name = "lblSpringRange";
             this.lblSpringRange.Size = new System.Drawing.Size(72, 13);
             this.lblSpringRange.TabIndex = 93;
@@ -778,7 +778,7 @@ namespace AlvoTor
             // lblPioletStroke
             // 
             this.lblPioletStroke.AutoSize = true;
-            this.lblPioletStroke.Location = new System.Drawing.Point(177, 14);
+            this.lblPioletStroke.Location = new System.Drawing.Point(173, 14);
             this.lblPioletStroke.Name = "lblPioletStroke";
             this.lblPioletStroke.Size = new System.Drawing.Size(61, 13);
             this.lblPioletStroke.TabIndex = 105;
@@ -1800,7 +1800,7 @@ namespace AlvoTor
             // ActuatorForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.LightGray;
             this.ClientSize = new System.Drawing.Size(794, 524);
             this.ControlBox = false;

@@ -146,7 +146,7 @@ namespace AlvoTor
             this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label3.Location = new System.Drawing.Point(18, 45);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(280, 19);
+            this.label3.Size = new System.Drawing.Size(280, 31);
             this.label3.TabIndex = 3;
             this.label3.Text = "1)  Requirements are clearly stated  / understood";
             // 
@@ -431,7 +431,7 @@ namespace AlvoTor
             // 
             this.label6.Location = new System.Drawing.Point(18, 109);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(265, 18);
+            this.label6.Size = new System.Drawing.Size(283, 18);
             this.label6.TabIndex = 18;
             this.label6.Text = "3)   Any clarification sought, condition  stipulated";
             // 
@@ -472,7 +472,7 @@ namespace AlvoTor
             // 
             this.label11.Location = new System.Drawing.Point(18, 311);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(277, 16);
+            this.label11.Size = new System.Drawing.Size(277, 28);
             this.label11.TabIndex = 23;
             this.label11.Text = "1)  Requirements in the order  tally with the quotation";
             // 
@@ -505,7 +505,7 @@ namespace AlvoTor
             // 
             this.label16.Location = new System.Drawing.Point(42, 260);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(195, 14);
+            this.label16.Size = new System.Drawing.Size(230, 14);
             this.label16.TabIndex = 28;
             this.label16.Text = "If 'yes' ,refer check list CR-01 attached";
             // 

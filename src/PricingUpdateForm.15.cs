@@ -226,7 +226,7 @@ namespace AlvoTor
             {
                
 
-                PanelCommercial.Left = 190;
+                PanelCommercial.Left = 174;
                 PanelCommercial.Top = 33;
                 PanelCommercial.Visible = true;
                 PanelCommercial.BringToFront();

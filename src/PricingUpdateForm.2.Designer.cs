@@ -562,7 +562,7 @@ namespace AlvoTor
             // 
             // txtFOBCharge
             // 
-            this.txtFOBCharge.Location = new System.Drawing.Point(107, 3);
+            this.txtFOBCharge.Location = new System.Drawing.Point(117, 3);
             this.txtFOBCharge.Name = "txtFOBCharge";
             this.txtFOBCharge.Size = new System.Drawing.Size(44, 20);
             this.txtFOBCharge.TabIndex = 205;
@@ -654,7 +654,7 @@ namespace AlvoTor
             // 
             // txtComercePackngCharge
             // 
-            this.txtComercePackngCharge.Location = new System.Drawing.Point(107, 25);
+            this.txtComercePackngCharge.Location = new System.Drawing.Point(117, 25);
             this.txtComercePackngCharge.Name = "txtComercePackngCharge";
             this.txtComercePackngCharge.Size = new System.Drawing.Size(44, 20);
             this.txtComercePackngCharge.TabIndex = 195;
@@ -689,7 +689,7 @@ namespace AlvoTor
             // 
             // txtCommerceSaleTax
             // 
-            this.txtCommerceSaleTax.Location = new System.Drawing.Point(107, 47);
+            this.txtCommerceSaleTax.Location = new System.Drawing.Point(117, 47);
             this.txtCommerceSaleTax.Name = "txtCommerceSaleTax";
             this.txtCommerceSaleTax.Size = new System.Drawing.Size(44, 20);
             this.txtCommerceSaleTax.TabIndex = 199;

@@ -59,6 +59,7 @@ namespace AlvoTor.Tests
             Assert.Equal("No", T(f, "cmbHandWheel"));
             Assert.Equal("MIL Approved vendor", T(f, "cmbTubingMake"));
             Assert.True(Ui.Get<RadioButton>(f, "rdbReferTable").Checked);
+            Assert.True(Ui.Get<Panel>(f, "PanelActuatrType").Right <= Ui.Get<Panel>(f, "PanlActCalculation").Left);   // the calculation panel lies beside, not under
             Ui.CloseAll();
         }
 

@@ -52,6 +52,11 @@ namespace AlvoTor.Tests
             Db();
             GlobalClass.quotationNo = "QT/0042/082014";
             CotractReviewForm f = Ui.Open<CotractReviewForm>("contractReviewToolStripMenuItem_Click");
+            foreach (string question in new[] { "label3", "label6", "label11", "label16" })   // each question shows whole
+            {
+                Label l = Ui.Get<Label>(f, question);
+                Assert.True(TextRenderer.MeasureText(l.Text, l.Font, new System.Drawing.Size(l.Width, 0), TextFormatFlags.WordBreak).Height <= l.Height, question);
+            }
             foreach (string answer in new[] { "A1H", "B1Y", "B2H", "B3N" }) Ui.Get<RadioButton>(f, answer).Checked = true;
             Ui.Call(f, "btnOk_Click");
             string text = Report("2014-08", "2014-08-ContractReview");
