@@ -320,6 +320,10 @@ namespace AlvoTor
                     }
                 }
             }
+            if (Flag == 1)
+            {
+                // An earlier check already stopped the save; only its field is marked.
+            }
             else if ((txtRequired.Text == "") && (txtRequired.Enabled == true))
             {
                 errorProvider1.SetError(txtRequired, "Null value");
@@ -454,8 +458,8 @@ namespace AlvoTor
                 txtShutPressure.Text = "0";
             }
             // Electric thrust becomes "0" whenever it is blank, whether enabled or not. By this
-            // point the blank-and-enabled case has already been flagged, or was never reached
-            // because a spring range was entered.
+            // point the blank-and-enabled case has already been flagged, or an earlier check
+            // already stopped the save.
             if (txtElectricThrust.Text == "")
             {
                 txtElectricThrust.Text = "0";
@@ -470,8 +474,8 @@ namespace AlvoTor
         private void closeallforms()
         {
             int CntOpnFrms = 0;
-            // Room for five forms; a sixth open form would index past the array and throw.
-            Form[] frmOpen = new Form[5];
+            // Room for every open form.
+            Form[] frmOpen = new Form[Application.OpenForms.Count];
             MDIParent1 f = new MDIParent1();
             UserLogin l = new UserLogin();
             Explorer ex = new Explorer(f);
