@@ -511,7 +511,7 @@ namespace AlvoTor
            }
            else
            {
-               this.txtSize.Text = "case 5";
+               this.txtSize.Text = "";
                this.txtRatedLevel.Text = "";
                this.txtSupplyPre.Text = "";
                this.txtShutPressure.Text = "";
