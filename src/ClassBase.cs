@@ -273,9 +273,8 @@ namespace AlvoTor
                     // OLE DB binds "?" placeholders by position, so the "@user_loginId" name below
                     // is not used for matching.
                     OleDbCommand userCmd = new OleDbCommand("select user_id from user_mst where user_loginId=?", myConnection());
-                    // The lookup value comes from GlobalClass.userId. The userName argument is not
-                    // read.
-                    userCmd.Parameters.AddWithValue("@user_loginId", Convert.ToString(GlobalClass.userId));
+                    // The lookup value comes from the userName argument.
+                    userCmd.Parameters.AddWithValue("@user_loginId", Convert.ToString(userName));
                     obj = userCmd.ExecuteScalar();
                 }
                 catch (Exception queryError)
@@ -389,21 +388,26 @@ namespace AlvoTor
         public OleDbDataReader GetFromExcel(string selQuery)
         {
             OleDbDataReader reader = null;
+            OleDbConnection MyConnection = null;
             try
             {
                 // The file name is appended directly to GlobalClass.reportPath, so that path must
                 // already end with a directory separator. The Jet 4.0 provider and "Excel 8.0"
                 // read the older .xls format and are available only to 32-bit processes.
-                OleDbConnection MyConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + GlobalClass.reportPath + "ALexcel.xls;Extended Properties=Excel 8.0");
+                MyConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + GlobalClass.reportPath + "ALexcel.xls;Extended Properties=Excel 8.0");
                 OleDbCommand myCommand = new OleDbCommand(selQuery, MyConnection);
                 MyConnection.Open();
                 // The returned reader is the only handle on this connection, so the caller must
                 // close the reader to release the workbook file. If opening the file or running
                 // the query fails, the method returns null.
-                reader = myCommand.ExecuteReader();
+                reader = myCommand.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception myError)
             {
+                if (MyConnection != null)
+                {
+                    MyConnection.Close();
+                }
                 MessageBox.Show(myError.Message.ToString());
             }
             return reader;
@@ -461,11 +465,11 @@ namespace AlvoTor
                 catch (Exception myError)
                 {
                     MessageBox.Show(myError.Message);
+                    excelApp.Quit();
 
                 }
                 finally
                 {
-                    excelApp.Quit();
                     System.GC.Collect();
                 }
             }
