@@ -269,6 +269,9 @@ namespace AlvoTor
                             case "System.Windows.Forms.ListView":
                                 ((ListView)ctrl).Enabled = true;
                                 break;
+                            case "System.Windows.Forms.RadioButton":
+                                ((RadioButton)ctrl).Enabled = true;
+                                break;
                         }
                     }
                 }
@@ -469,9 +472,8 @@ namespace AlvoTor
         /// <param name="e"></param>
         public void PermitNumbers(Control parent, KeyPressEventArgs e)
         {
-            // All three tests must hold for the same character, so this condition is never true
-            // and no key is blocked.
-            if (Char.IsLetter(e.KeyChar) && Char.IsControl(e.KeyChar) && Char.IsPunctuation(e.KeyChar))
+            // Any key that is neither a digit nor a control key such as backspace is blocked.
+            if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
             {
                 e.Handled = true;
             }
@@ -867,8 +869,14 @@ namespace AlvoTor
                     {
                         while (expRec.Read())
                         {
-                            // Up to 40 step names are gathered across all changed fields. expName1
+                            // Step names are gathered across all changed fields, and the arrays
+                            // grow when full. expName1
                             // keeps the matching affected form names for the accessory checks.
+                            if (i1 == invalidatedExpNames.Length)
+                            {
+                                Array.Resize(ref invalidatedExpNames, i1 * 2);
+                                Array.Resize(ref expName1, i1 * 2);
+                            }
                             invalidatedExpNames[i1] = expRec[0].ToString();
                             expName1[i1] = expRec[1].ToString();
                             i1++;
@@ -1800,7 +1808,7 @@ namespace AlvoTor
                     shortCert += "Ex d";
                     longCertification = longCertification.Replace("Ex d", "").Trim();
                 }
-                if (longCertification.StartsWith("IIA,IIB"))
+                if (longCertification.StartsWith("IIA,IIB") && !longCertification.StartsWith("IIA,IIB,IIC"))
                 {
                     shortCert += " IIB ";
                     longCertification = longCertification.Replace("IIA,IIB", "").Trim();
