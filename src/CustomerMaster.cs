@@ -14,6 +14,7 @@ namespace AlvoTor
         ClassBase objBase = new ClassBase();
         ClassGeneral objGeneral = new ClassGeneral();
         OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
+        OleDbTransaction saveTrans;
 
         int Inflag = 0;
         int Rflag = 0;
@@ -43,7 +44,7 @@ namespace AlvoTor
         #region"Close Member Forms"
         void closeallforms()
         {
-            Form[] MyChildrenList = new Form[5];
+            Form[] MyChildrenList = new Form[Application.OpenForms.Count];
             int i = 0;
             MDIParent1 objMDI = new MDIParent1();
             UserLogin objlogin = new UserLogin();
@@ -183,7 +184,9 @@ namespace AlvoTor
                 dataTable.Rows.Add(drow);
             }
             
-            System.Data.SqlClient.SqlBulkCopy objbulk = new System.Data.SqlClient.SqlBulkCopy(GlobalClass.conGlobal);            
+            OleDbConnectionStringBuilder bulkCsb = new OleDbConnectionStringBuilder(GlobalClass.conGlobal);
+            bulkCsb.Remove("Provider");
+            System.Data.SqlClient.SqlBulkCopy objbulk = new System.Data.SqlClient.SqlBulkCopy(bulkCsb.ConnectionString);
             objbulk.DestinationTableName = "CUSTOMER_COMMENTS";            
             if (dataTable.Rows.Count > 0)
             {
@@ -263,7 +266,7 @@ namespace AlvoTor
             }
             if (nameStr.Contains("M/S"))
             {
-                newname = nameStr.Replace("M/S", "");
+                newname = nameStr.Replace("M/S", "").Trim();
                 nameStr = newname;
             }
             if (nameStr.Contains("COMPANY"))
@@ -544,7 +547,9 @@ namespace AlvoTor
                     DialogResult dr = MessageBox.Show(" Do you want to save these changes in the already existing customer?", "Ixralin", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dr == DialogResult.Yes)
                     {
-                        delResult = objBase.myInsertUpdateDelete("delete from Customer_Mst where CMF_CUST_CD='"+Quote(custCode)+"'");
+                        OleDbCommand delCmd = new OleDbCommand("delete from Customer_Mst where CMF_CUST_CD='" + Quote(custCode) + "'", con);
+                        delCmd.Transaction = saveTrans;
+                        delResult = delCmd.ExecuteNonQuery();
                         result = 1;
                         genCodeFlag = 0;
                     }
@@ -731,6 +736,7 @@ namespace AlvoTor
                 con.Open();
                 OleDbCommand cmd;
                 OleDbTransaction trans = con.BeginTransaction();
+                saveTrans = trans;
 
                 int res = nullcheck();
                 if (res != 1)
@@ -789,6 +795,7 @@ namespace AlvoTor
                                 cmd.Parameters.AddWithValue("@Comment", txtComments.Text);
                                 long cresult = cmd.ExecuteNonQuery();
                                 trans.Commit();
+                                saveTrans = null;
                                 if (cresult > 0)
                                 {
                                     //The customer record has been saved successfully,
@@ -798,11 +805,21 @@ namespace AlvoTor
                                     btnSave.Enabled = false;
                                 }
                         }
+                        else
+                        {
+                            trans.Rollback();
+                            saveTrans = null;
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
+                if (saveTrans != null)
+                {
+                    saveTrans.Rollback();
+                    saveTrans = null;
+                }
                 MessageBox.Show(ex.Message);
             }
         }
@@ -944,6 +961,7 @@ namespace AlvoTor
             {
                 if (custFlag == 1)
                 {
+                    custFlag = 0;
                     ClearAll();
                     txtcode.Text = GlobalClass.valueSelected;
                     GetFromGrid();
@@ -951,12 +969,14 @@ namespace AlvoTor
                 }
                 else if (sectorFlag == 1)
                 {
+                    sectorFlag = 0;
                     vSectorCode = GlobalClass.valueSelected;
                     GetSectorFromGrid();
                     txtSector.Focus();
                 }
                 else if (regnFlag == 1)
                 {
+                    regnFlag = 0;
                     vregionCode = GlobalClass.valueSelected;
                     GetRegnFrmGrid();
                     txtRegion.Focus();

@@ -100,7 +100,7 @@ namespace System.Data.OleDb
             {
                 int eq = part.IndexOf('=');
                 if (eq > 0 && part.Substring(0, eq).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    return Path.GetFullPath(part.Substring(eq + 1).Trim());
+                    return Path.GetFullPath(part.Substring(eq + 1).Trim().Trim('"'));
             }
             throw new ArgumentException("The connection string names no Data Source.");
         }
