@@ -58,6 +58,20 @@ namespace AlvoTor
             return number.ToString("R", CultureInfo.InvariantCulture);
         }
 
+        private static string RatingDigits(string value)
+        {
+            // A rating ending in "SPECIAL" is read without that suffix, e.g. "600SPECIAL" gives "600".
+            return value.EndsWith("SPECIAL") ? value.Remove(value.IndexOf('S')) : value;
+        }
+
+        private static bool TryReadNumber(string value, out double number)
+        {
+            // Tries the invariant form first, then the current culture, which is how a numeric
+            // column is shown when turned into text.
+            return double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number)
+                || double.TryParse(value, NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+        }
+
         #region Invalid
 
         /// <summary>
@@ -140,7 +154,7 @@ namespace AlvoTor
 
             if (dttest.Rows.Count > 0)
             {
-                vLinesizeInlet = Convert.ToDouble(dttest.Rows[0]["LINESIZE_INLET"].ToString());
+                TryReadNumber(dttest.Rows[0]["LINESIZE_INLET"].ToString(), out vLinesizeInlet);
                 pipeMaterial = dttest.Rows[0]["PIPE_MTL"].ToString();
             }
         }
@@ -220,11 +234,11 @@ namespace AlvoTor
                 // For Flanged-ASME the child follows the body rating: 900 and above gets "RTJ",
                 // below 900 gets "RF". For example, 600 gives RF and 1500 gives RTJ. Other end
                 // connections keep their child.
-                if (Convert.ToInt16(cmbBodyRating.Text) >= 900 && cmbEndConnection.Text == "Flanged-ASME")
+                if (Convert.ToInt16(RatingDigits(cmbBodyRating.Text)) >= 900 && cmbEndConnection.Text == "Flanged-ASME")
                 {
                     cmbEndConnChild.Text = "RTJ";
                 }
-                else if (Convert.ToInt16(cmbBodyRating.Text) < 900 && cmbEndConnection.Text == "Flanged-ASME")
+                else if (Convert.ToInt16(RatingDigits(cmbBodyRating.Text)) < 900 && cmbEndConnection.Text == "Flanged-ASME")
                 {
                     cmbEndConnChild.Text = "RF";
                 }
@@ -304,7 +318,7 @@ namespace AlvoTor
                     // Takes the first row at or above the design temperature, which is the next
                     // higher tabulated temperature. For example, 130 °C with rows at 100 and 150
                     // uses the 150 row. Values between rows are not interpolated.
-                    myReader = objBase.myReaderSelect("select top 1 * from rating_mst where body_material='" + SqlText(txtBodyMaterial.Text) + "' and design_temp >=" + minTemperature + " order by design_temp asc");
+                    myReader = objBase.myReaderSelect("select top 1 * from rating_mst where body_material='" + SqlText(txtBodyMaterial.Text) + "' and design_temp >=" + minTemperature.ToString("R", CultureInfo.InvariantCulture) + " order by design_temp asc");
                     if (myReader.HasRows)
                     {
 
@@ -718,7 +732,7 @@ namespace AlvoTor
         /// </summary>
         private void closeallforms()
         {
-            Form[] vfrmCl = new Form[5];
+            Form[] vfrmCl = new Form[Application.OpenForms.Count];
             int i = 0;
             MDIParent1 mdi = new MDIParent1();
             UserLogin userLog = new UserLogin();
@@ -800,8 +814,9 @@ namespace AlvoTor
                 }
                 else
                 {
-                    object result = objBase.selectSingleValue("select pipeSize_in from schedule_mst where pipeSize_mm =" + SqlNumber(vDefInlet));
-                    object result1 = objBase.selectSingleValue("select pipeSize_in from schedule_mst where pipeSize_mm =" + SqlNumber(vDefOutlet));
+                    double inletMm, outletMm;
+                    object result = TryReadNumber(vDefInlet, out inletMm) ? objBase.selectSingleValue("select pipeSize_in from schedule_mst where pipeSize_mm =" + inletMm.ToString("R", CultureInfo.InvariantCulture)) : null;
+                    object result1 = TryReadNumber(vDefOutlet, out outletMm) ? objBase.selectSingleValue("select pipeSize_in from schedule_mst where pipeSize_mm =" + outletMm.ToString("R", CultureInfo.InvariantCulture)) : null;
 
                     if (result != System.DBNull.Value && result != null)
                     {
@@ -1425,7 +1440,7 @@ namespace AlvoTor
                             // If the rating table has an end connection rating for this body
                             // rating and end connection, it fills the rating box. If not, the
                             // previous value stays.
-                            object result = objBase.selectSingleValue("select ENDCONN_RATING from ENDCONN_LST where BODY_RATING=" + SqlNumber(cmbBodyRating.Text) + " and parent='" + SqlText(cmbEndConnection.Text) + "'");
+                            object result = objBase.selectSingleValue("select ENDCONN_RATING from ENDCONN_LST where BODY_RATING=" + SqlNumber(RatingDigits(cmbBodyRating.Text)) + " and parent='" + SqlText(cmbEndConnection.Text) + "'");
                             if (result != System.DBNull.Value && result != null)
                             {
                                 cmbFlangRating.Text = result.ToString();
@@ -1436,7 +1451,7 @@ namespace AlvoTor
                             // Below 900 the advice is Flanged-ASME with RF. From 900 up the advice
                             // is a weld end, with socket or butt chosen by size. Each suggestion
                             // is applied only if the user answers Yes.
-                            if (Convert.ToInt16(cmbBodyRating.Text) < 900)
+                            if (Convert.ToInt16(RatingDigits(cmbBodyRating.Text)) < 900)
                             {
                                 if (cmbEndConnection.Text != "Flanged-ASME")
                                 {
