@@ -450,10 +450,12 @@ namespace AlvoTor
                             // The same template serves all three reports. Only the A1 title and
                             // the file name differ.
                             File.Copy(GlobalClass.reportPath + "EnquiryPending.xls", GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls", true);
-                            Microsoft.Office.Interop.Excel.Application xlApp;
-                            Workbook xlWorkBook;
+                            Microsoft.Office.Interop.Excel.Application xlApp = null;
+                            Workbook xlWorkBook = null;
                             Worksheet xlWorkSheet;
                             Range range;
+                            try
+                            {
                             xlApp = new Microsoft.Office.Interop.Excel.Application();
                             xlWorkBook = xlApp.Workbooks.Open(GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls", Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                             xlWorkBook.Activate();
@@ -605,12 +607,27 @@ namespace AlvoTor
                             // Excel is closed before the .xls file is deleted, so the delete does
                             // not meet a locked file.
                             xlWorkBook.Close(Missing.Value, Missing.Value, Missing.Value);
+                            xlWorkBook = null;
                             xlApp.Quit();
+                            xlApp = null;
                             File.Delete(GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls");
                             // This is the path the link opens after the conversion.
                             vPendingEnqLoc = vPath + "\\" + vRptTitle + ".pdf";
                             lnkPendingReport.Visible = true;
                             this.Cursor = Cursors.Arrow;
+                            }
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.ToString());
+                            }
+                            finally
+                            {
+                                this.Cursor = Cursors.Arrow;
+                                if (xlWorkBook != null)
+                                    xlWorkBook.Close(false, Missing.Value, Missing.Value);
+                                if (xlApp != null)
+                                    xlApp.Quit();
+                            }
                         }
                     }
                     else
@@ -661,10 +678,12 @@ namespace AlvoTor
                             // A fresh copy of the template is made for each run. The template file
                             // stays unchanged.
                             File.Copy(GlobalClass.reportPath + "EnquiryPending.xls", GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls", true);
-                            Microsoft.Office.Interop.Excel.Application xlApp;
-                            Workbook xlWorkBook;
+                            Microsoft.Office.Interop.Excel.Application xlApp = null;
+                            Workbook xlWorkBook = null;
                             Worksheet xlWorkSheet;
                             Range range;
+                            try
+                            {
                             xlApp = new Microsoft.Office.Interop.Excel.Application();
                             xlWorkBook = xlApp.Workbooks.Open(GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls", Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                             xlWorkBook.Activate();
@@ -810,12 +829,27 @@ namespace AlvoTor
 
                             // Excel quits before the working spreadsheet is deleted.
                             xlWorkBook.Close(Missing.Value, Missing.Value, Missing.Value);
+                            xlWorkBook = null;
                             xlApp.Quit();
+                            xlApp = null;
                             File.Delete(GlobalClass.reportPath + "Temp\\" + vRptTitle + ".xls");
                             // The link target is set only after the conversion command has run.
                             vPendingEnqLoc = vPath + "\\" + vRptTitle + ".pdf";
                             lnkPendingReport.Visible = true;
                             this.Cursor = Cursors.Arrow;
+                            }
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.ToString());
+                            }
+                            finally
+                            {
+                                this.Cursor = Cursors.Arrow;
+                                if (xlWorkBook != null)
+                                    xlWorkBook.Close(false, Missing.Value, Missing.Value);
+                                if (xlApp != null)
+                                    xlApp.Quit();
+                            }
                         }
                     }
                     else
