@@ -2176,6 +2176,10 @@ namespace AlvoTor
         /// </summary>
         private void EnqAnalysisReports_Activated(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(GlobalClass.valueSelected))
+            {
+                return;
+            }
             if (ReportQtnFlg == 1)
             {
                 txtReportQtnNo.Text = GlobalClass.valueSelected;

@@ -618,6 +618,10 @@ namespace AlvoTor
         /// </summary>
         private void EnqReviewForm_Activated(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(GlobalClass.valueSelected))
+            {
+                return;
+            }
             if (QtnFlag == 1)
             {
                 txtQtnNo.Text = GlobalClass.valueSelected;
