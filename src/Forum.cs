@@ -544,10 +544,10 @@ namespace AlvoTor
                                 vstart++;
                             }
                         }
-                        // More rows remain only when the count passes the upper bound. In that
+                        // More rows remain only when the count reaches the upper bound. In that
                         // case "Next 7-13" becomes "Next 13-19", moving the window by the page
                         // size of six.
-                        if (dtData.Rows.Count > vTo)
+                        if (dtData.Rows.Count >= vTo)
                         {
                             vFrom = vFrom + 6;
                             vTo = vTo + 6;
