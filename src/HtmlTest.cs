@@ -749,6 +749,35 @@ namespace AlvoTor
                     }
                 }
             }
+            if (this.vChkJB == "1")
+            {
+                num1 = 0.0;
+                str = "";
+                if (this.vDrawingCode == "D25000")
+                {
+                    str3 = "ACCESSORY_NAME = 'JB25'";
+                }
+                else
+                {
+                    str3 = "ACCESSORY_NAME = 'JB'";
+                }
+                str = str2 + str3;
+                table1 = this.objBase.myDataTable(str);
+                if (table1.Rows.Count > 0)
+                {
+                    if (table1.Rows[0]["PICTURE_FRONT"].ToString() != "")
+                    {
+                        this.xm = this.xm + "<Item File=" + "\"" + table1.Rows[0]["PICTURE_FRONT"].ToString() + "\"" + " />";
+                    }
+                    this.vJBPictureSide = table1.Rows[0]["PICTURE_SIDE"].ToString();
+                    if (table1.Rows[0]["ACCESSORY_WEIGHT"].ToString() != "")
+                    {
+                        num1 = Convert.ToDouble(table1.Rows[0]["ACCESSORY_WEIGHT"].ToString());
+                        this.vJBWeight = table1.Rows[0]["ACCESSORY_WEIGHT"].ToString();
+                        this.EstWeightDWG += num1;
+                    }
+                }
+            }
             // The speed regulator is included when the other-accessory row has any non-empty
             // value. Only its side picture and weight are kept, and its weight is not added to
             // EstWeightDWG. It has no front-view Item.
@@ -1131,6 +1160,10 @@ namespace AlvoTor
             }
             else
             {
+                if (this.vBodyRating == "")
+                {
+                    this.vBodyRating = "0";
+                }
                 // The inlet size is a double and is inserted with the current culture, for example
                 // "4" or "2.5". It must match the VALVE_SIZE text stored in the table.
                 DataTable table2 = this.objBase.myDataTable("select * from DWG_BODYWITHOUTSJ_MST where END_CONN = '" + SqlText(this.vTempEndConnction) + "' and VALVE_DWGCODE = '" + SqlText(this.DRGSPECIALCODE) + "'and VALVE_SIZE ='" + this.vValveSizeInlet + "' and RATING =" + SqlNumber(this.vBodyRating));
@@ -1280,9 +1313,9 @@ namespace AlvoTor
                 this.vExpParentR1 = table1.Rows[0]["R1_PARENT"].ToString();
                 // The reducer is drawn later only when this value is exactly "1".
                 this.RedSELECTION = table1.Rows[0]["R1_SELECTION"].ToString();
-                // The reducer selection flag is stored in dblRSCh1. That field later supplies the
+                // The reducer inlet schedule is stored in dblRSCh1. That field later supplies the
                 // inlet weld-end schedule.
-                this.dblRSCh1 = this.RedSELECTION;
+                this.dblRSCh1 = this.vExpSCHinR1;
                 if ((table1.Rows[0]["E1_SELECTION"].ToString() == "1") || (table1.Rows[0]["E2_SELECTION"].ToString() == "1") || (table1.Rows[0]["E3_SELECTION"].ToString() == "1") || (table1.Rows[0]["E4_SELECTION"].ToString() == "1") || (table1.Rows[0]["E5_SELECTION"].ToString() == "1"))
                 {
                     this.vExpanderSelected = "1";
@@ -1685,9 +1718,9 @@ namespace AlvoTor
                     {
                         this.xm = this.xm + "<Actuator File=" + "\"" + this.vActpicturefront + "\"" + ">";
                     }
-                    if (this.StraightDiameterD != "")
+                    if (this.vActDiameterD != "")
                     {
-                        this.xm = this.xm + "<Dimension Name=" + "\"" + "D" + "\"" + " Value=" + "\"" + this.StraightDiameterD + "\"" + "/>";
+                        this.xm = this.xm + "<Dimension Name=" + "\"" + "D" + "\"" + " Value=" + "\"" + this.vActDiameterD + "\"" + "/>";
                     }
                     if (this.vActValueA != "")
                     {
@@ -2026,6 +2059,7 @@ namespace AlvoTor
                 {
                     this.dblReducer1 = this.vExpSizeR1;
                     this.strreducer1Picture = "";
+                    this.dblRRat1 = this.vExpRatingR1;
                     if (this.vExpParentR1.ToLower().Contains("weld"))
                     {
                         this.dblREndC1 = "WELDEND";
@@ -2399,7 +2433,7 @@ namespace AlvoTor
                 }
                 if (this.vChkCF == "1")
                 {
-                    if (this.WEMaxSizeOutlet != "")
+                    if ((this.WEMaxSizeOutlet != "") && (this.vCFsizeOut != ""))
                     {
                         if (Convert.ToDouble(this.vCFsizeOut) > Convert.ToDouble(this.WEMaxSizeOutlet))
                         {
@@ -2415,7 +2449,7 @@ namespace AlvoTor
             // With no expander, reducer or cartridge present, both sides take the inlet basic
             // schedule, so the two weld ends match. This runs after the max search and overrides
             // any schedule chosen there.
-            if ((this.dblExpander1 == "") && (this.dblExpander2 == "") && (this.dblExpander3 == "") && (this.dblReducer1 == "") && (this.dblcatridge1 <= 0.0) && (this.dblcatridge2 <= 0.0) && (this.dblcatridge3 <= 0.0))
+            if ((this.dblExpander1 == "") && (this.dblExpander2 == "") && (this.dblExpander3 == "") && string.IsNullOrEmpty(this.dblReducer1) && (this.dblcatridge1 <= 0.0) && (this.dblcatridge2 <= 0.0) && (this.dblcatridge3 <= 0.0))
             {
                 if (this.vBasicSchIn != "")
                 {
