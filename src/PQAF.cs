@@ -595,12 +595,12 @@ namespace AlvoTor
 
         /// <summary>
         /// Disposes every open form except this one, the MDI parent, the login form and the
-        /// dashboard. Forms are compared by ToString, so they match by type and caption. The fixed
-        /// array has five slots, so more than five other open forms overflows it.
+        /// dashboard. Forms are compared by ToString, so they match by type and caption. The
+        /// array is sized to the number of open forms.
         /// </summary>
         private void closeallforms()
         {
-            Form[] f = new Form[5];
+            Form[] f = new Form[Application.OpenForms.Count];
             int i = 0;
             MDIParent1 md = new MDIParent1();
             UserLogin objLogin = new UserLogin();
@@ -1375,11 +1375,14 @@ namespace AlvoTor
             // Trimming then drops the space, and Substring(1) drops the first slash. With IL, Koso
             // and Others "Abc" ticked, " /I/K/O-Abc" becomes "I/K/O-Abc".
             vCompetetors = vCompetetors.Trim();
-            // With nothing ticked the trimmed string is empty and vCompeteFinal keeps its previous
-            // value. It is not cleared here.
+            // With nothing ticked the trimmed string is empty and vCompeteFinal is cleared.
             if (vCompetetors != string.Empty)
             {
                 vCompeteFinal = vCompetetors.Substring(1);
+            }
+            else
+            {
+                vCompeteFinal = "";
             }
         }
 
@@ -1743,13 +1746,13 @@ namespace AlvoTor
         {
             try
             {
-                if (custFlag == 1)
+                if (custFlag == 1 && GlobalClass.valueSelected != "")
                 {
                     vCustCode = GlobalClass.valueSelected;
                     GetCustFromGrid();
                     txtCustName.Focus();
                 }
-                if (PMCFlag == 1)
+                if (PMCFlag == 1 && GlobalClass.valueSelected != "")
                 {
                     vPMCCode = GlobalClass.valueSelected;
                     GetPMCFromGrid();
@@ -1764,6 +1767,7 @@ namespace AlvoTor
                         GetSavedItems();
                     }
                 }
+                GlobalClass.valueSelected = string.Empty;
             }
             catch (Exception err)
             {
