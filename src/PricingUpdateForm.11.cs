@@ -144,12 +144,12 @@ namespace AlvoTor
             txtCommrcIntrestRate.Text = "15";
             chkCommrcePenalityClause.Checked = true;
             chkMarkRevision.Checked = false;
+            cmbCommercDelivryClause.Text = "Through Bank";
             if (vQcatgry.ToLower() == "d")
             {
                 cmbCommercePriceBase.Text = "Ex-Works";
                 cmbComerceCurrency.Text = "Rs.";
                 cmbCommerceDespatch.Text = "Road";
-                txtCommerceMaterial.Text = "Through Bank";
                 txtComercePackngCharge.Text = "3";
                 txtComerceExiceDuty.Text = "12.36";
                 txtCommerceSaleTax.Text = "2";
@@ -163,7 +163,7 @@ namespace AlvoTor
                 cmbCommercePriceBase.Text = "Ex-Works";
                 cmbComerceCurrency.Text = "US $";
                 cmbCommerceDespatch.Text = "Sea";
-                txtCommerceMaterial.Text = "ILC against presentation";
+                cmbCommercDelivryClause.Text = "ILC against presentation";
                 objGeneral.DisableFormControls(panelFOBdoc);
                 lblFOBdoc.Visible = true;
                 txtFOBCharge.Visible = true;
@@ -183,7 +183,6 @@ namespace AlvoTor
             cmbCommrceDOCAprovalWks.Text = "2";
             chkCommerceAdvance.Checked = false;
             txtCommerceAdvance.Enabled = false;
-            cmbCommercDelivryClause.Text = "Through Bank";
         }
 
         /// <summary>
@@ -675,16 +674,15 @@ namespace AlvoTor
             }
         }
         /// <summary>
-        /// This reads the dispatch guarantee flag, not the commissioning one, so both boxes follow
-        /// the same stored value.
+        /// This reads the commissioning guarantee flag, so each box follows its own stored value.
         /// </summary>
         void SetTickGuarantee2()
         {
-            if (vCommrceDspatchGuarantee == 1)
+            if (vCommrceCommissionrngGuarantee == 1)
             {
                 chkCommerceGuarante2.Checked = true;
             }
-            else if (vCommrceDspatchGuarantee == 0)
+            else if (vCommrceCommissionrngGuarantee == 0)
             {
                 chkCommerceGuarante2.Checked = false;
             }
