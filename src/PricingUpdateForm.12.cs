@@ -348,7 +348,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtCommrceFrghtCharge.Text = roundOfVal.ToString();
                 }
-                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text;
+                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text != "" ? txtCommrceFrghtCharge.Text : "0";
                 txtPricecalcInsurance.Text = "";
                 txtPriceCalcFreight.Enabled = false;
                 txtPricecalcInsurance.Enabled = false;
@@ -384,7 +384,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtFOBCharge.Text = roundOfVal.ToString();
                 }
-                txtPricingCalcFOBamount.Text = txtFOBCharge.Text;
+                txtPricingCalcFOBamount.Text = txtFOBCharge.Text != "" ? txtFOBCharge.Text : "0";
                 txtPriceCalcFreight.Text = "";
                 txtPricecalcInsurance.Text = "";
                 txtPriceCalcFreight.Enabled = false;
@@ -435,7 +435,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtFOBCharge.Text = roundOfVal.ToString();
                 }
-                txtPricingCalcFOBamount.Text = txtFOBCharge.Text;
+                txtPricingCalcFOBamount.Text = txtFOBCharge.Text != "" ? txtFOBCharge.Text : "0";
                 if (txtCommrceFrghtCharge.Text != "")
                 {
                     double roundOfVal = 0.0;
@@ -443,7 +443,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtCommrceFrghtCharge.Text = roundOfVal.ToString();
                 }
-                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text;
+                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text != "" ? txtCommrceFrghtCharge.Text : "0";
                 txtPriceCalcFreight.Enabled = false;
                 txtPricecalcInsurance.Text = "";
                 // Unlike the earlier bases, a non-zero inspection charge is rounded in its source
@@ -502,7 +502,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtFOBCharge.Text = roundOfVal.ToString();
                 }
-                txtPricingCalcFOBamount.Text = txtFOBCharge.Text;
+                txtPricingCalcFOBamount.Text = txtFOBCharge.Text != "" ? txtFOBCharge.Text : "0";
                 txtPriceCalcFreight.Enabled = true;
                 if (txtCommrceFrghtCharge.Text != "")
                 {
@@ -511,7 +511,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtCommrceFrghtCharge.Text = roundOfVal.ToString();
                 }
-                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text;
+                txtPriceCalcFreight.Text = txtCommrceFrghtCharge.Text != "" ? txtCommrceFrghtCharge.Text : "0";
                 txtPricecalcInsurance.Enabled = true;
                 // The insurance box is rounded in place, like freight, so the displayed and summed
                 // values agree.
@@ -522,7 +522,7 @@ namespace AlvoTor
                     roundOfVal = System.Math.Round(roundOfVal, 0);
                     txtCommrceInsurance.Text = roundOfVal.ToString();
                 }
-                txtPricecalcInsurance.Text = txtCommrceInsurance.Text;
+                txtPricecalcInsurance.Text = txtCommrceInsurance.Text != "" ? txtCommrceInsurance.Text : "0";
                 if (txtCommrceInspn.Text != "")
                 {
                     if (txtCommrceInspn.Text != "0")
@@ -763,7 +763,7 @@ namespace AlvoTor
             // The values are positional. The order of the column list must match the order of the
             // variables that follow, and CATRIDGE is last in both. Numbers are written with
             // double's default string form.
-            long res = objBase.myInsertUpdateDelete("insert into PRICE_COLFACTOR_GRG(QTNNO,BODY,TRIM_PRICE,ACTUATOR,AIRSET,VP,IP,SV,PT,PC,AL,VB,DV,LS,TC,JB,HW,IBR,CF,EXPANDER,RED,OTH_ACCESSORY,ADD_REQMNT,SPL_REQMNT,CATRIDGE)values('" + EscapeSqlLiteral(GlobalClass.quotationNo) + "'," + factrBody + "," + factrTrim + "," + factrActuatr + "," + factrAirset + "," + factrVP + "," + factrIP + "," + factrSV + "," + factrPT + "," + factrPC + "," + factrAL + "," + factrVB + "," + factrDV + "," + factrLS + "," + factrTC + "," + factrJB + "," + factrHW + "," + factrIBR + "," + factrCF + "," + factrEXP + "," + factrRED + "," + factrOthrAccsry + "," + factrAddDtls + "," + factrSpecial + "," + factrCatridg + ")");
+            long res = objBase.myInsertUpdateDelete("insert into PRICE_COLFACTOR_GRG(QTNNO,BODY,BONNET,TRIM_PRICE,ACTUATOR,AIRSET,VP,IP,SV,PT,PC,AL,VB,DV,LS,TC,JB,HW,IBR,CF,EXPANDER,RED,OTH_ACCESSORY,ADD_REQMNT,SPL_REQMNT,CATRIDGE)values('" + EscapeSqlLiteral(GlobalClass.quotationNo) + "'," + factrBody + "," + factrBonnet + "," + factrTrim + "," + factrActuatr + "," + factrAirset + "," + factrVP + "," + factrIP + "," + factrSV + "," + factrPT + "," + factrPC + "," + factrAL + "," + factrVB + "," + factrDV + "," + factrLS + "," + factrTC + "," + factrJB + "," + factrHW + "," + factrIBR + "," + factrCF + "," + factrEXP + "," + factrRED + "," + factrOthrAccsry + "," + factrAddDtls + "," + factrSpecial + "," + factrCatridg + ")");
             // The message appears only when the insert reports at least one affected row.
             // Otherwise nothing is shown.
             if (res>0)
