@@ -495,9 +495,9 @@ namespace AlvoTor
             {
                 txtSpareTotal.Text = "0";
             }
-            if (txtNewItemFactr.Text == "")
+            if (txtSpareFactr.Text == "")
             {
-                txtNewItemFactr.Text = "0";
+                txtSpareFactr.Text = "0";
             }
 
 
@@ -508,7 +508,7 @@ namespace AlvoTor
             {
                 vListPrice = Convert.ToDouble(txtSpareListPrice.Text);
             }
-            vUnitPrice = vListPrice * Convert.ToDouble(txtNewItemFactr.Text);
+            vUnitPrice = vListPrice * Convert.ToDouble(txtSpareFactr.Text);
             long m = 0;
             m = objGeneral.RoundPrice(vUnitPrice);
             vUnitPrice = m;
