@@ -27,6 +27,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 			txtNewItemBodyPrice.Text = "";
 			txtNewItemTrimPrice.Text = "";
 			txtNewItemActPrice.Text = "";
+			txtNewItemBonntPrice.Text = "";
 			txtnewItemAS.Text = "";
 			txtNewItemVP.Text = "";
 			txtNewItemIP.Text = "";
