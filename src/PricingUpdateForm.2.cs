@@ -65,9 +65,9 @@ namespace AlvoTor
                     for (int itrteRm = 0; itrteRm < dgvPricing.Rows.Count; itrteRm++)
                     {
                         
-                        // Every row must already have item and alternative numbers. A null cell
-                        // would throw here, and a value outside the Int16 range would overflow.
-                        if (Convert.ToInt16(dgvPricing.Rows[itrteRm].Cells[ColItmNo].Value.ToString()) == vitmNo && Convert.ToInt16(dgvPricing.Rows[itrteRm].Cells[ColAltNo].Value.ToString()) == vAltNo)
+                        // Rows without item or alternative numbers, such as a row just added for
+                        // a new id, are skipped. A value outside the Int16 range would overflow.
+                        if (dgvPricing.Rows[itrteRm].Cells[ColItmNo].Value != null && dgvPricing.Rows[itrteRm].Cells[ColAltNo].Value != null && Convert.ToInt16(dgvPricing.Rows[itrteRm].Cells[ColItmNo].Value.ToString()) == vitmNo && Convert.ToInt16(dgvPricing.Rows[itrteRm].Cells[ColAltNo].Value.ToString()) == vAltNo)
                         {
                             check = 0;  //Items present..... DO NOTHING............
                         }
@@ -216,9 +216,11 @@ namespace AlvoTor
                         GetFrmQualityCode(vValveItemId);
 
                         // The IBR price is only fetched when the selection is the string "1". For
-                        // any other selection, IBRprice keeps whatever value it already holds.
+                        // any other selection, IBRprice is set to 0.
                         if (vIBRselection == "1")
                         { GetIBRprice(); }
+                        else
+                        { IBRprice = 0; }
 
                         // The component prices are computed in this order before the list price is
                         // built from them.
