@@ -136,10 +136,10 @@ namespace AlvoTor
         {
             string Descriptn = "";
             string Code = "";
-            // CurrentRow is read instead of e.RowIndex, so a click on the header row still takes
-            // whichever data row is current.
-            Descriptn = DGVSpareTechDtls.Rows[DGVSpareTechDtls.CurrentRow.Index].Cells[0].Value.ToString();
-            Code = DGVSpareTechDtls.Rows[DGVSpareTechDtls.CurrentRow.Index].Cells[1].Value.ToString();
+            // The clicked row is read from e.RowIndex; a click on the header row is ignored.
+            if (e.RowIndex < 0) { return; }
+            Descriptn = DGVSpareTechDtls.Rows[e.RowIndex].Cells[0].Value.ToString();
+            Code = DGVSpareTechDtls.Rows[e.RowIndex].Cells[1].Value.ToString();
             if (lblSpareIndx.Text != "")
             {
                 // The pricing row is written only when lblSpareIndx names one; the panel is hidden
@@ -245,8 +245,9 @@ namespace AlvoTor
         {
             string Descriptn = "";
             string Code = "";
-            Descriptn = DGVNewItmTechDtls.Rows[DGVNewItmTechDtls.CurrentRow.Index].Cells[0].Value.ToString();
-            Code = DGVNewItmTechDtls.Rows[DGVNewItmTechDtls.CurrentRow.Index].Cells[1].Value.ToString();
+            if (e.RowIndex < 0) { return; }
+            Descriptn = DGVNewItmTechDtls.Rows[e.RowIndex].Cells[0].Value.ToString();
+            Code = DGVNewItmTechDtls.Rows[e.RowIndex].Cells[1].Value.ToString();
             // The chosen description fills both the technical and body detail boxes; the code goes
             // only to the code box.
             txtSpareTechDtls.Text = Descriptn;
