@@ -14,7 +14,10 @@ namespace AlvoTor
             objDS = objBase.myDataTable("select * from ADDONS_GRG where ITEMID='" + SqlEscape(vtempItemId) + "'");
             if (objDS.Rows.Count > 0)
             {
-                vLimitStop = Convert.ToInt16(objDS.Rows[0]["LIMITSTOP"].ToString());
+                if (objDS.Rows[0]["LIMITSTOP"].ToString() != "")
+                {
+                    vLimitStop = Convert.ToInt16(objDS.Rows[0]["LIMITSTOP"].ToString());
+                }
             }
         }
 
