@@ -636,8 +636,8 @@ namespace AlvoTor
 
 
 
-            // Both CF sizes write to CFprice. When both are set, the outlet price replaces the
-            // inlet price.
+            // Both CF sizes add to CFprice. When both are set, the inlet and outlet prices are
+            // both counted.
             if (vCF == 1)
             {
 
@@ -663,7 +663,7 @@ namespace AlvoTor
                         {
                             if (dtCFsizeOut.Rows[0]["PRICE"].ToString() != "")
                             {
-                                CFprice = System.Convert.ToDouble(dtCFsizeOut.Rows[0]["PRICE"].ToString());
+                                CFprice += System.Convert.ToDouble(dtCFsizeOut.Rows[0]["PRICE"].ToString());
                             }
                         }
                 }
