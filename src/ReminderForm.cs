@@ -158,12 +158,11 @@ namespace AlvoTor
                     }
                     DateTime db_targetDate = Convert.ToDateTime(dtSch.Rows[i]["Target_date"].ToString());
                     DateTime remindOn = Convert.ToDateTime(dtSch.Rows[i]["Remind_On"].ToString());
-                    // Formatting to a date string and parsing it back removes the time of day, so
-                    // the comparisons work on whole days.
+                    // Only the date parts are compared, with the time of day removed, so the
+                    // comparisons work on whole days.
                     string db_Date = db_targetDate.ToString("dd/MM/yyyy");
-                    string db_RemindOnDate = remindOn.ToString("dd/MM/yyyy");
-                    int check2 = DateTime.Compare(Convert.ToDateTime(SystemDate), Convert.ToDateTime(db_RemindOnDate));
-                    int check1 = DateTime.Compare(Convert.ToDateTime(db_Date), Convert.ToDateTime(SystemDate));
+                    int check2 = DateTime.Compare(Convert.ToDateTime(SystemDate), remindOn.Date);
+                    int check1 = DateTime.Compare(db_targetDate.Date, Convert.ToDateTime(SystemDate));
                     // A reminder is due when today is on or after Remind_On and not later than
                     // Target_date. For example, Remind_On 03/05, target 10/05 and today 06/05 give
                     // a row.
