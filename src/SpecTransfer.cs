@@ -62,7 +62,7 @@ namespace AlvoTor
              
                 // Bulk copy appends rows with no check for rows already present, so pressing
                 // Transfer twice for the same item writes them twice.
-                SqlBulkCopy bulkCopy = new SqlBulkCopy(GlobalClass.conGlobal);
+                SqlBulkCopy bulkCopy = new SqlBulkCopy(ToSqlConnectionString(GlobalClass.conGlobal));
                 bulkCopy.DestinationTableName = "SPEC_TRANSFER_GRG";
                 bulkCopy.WriteToServer(dtCoverSpec);      
 
@@ -84,10 +84,9 @@ namespace AlvoTor
 
                 dtOrdUnt.TableName = "SPEC_TRANSFER_GRG";
 
-                // Prefix match on the quotation number picks up every item already transferred for
-                // this quotation, not only the one just sent, because item ids are built as
-                // "quotation/item".
-                OleDbDataReader oReader = objBase.myReaderSelect("select * from SPEC_TRANSFER_GRG where ITEMID like '" + cmbQtnNo.Text.Replace("'", "''") + "%' order by ITEMID");
+                // Only the rows of the item just sent are picked up, matched on the full
+                // "quotation/item" id.
+                OleDbDataReader oReader = objBase.myReaderSelect("select * from SPEC_TRANSFER_GRG where ITEMID = '" + specText.Replace("'", "''") + "' order by ITEMID");
                 if (oReader.HasRows)
                 {
                     while (oReader.Read())
@@ -177,6 +176,13 @@ namespace AlvoTor
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private static string ToSqlConnectionString(string oleDbConnectionString)
+        {
+            OleDbConnectionStringBuilder builder = new OleDbConnectionStringBuilder(oleDbConnectionString);
+            builder.Remove("Provider");
+            return builder.ConnectionString;
         }
     }
 }
