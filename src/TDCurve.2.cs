@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
+using System.Globalization;
 
 namespace AlvoTor
 {
@@ -16,6 +17,19 @@ namespace AlvoTor
         private static string QuoteSqlText(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Gives a value as a plain SQL number, or NULL when it is not a number, so it matches no row.
+        /// </summary>
+        private static string SqlNumber(string value)
+        {
+            double number;
+            if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number) && !double.IsNaN(number) && !double.IsInfinity(number))
+            {
+                return number.ToString("R", CultureInfo.InvariantCulture);
+            }
+            return "NULL";
         }
 
         /// <summary>
@@ -84,8 +98,8 @@ namespace AlvoTor
                 else if (vActType.ToLower() == "hand operated")
                 {
                     // The stroke is placed in the SQL without quotes, so RATED_TRAVEL has to hold
-                    // a plain number. An empty stroke produces an incomplete statement.
-                    vWhere = "select * from DWG_ACTUATOR20_MST where ACT_SERIES = '" + QuoteSqlText(vACTseries)  + "' and STROKE = " + vActStroke;
+                    // a plain number. An empty or non-numeric stroke matches no row.
+                    vWhere = "select * from DWG_ACTUATOR20_MST where ACT_SERIES = '" + QuoteSqlText(vACTseries)  + "' and STROKE = " + SqlNumber(vActStroke);
                     System.Data.DataTable dt = objBase.myDataTable(vWhere);
                     if (dt.Rows.Count > 0)
                     {
@@ -142,11 +156,11 @@ namespace AlvoTor
                     {
                         // In this branch vHwYesNo is already "yes" in some letter case, so the HW
                         // filter uses that stored value as it is.
-                        vWhere = "select * from DWG_ACTUATORPC_MST where ACT_SIZE = " + vActSize + " and STROKE = " + vActStroke + " and HW = '" + QuoteSqlText(vHwYesNo) + "'";
+                        vWhere = "select * from DWG_ACTUATORPC_MST where ACT_SIZE = " + SqlNumber(vActSize) + " and STROKE = " + SqlNumber(vActStroke) + " and HW = '" + QuoteSqlText(vHwYesNo) + "'";
                     }
                     else
                     {
-                        vWhere = "select * from DWG_ACTUATORPC_MST where ACT_SIZE  = " + vActSize + " and STROKE = " + vActStroke +  " and HW = 'No'";
+                        vWhere = "select * from DWG_ACTUATORPC_MST where ACT_SIZE  = " + SqlNumber(vActSize) + " and STROKE = " + SqlNumber(vActStroke) +  " and HW = 'No'";
                     }
 
                     System.Data.DataTable dt = objBase.myDataTable(vWhere);
