@@ -200,9 +200,9 @@ namespace AlvoTor
 				vExpChildR1 = rs.Rows[0]["R1_CHILD"].ToString();
 				vExpParentR1 = rs.Rows[0]["R1_PARENT"].ToString();
 				RedSELECTION = rs.Rows[0]["R1_SELECTION"].ToString();
-				// The reducer selection flag is stored directly as the reducer schedule value.
+				// The stored reducer inlet schedule is used as the reducer schedule value.
 				// dblRRat1 stays empty here.
-				dblRSCh1 = RedSELECTION;
+				dblRSCh1 = vExpSCHinR1;
 
 				if (rs.Rows[0]["E1_SELECTION"].ToString() == "1" || rs.Rows[0]["E2_SELECTION"].ToString() == "1" || rs.Rows[0]["E3_SELECTION"].ToString() == "1" || rs.Rows[0]["E4_SELECTION"].ToString() == "1" || rs.Rows[0]["E5_SELECTION"].ToString() == "1")
 				{
