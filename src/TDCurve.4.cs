@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Data.SqlClient;
+using System.Security;
 
 namespace AlvoTor
 {
@@ -105,6 +106,10 @@ namespace AlvoTor
                         xm = xm + "<Actuator File=" + '\u0022' + vActpicturefront + '\u0022' + ">";
 
                     }
+                    else
+                    {
+                        xm = xm + "<Actuator File=" + '\u0022' + '\u0022' + ">";
+                    }
                     if (vActValueC != "")
                     {
                         xm = xm + "<Dimension Name=" + '\u0022' + "C" + '\u0022' + " Value=" + '\u0022' + vActValueC + '\u0022' + "/>";
@@ -137,9 +142,13 @@ namespace AlvoTor
                     {
                         xm = xm + "<Actuator File=" + '\u0022' + vActpicturefront + '\u0022' + ">";
                     }
-                    if (StraightDiameterD != "")
+                    else
                     {
-                        xm = xm + "<Dimension Name=" + '\u0022' + "D" + '\u0022' + " Value=" + '\u0022' + StraightDiameterD + '\u0022' + "/>";
+                        xm = xm + "<Actuator File=" + '\u0022' + '\u0022' + ">";
+                    }
+                    if (vActDiameterD != "")
+                    {
+                        xm = xm + "<Dimension Name=" + '\u0022' + "D" + '\u0022' + " Value=" + '\u0022' + vActDiameterD + '\u0022' + "/>";
                     }
                     if (vActValueA != "")
                     {
@@ -262,6 +271,10 @@ namespace AlvoTor
                     {
                         xm = xm + "<Item File=" + '\u0022' + vLSPictureSide + '\u0022' + ">";
                     }
+                    else
+                    {
+                        xm = xm + "<Item File=" + '\u0022' + '\u0022' + ">";
+                    }
                     if (vActLSsideM != "")
                     {
                         xm = xm + "<Dimension Name=" + '\u0022' + "M" + '\u0022' + " Value=" + '\u0022' + vActLSsideM + '\u0022' + "/>";
@@ -273,6 +286,10 @@ namespace AlvoTor
                     if (vPTPictureSide != "")
                     {
                         xm = xm + "<Item File=" + '\u0022' + vPTPictureSide + '\u0022' + ">";
+                    }
+                    else
+                    {
+                        xm = xm + "<Item File=" + '\u0022' + '\u0022' + ">";
                     }
                     if (vActPTSideM != "")
                     {
@@ -462,6 +479,7 @@ namespace AlvoTor
                 {
                     dblReducer1 = vExpSizeR1;
                     strreducer1Picture = "";
+                    dblRRat1 = vExpRatingR1;
                     if (vExpParentR1.ToLower().Contains("weld"))
                     {
                         dblREndC1 = "WELDEND";
@@ -845,7 +863,7 @@ namespace AlvoTor
                 }
                 if (vChkCF == "1")
                 {
-                    if (WEMaxSizeOutlet != "")
+                    if ((WEMaxSizeOutlet != "") && (vCFsizeOut != ""))
                     {
                         if (Convert.ToDouble(vCFsizeOut) > Convert.ToDouble(WEMaxSizeOutlet))
                         {
@@ -1065,7 +1083,7 @@ namespace AlvoTor
                     }
                     if(vFlangedRating!="")
                         EndConForDwg = EndConForDwg + "(" + vFlangedRating + " #)";
-                    xm = xm + " ModelNo=" + '\u0022' + Temp01 + '\u0022' + " Customer=" + '\u0022' + strMod + '\u0022' + " CustRef=" + '\u0022' + DWGPONo + '\u0022' + " ItemNo=" + '\u0022' + vItemNo + '\u0022' + " TagNo=" + '\u0022' + TagDRG + '\u0022' + " Prepared=" + '\u0022' + GlobalClass.userId + '\u0022' + " Qty=" + '\u0022' + vQty + '\u0022' + " Approved=" + '\u0022' + '\u0022' + " SONo=" + '\u0022' + DWgSoNo + '\u0022' + " ValveSize=" + '\u0022' + vValveSizeInlet + " Inch" + '\u0022' + " Rating=" + '\u0022' + vBodyRating + " #" + '\u0022' + " EndConn=" + '\u0022' + EndConForDwg + '\u0022' + " Revision=" + '\u0022' + DwgRevNo + '\u0022' + " ActSize=";
+                    xm = xm + " ModelNo=" + '\u0022' + Temp01 + '\u0022' + " Customer=" + '\u0022' + SecurityElement.Escape(strMod) + '\u0022' + " CustRef=" + '\u0022' + SecurityElement.Escape(DWGPONo) + '\u0022' + " ItemNo=" + '\u0022' + vItemNo + '\u0022' + " TagNo=" + '\u0022' + SecurityElement.Escape(TagDRG) + '\u0022' + " Prepared=" + '\u0022' + GlobalClass.userId + '\u0022' + " Qty=" + '\u0022' + vQty + '\u0022' + " Approved=" + '\u0022' + '\u0022' + " SONo=" + '\u0022' + DWgSoNo + '\u0022' + " ValveSize=" + '\u0022' + vValveSizeInlet + " Inch" + '\u0022' + " Rating=" + '\u0022' + vBodyRating + " #" + '\u0022' + " EndConn=" + '\u0022' + EndConForDwg + '\u0022' + " Revision=" + '\u0022' + DwgRevNo + '\u0022' + " ActSize=";
                 }
                 if (vActSize != "")
                 {
@@ -1126,7 +1144,7 @@ namespace AlvoTor
                     }
                     if (vFlangedRating != "")
                         EndConForDwg = EndConForDwg + "(" + vFlangedRating + " #)";
-                    xm = xm + " ModelNo=" + '\u0022' + Temp01 + '\u0022' + " Customer=" + '\u0022' + strMod + '\u0022' + " CustRef=" + '\u0022' + DWGPONo + '\u0022' + " ItemNo=" + '\u0022' + vItemNo + '\u0022' + " TagNo=" + '\u0022' + TagDRG + '\u0022' + " Prepared=" + '\u0022' + GlobalClass.userId + '\u0022' + " Qty=" + '\u0022' + vQty + '\u0022' + " Approved=" + '\u0022' + '\u0022' + " SONo=" + '\u0022' + DWgSoNo + '\u0022' + " ValveSize=" + '\u0022' + vValveSizeInlet + " Inch" + '\u0022'  + " Rating=" + '\u0022' + vBodyRating + " #"+ '\u0022' + " EndConn=" + '\u0022' + EndConForDwg + '\u0022' + " Revision=" + '\u0022' + DwgRevNo + '\u0022' + " ActSize=";
+                    xm = xm + " ModelNo=" + '\u0022' + Temp01 + '\u0022' + " Customer=" + '\u0022' + SecurityElement.Escape(strMod) + '\u0022' + " CustRef=" + '\u0022' + SecurityElement.Escape(DWGPONo) + '\u0022' + " ItemNo=" + '\u0022' + vItemNo + '\u0022' + " TagNo=" + '\u0022' + SecurityElement.Escape(TagDRG) + '\u0022' + " Prepared=" + '\u0022' + GlobalClass.userId + '\u0022' + " Qty=" + '\u0022' + vQty + '\u0022' + " Approved=" + '\u0022' + '\u0022' + " SONo=" + '\u0022' + DWgSoNo + '\u0022' + " ValveSize=" + '\u0022' + vValveSizeInlet + " Inch" + '\u0022'  + " Rating=" + '\u0022' + vBodyRating + " #"+ '\u0022' + " EndConn=" + '\u0022' + EndConForDwg + '\u0022' + " Revision=" + '\u0022' + DwgRevNo + '\u0022' + " ActSize=";
 
                 }
                 if (vActSize != "")
