@@ -14,7 +14,7 @@ namespace AlvoTor
     {
         private void closeallforms()
         {
-            Form[] f = new Form[5];
+            List<Form> f = new List<Form>();
             int j = 0;
             MDIParent1 mdi = new MDIParent1();
             UserLogin log = new UserLogin();
@@ -22,11 +22,10 @@ namespace AlvoTor
             foreach (Form frm in Application.OpenForms)
             {
                 // Forms are compared by ToString(), which gives type name and caption, using
-                // throwaway instances. At most five forms fit in f; a sixth match throws
-                // IndexOutOfRange.
+                // throwaway instances. Matching forms are collected in f and disposed afterwards.
                 if (frm.ToString() != mdi.ToString() && frm != this && frm.ToString() != log.ToString() && frm.ToString() != ex.ToString())
                 {
-                    f[j] = frm;
+                    f.Add(frm);
                     j++;
                 }
             }
