@@ -220,9 +220,11 @@ namespace AlvoTor
 
             vDimExpSizeTo = ""; vDimRedStdSize = ""; vDimRedSizefrom = ""; vDimExpEndToEnd = ""; vDimRedEndToEnd = "";
             vDimWeldEndValueB = ""; vDimWeldEndsocketDEPTH = "";
+            WEMaxSizeInlet = "0";
             WEMaxSchInlet = "";
             WEMaxSizeOutlet = "0";
             WEMaxSchOutlet = "";
+            WeldEndLeftDim = "";
             WeldEndRightDim = "";
             itemaltcomb = ""; vItemNo = "";
         }
