@@ -192,7 +192,7 @@ namespace AlvoTor
                 
                 // Lists only items where at least one of the named explorer columns holds 2, the
                 // value that marks a form as carrying warnings.
-                objBase.GetData(cmbItmId, "select distinct(ITEMID) from EXPLORER_GRG where QTNNO='" + SqlText(cmbQtnNo.Text) + "' and (BASICENTRY=2 or DEFAULTS=2 or SIZING=2 or ACTUATOR=2 or STROKING=2 or ACCESSORIES=2 or DRAWING=2 or PRICE_STATUS=2)");
+                objBase.GetData(cmbItmId, "select distinct(ITEMID) from EXPLORER_GRG where QTNNO='" + SqlText(cmbQtnNo.Text) + "' and (BASICENTRY=2 or DEFAULTS=2 or SIZING=2 or ACTUATOR=2 or STROKING=2 or ACCESSORIES=2 or QUALITY=2 or DRAWING=2 or MATERIALS=2 or PRICE_STATUS=2)");
 
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }

@@ -32,7 +32,7 @@ namespace AlvoTor
             // A value of 2 in any of the status columns marks the item as invalid. MID takes 8
             // characters starting at position 19 of ITEMID, counting from 1.
             DataTable dtInvalidWarn = objBase.myDataTable("select MID(ITEMID,19,8) from EXPLORER_GRG where QTNNO='" + EscapeSqlValue(GlobalClass.quotationNo) +
-            "'and (BASICENTRY=2 or DEFAULTS=2 or SIZING=2 or ACTUATOR=2 or STROKING=2 or ACCESSORIES=2 or DRAWING=2 or PRICE_STATUS=2)");
+            "'and (BASICENTRY=2 or DEFAULTS=2 or SIZING=2 or ACTUATOR=2 or STROKING=2 or ACCESSORIES=2 or QUALITY=2 or DRAWING=2 or MATERIALS=2 or PRICE_STATUS=2)");
             if (dtInvalidWarn.Rows.Count > 0)                                                                //checking if there are any invalid items
             {
                 // The array always ends up exactly as long as the row count, whatever size it had
