@@ -11,8 +11,16 @@ namespace AlvoTor
             // Defaults to "0" so a missing or empty PRICING_REVNO still yields a usable revision
             // number.
             vPriceRevNo = "0";
-            // Only the first matching row is read. When no row exists, every field below keeps the
-            // value from the previously selected quotation; only vPriceRevNo is reset.
+            vComPriceBase = vComchkAdvance = vcomAdvnceClause = vStrCurrency = vDespatchMode = vcomAdvncePercent = "";
+            vComchkABG = vcomChkDelWithMtrl = vComDelClause = vComWithMtrlPercent = vComChkPenality = "";
+            vPenalityAftrDays = vPenalityInterest = vComMaxDueDays = vcomChkRetension = vcomRetensionPercent = "";
+            vComCHKPBG = vcomPBGPercent = vComPackngPercent = vComFreightType = vComInsuranceType = "";
+            vComExiseDutyPercnt = vComtaxType = vComConcessionForm = vComSaleTaxPercnt = vComSurchargePernct = "";
+            vComDeliveryWksFrm = vComDeliveryWksTo = vComLiquidatdDamage = vComLDLower = vComLDupper = "";
+            vComChkDespatchGuarantee = vComChkCommissionGuarantee = vComDesptchGuarntee = vComCommissionGuarntee = vComValidity = "";
+            vComDOCapproval = 0;
+            // Only the first matching row is read. When no row exists, every field below stays
+            // empty (or zero) as reset above.
             DataTable dtcmTable = objBase.myDataTable("select * from COMMERCIALTERMS_GRG where QTNNO='" + cmbQuotationNo.Text.Replace("'", "''") + "'");
             if (dtcmTable.Rows.Count > 0)
             {
@@ -51,7 +59,7 @@ namespace AlvoTor
                 vComLiquidatdDamage = dtcmTable.Rows[0]["LIQUIDATED_DAMAGE"].ToString();
                 vComLDLower = dtcmTable.Rows[0]["LD_LB"].ToString();
                 vComLDupper = dtcmTable.Rows[0]["LD_UB"].ToString();
-                // An empty period leaves vComDOCapproval at its earlier value instead of zero.
+                // An empty period leaves vComDOCapproval at zero.
                 // Convert.ToInt16 throws on text that is not a whole number or lies outside
                 // -32768..32767.
                 if (dtcmTable.Rows[0]["DOCAPPROVAL_PERIOD"].ToString() != "")
@@ -461,12 +469,12 @@ namespace AlvoTor
         }
 
         /// <summary>
-        /// The transit risk sentence is produced only when the insurance type is "included".
+        /// The transit risk sentence is produced only when the insurance type is "excluded".
         /// </summary>
         private void GetInsuranceTerm()
         {
             vInsuranceTerm = "";
-            if (vComInsuranceType.ToLower() == "included")
+            if (vComInsuranceType.ToLower() == "excluded")
             {
                 vInsuranceTerm = "Insurance coverage against transit risk shall have to be arranged by you at your cost.";
             }
