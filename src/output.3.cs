@@ -1324,6 +1324,14 @@ namespace AlvoTor
                                     dtVal.Rows.Add(new object[] { dsValAct.Tables[0].Rows[0]["TUBING_MAKE"].ToString() });
                                     dtVal.Rows.Add(new object[] { dsValAct.Tables[0].Rows[0]["FITTING_MAKE"].ToString() });
                                 }
+                                else
+                                {
+                                    for (int k = 0; k < 14; k++)
+                                    {
+                                        dt.Rows.Add(new object[] { "" });
+                                        dtVal.Rows.Add(new object[] { "" });
+                                    }
+                                }
                             }
                             else
                             {
