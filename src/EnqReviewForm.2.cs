@@ -34,7 +34,7 @@ namespace AlvoTor
 		if (txtEnqReceived.Text != "")
 		{
 
-			bool bln = DateTime.TryParse(txtEnqReceived.Text, out datevalue);
+			bool bln = DateTime.TryParse(txtEnqReceived.Text, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out datevalue);
 			if (bln == true)
 			{
 
@@ -59,7 +59,7 @@ namespace AlvoTor
 		if (txtEnqAllottedForQuote.Text != "")
 		{
 
-			bool bln = DateTime.TryParse(txtEnqAllottedForQuote.Text, out datevalue);
+			bool bln = DateTime.TryParse(txtEnqAllottedForQuote.Text, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out datevalue);
 			if (bln == true)
 			{
 
@@ -81,7 +81,7 @@ namespace AlvoTor
 		string datetTimeDue = "NULL";
 		if (txtDuedate.Text != "")
 		{
-			bool bln = DateTime.TryParse(txtDuedate.Text, out datevalue);
+			bool bln = DateTime.TryParse(txtDuedate.Text, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out datevalue);
 			if (bln == true)
 			{
 				datetTimeDue = "'" + datevalue.ToString("yyyy/MM/dd") + "'";
@@ -98,7 +98,7 @@ namespace AlvoTor
 		string datetime1 = "NULL";
 		if (txtSubmitForReview.Text != "")
 		{
-			bool bln = DateTime.TryParse(txtSubmitForReview.Text, out datevalue);
+			bool bln = DateTime.TryParse(txtSubmitForReview.Text, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out datevalue);
 			if (bln == true)
 			{
 				datetime1 = "'" + datevalue.ToString("yyyy/MM/dd") + "'";
@@ -113,7 +113,7 @@ namespace AlvoTor
 		string datetime2 = "NULL";
 		if (txtSubmitOn.Text != "")
 		{
-			bool bln = DateTime.TryParse(txtSubmitOn.Text, out datevalue);
+			bool bln = DateTime.TryParse(txtSubmitOn.Text, CultureInfo.GetCultureInfo("en-GB"), DateTimeStyles.None, out datevalue);
 			if (bln == true)
 			{
 				datetime2 = "'" + datevalue.ToString("yyyy/MM/dd") + "'";
