@@ -136,6 +136,7 @@ namespace AlvoTor.Tests
             Ui.Get<RadioButton>(f, "rdbEPC").Checked = true;
             Ui.Get<CheckBox>(f, "chkProj").Checked = true;
             Ui.Get<CheckBox>(f, "chkMILvalves").Checked = true;
+            Ui.Get<CheckBox>(f, "chkKoso").Checked = true;
             Ui.Call(f, "btnSave_Click");
             Assert.Equal("Null", Ui.Get<ErrorProvider>(f, "errorProvider1").GetError(Ui.Get<TextBox>(f, "txtProjName")));
             Assert.Equal("1", TestDb.Sqlite(db, "select count(*) from PQAF_GRG;"));
@@ -149,6 +150,16 @@ namespace AlvoTor.Tests
             Assert.Equal("", Ui.Get<TextBox>(f, "txtId").Text); // cleared after saving
             Assert.Equal("", Ui.Get<TextBox>(f, "txtCustName").Text);
             Assert.Equal("1", Ui.Get<TextBox>(f, "txtQty").Text);
+
+            // A next entry with no competitor ticked saves none.
+            Ui.Text(f, "cmbRegName", "North");
+            Ui.Text(f, "txtRegRef", "NR-3");
+            Ui.Text(f, "txtCustName", "Bharat Refineries");
+            Ui.Text(f, "txtProjName", "Mathura");
+            Ui.Text(f, "txtEnqRefDate", "ENQ-78");
+            Ui.Text(f, "cmbLocation", "Mumbai");
+            Ui.Call(f, "btnSave_Click");
+            Assert.Equal("42:K|43:", TestDb.Sqlite(db, "select group_concat(PQAF_ID || ':' || PQAF_COMPETITORS, '|') from PQAF_GRG where PQAF_ID > 41;"));
 
             Ui.Call(f, "btnExit_Click");
             Assert.True(f.IsDisposed);

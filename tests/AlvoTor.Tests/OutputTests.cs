@@ -127,6 +127,14 @@ insert into DEVIATIONS_GRG(QTNNO, USED_FOR, CLAUSE, DEVIATION) values('IXR/QTN/M
             Assert.Contains("ENQ-778 dtd 05/03/2024", text);
             Assert.Contains("Crude Unit Revamp", text);
             Assert.Contains(Qtn, Pdf("0157", "0157-SPEC-a1-0003.pdf"));
+
+            // An actuator of a type the sheet has no captions for.
+            Sql("insert into ACTUATOR_GRG(ITEMID, ACT_TYPE) values('IXR/QTN/MK/240157/0004-1', 'Scotch Yoke');");
+            foreach (ListViewItem i in Items(f).Items) i.Checked = i.Text == "0004-1";
+            Ui.Call(f, "btnPrintAll_Click");
+            Sql("delete from ACTUATOR_GRG;");
+            Assert.Equal(new[] { "1 Items Saved in " + GlobalClass.reportPath + "AlvoTor\\0157" }, Ui.Messages.Skip(1));
+            Assert.Contains(Qtn, Pdf("0157", "0157-SPEC-a1-0004.pdf"));
         }
 
         [Fact]
