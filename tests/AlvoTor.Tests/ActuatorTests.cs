@@ -217,6 +217,17 @@ namespace AlvoTor.Tests
         }
 
         [Fact]
+        public void V250WithNoTableRowLeavesTheSizeBlank()
+        {
+            Data("V250");
+            ActuatorForm f = Open();
+            Pick(f, "cmbActuatrAction", "Air to Close");
+            Ui.Call(f, "btnCalculation_Click");
+            Assert.Equal("", T(f, "txtSize"));
+            Ui.CloseAll();
+        }
+
+        [Fact]
         public void RollingDiaphragmTakesTheStrokeOfItsAction()
         {
             Data("V290", "insert into V290_MST values(2, 22, 50, 15, '15-30', 35), (2, 25, 50, 15, '18-35', 40);");
@@ -237,9 +248,11 @@ namespace AlvoTor.Tests
             Ui.Call(f, "btnCalculation_Click");
             Assert.Equal("0.75", T(f, "txtRatedLevel"));
             Assert.Equal("10", T(f, "txtShutPressure"));
-            Ui.Text(f, "txtSize", "15");
             Ui.Text(f, "txtSpringRange", "3-15");
             Ui.Text(f, "txtSupplyPre", "20");
+            Ui.Call(f, "btnSave_Click");   // the size left blank: nothing is saved
+            Assert.Equal("0", Row("select count(*) from ACTUATOR_GRG"));
+            Ui.Text(f, "txtSize", "15");
             Ui.Call(f, "btnSave_Click");
             Assert.Equal("15|3-15|20.0|0.75|M", Row("select ACT_SIZE, SPRING_RANGE, SUPPLY_PRE, RATED_TRAVEL, CALC_MODE from ACTUATOR_GRG"));
             Ui.CloseAll();

@@ -84,7 +84,7 @@ insert into CUSTOMER_COMMENTS values('B0007', 'ravi', '01-Jan-2024', 'Pays late'
         public void SaveANewCustomerNormalisesTheNameAndGeneratesTheCode()
         {
             CustomerMaster cm = Open();
-            Fill(cm, "NAVA  CHEM PRIVATE LIMITED");
+            Fill(cm, "M/S NAVA  CHEM PRIVATE LIMITED");
             Ui.Get<RadioButton>(cm, "rdbPositive").Checked = true;
             Ui.Text(cm, "txtComments", "Good payer");
             Ui.Call(cm, "btnAddComment_Click");
@@ -132,6 +132,11 @@ insert into CUSTOMER_COMMENTS values('B0007', 'ravi', '01-Jan-2024', 'Pays late'
             Assert.Equal("Thane|BHARAT PETRO (P) LTD.|R", TestDb.Sqlite(db, "select CMF_CUST_CITY, CMF_CUST_NAME, CMF_STATUS from Customer_Mst where CMF_CUST_CD = 'B0007'"));
             // The saved comments are written again with the record.
             Assert.Equal("Pays late", TestDb.Sqlite(db, "select COMMENT_TEXT from CUSTOMER_COMMENTS where CMF_CUST_CD = 'B0007'"));
+            // A name the validation refuses leaves the existing record in place.
+            Ui.Text(cm, "txtName", "BPL");
+            Ui.Call(cm, "btnSave_Click");
+            Assert.Contains("Full name must be greater than 8 character", Ui.Messages);
+            Assert.Equal("Thane|BHARAT PETRO (P) LTD.", TestDb.Sqlite(db, "select CMF_CUST_CITY, CMF_CUST_NAME from Customer_Mst where CMF_CUST_CD = 'B0007'"));
             Ui.Text(cm, "txtcode", "K0001");
             Ui.Call(cm, "GetFromGrid");
             Ui.Text(cm, "txtCity", "Margao");

@@ -287,6 +287,22 @@ insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFo
         }
 
         [Fact]
+        public void ASpecialRatingAndAMissingMillimetreLineSizeRaiseNoError()
+        {
+            Explorer ex = OpenExplorer();
+            Sql("insert into basic_lst values('', '', '600SPECIAL'); update BASIC_GRG set DIAMETER_UNIT = 'mm', LINESIZE_INLET = NULL where ITEMID = '" + Item1 + "';");
+            DefaultsForm f = OpenDefaults(ex, Item1);
+            Assert.Empty(Ui.Messages);   // a millimetre item without a line size opens quietly
+            // "600SPECIAL" is read as 600: RF for Flanged-ASME, with its 600# flange rating.
+            Pick(f, "cmbBodyRating", "600SPECIAL");
+            Assert.Equal("600#", Text(f, "cmbFlangRating"));
+            Pick(f, "cmbEndConnection", "Flanged-DIN");
+            Pick(f, "cmbEndConnection", "Flanged-ASME");
+            Assert.Equal(new[] { "RF", "Spiral 250-500 AARH" }, new[] { Text(f, "cmbEndConnChild"), Text(f, "cmbFaceFinish") });
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
         public void SaveAndNextOnANewItemWritesTheRowTheMarkAndTheSnapshot()
         {
             Explorer ex = OpenExplorer();
@@ -333,6 +349,8 @@ insert into VALIDATION_GRG(ITEMID, FORMSTATUS, BasicEntryFormField, BasicEntryFo
         public void SaveOnASavedItemUpdatesItAndInvalidatesTheDependentSteps()
         {
             Explorer ex = OpenExplorer();
+            // Forty-one more forms hang on the body rating, more than the forty once gathered.
+            Sql(string.Concat(Enumerable.Range(1, 41).Select(n => "insert into VALIDATION_LST(UserEntryFormName, UserEntryFieldName, AffectedFormName, AffectedExplorerName, AffectedEntry) values('DefaultsForm', 'D02_BodyRating', 'Form" + n + "', 'SIZING', 'Body rating');")));
             DefaultsForm f = OpenDefaults(ex, Item2);
             Ui.Text(f, "txtDesTemp", "650");
             Ui.Answer = DialogResult.No;        // to the weld end advice for class 900

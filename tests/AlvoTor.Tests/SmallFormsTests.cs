@@ -139,6 +139,11 @@ insert into DEVIATIONS_GRG values ('IXR-24-NORTH-0012', 'General', '4.2', 'WCB f
             const string expected = "IXR-24-NORTH-0012/1-0|TAG|FV-101\nIXR-24-NORTH-0012/1-0|SERIES|V410\nIXR-24-NORTH-0012/1-0|BASIS|Ex-works\nIXR-24-NORTH-0012/1-0|ACT|Diaphragm";
             Assert.Equal(expected, TestDb.Sqlite(db, "select * from SPEC_TRANSFER_GRG order by rowid"));
             Assert.Equal(expected, TestDb.Sqlite("SpecTransfer.mdb", "select * from SPEC_TRANSFER_GRG order by rowid"));
+            // The next item of the quotation copies only its own rows.
+            Ui.Text(f, "cmbItemNo", "2-0");
+            Ui.Call(f, "btnTransfer_Click");
+            Assert.Equal(expected + "\nIXR-24-NORTH-0012/2-0|TAG|FV-102\nIXR-24-NORTH-0012/2-0|SERIES|V410\nIXR-24-NORTH-0012/2-0|BASIS|Ex-works",
+                TestDb.Sqlite("SpecTransfer.mdb", "select * from SPEC_TRANSFER_GRG order by rowid"));
         }
 
         [Fact]
