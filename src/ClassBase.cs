@@ -80,9 +80,10 @@ namespace AlvoTor
         #region --- Insert / Update / Delete ---
 
         /// <summary>
-        /// Returns the number of affected rows, or 0 if the statement failed.
+        /// Returns the number of affected rows, or 0 if the statement failed. The values, if any,
+        /// are bound to the statement's "?" placeholders in order.
         /// </summary>
-        public long myInsertUpdateDelete(string myQuery)
+        public long myInsertUpdateDelete(string myQuery, params object[] values)
         {
             int rowCount = 0;
             try
@@ -90,6 +91,8 @@ namespace AlvoTor
                 myConnection();
                 cmd.Connection = con;
                 cmd.CommandText = myQuery;
+                cmd.Parameters.Clear();
+                foreach (object value in values) cmd.Parameters.AddWithValue("?", value);
                 rowCount = cmd.ExecuteNonQuery();
             }
             catch (Exception Err)
@@ -114,6 +117,7 @@ namespace AlvoTor
                 }
                 cmd.Connection = con;
                 cmd.CommandText = myQuery;
+                cmd.Parameters.Clear();
                 myObj = cmd.ExecuteScalar();
                 cmd.ExecuteScalar();
             }
@@ -306,6 +310,7 @@ namespace AlvoTor
                 myConnection();
                 cmd.Connection = con;
                 cmd.CommandText = myQuery;
+                cmd.Parameters.Clear();
                 myObj = cmd.ExecuteScalar();
             }
             catch (Exception myError)

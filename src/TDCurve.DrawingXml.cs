@@ -508,8 +508,8 @@ namespace AlvoTor
             //reducer dimensons get
             if (RedSELECTION == "1")
             {
-                vSql = "select * from DIMENSIONS_EXPRED_MST WHERE RedStdSize='" + dblReducer1 + "'" + " and Rating = '" + dblRRat1 + "' and EndConnection='" + dblREndC1 + "'";
-                GetFrmEXPREDdimensions(vSql);
+                vSql = "select * from DIMENSIONS_EXPRED_MST WHERE RedStdSize=?" + " and Rating = ? and EndConnection=?";
+                GetFrmEXPREDdimensions(vSql, dblReducer1, dblRRat1, dblREndC1);
                 if (vDimRedEndToEnd != "")
                 {
                     xm = xm + "<Item Type=" + '\u0022' + "IWXP" + '\u0022' + " File=" + '\u0022' + "part2/IWXP1.swf" + '\u0022' + " txtA=" + '\u0022' + dblReducer1 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimRedEndToEnd + '\u0022' + " />";
@@ -540,8 +540,8 @@ namespace AlvoTor
                 if (dblExpander1 != "")
                 {
 
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander1 + "' AND Rating='" + dblERat1 + "' and EndConnection='" + dblEEndC1 + "'";
-                    GetFrmEXPREDdimensions(vSql);
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
+                    GetFrmEXPREDdimensions(vSql, dblExpander1, dblERat1, dblEEndC1);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP1.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander1 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -573,9 +573,9 @@ namespace AlvoTor
                 //conditon if second expander pesent
                 if (dblExpander2 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander2 + "' AND Rating='" + dblERat2 + "' and EndConnection='" + dblEEndC2 + "'";
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
 
-                    GetFrmEXPREDdimensions(vSql);
+                    GetFrmEXPREDdimensions(vSql, dblExpander2, dblERat2, dblEEndC2);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP2.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander2 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -607,9 +607,9 @@ namespace AlvoTor
                 //conditon if third expander pesent
                 if (dblExpander3 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander3 + "' AND Rating='" + dblERat3 + "' and EndConnection='" + dblEEndC3 + "'";
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
 
-                    GetFrmEXPREDdimensions(vSql);
+                    GetFrmEXPREDdimensions(vSql, dblExpander3, dblERat3, dblEEndC3);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP3.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander3 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -627,9 +627,9 @@ namespace AlvoTor
                 //conditon if 1st expander pesent
                 if (dblExpander1 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander1 + "' AND Rating='" + dblERat1 + "' and EndConnection='" + dblEEndC1 + "'";
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
 
-                    GetFrmEXPREDdimensions(vSql);
+                    GetFrmEXPREDdimensions(vSql, dblExpander1, dblERat1, dblEEndC1);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP1.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander1 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -661,9 +661,9 @@ namespace AlvoTor
                 //condition 2nd expander pesent
                 if (dblExpander2 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander2 + "' AND Rating='" + dblERat2 + "' and EndConnection='" + dblEEndC2 + "'";
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
 
-                    GetFrmEXPREDdimensions(vSql);
+                    GetFrmEXPREDdimensions(vSql, dblExpander2, dblERat2, dblEEndC2);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP2.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander2 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -696,9 +696,9 @@ namespace AlvoTor
                 // condition 3rd expnader pesent
                 if (dblExpander3 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander3 + "' AND Rating='" + dblERat3 + "' and EndConnection='" + dblEEndC3 + "'";
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=? AND Rating=? and EndConnection=?";
 
-                    GetFrmEXPREDdimensions(vSql);
+                    GetFrmEXPREDdimensions(vSql, dblExpander3, dblERat3, dblEEndC3);
                     if (vDimExpEndToEnd != "")
                     {
                         xm = xm + "<Item Type=" + '\u0022' + "OWXP" + '\u0022' + " File=" + '\u0022' + "part2/OWXP3.swf" + '\u0022' + " txtA=" + '\u0022' + dblExpander3 + "In" + '\u0022' + " txtB=" + '\u0022' + vDimExpEndToEnd + '\u0022' + " />";
@@ -773,8 +773,8 @@ namespace AlvoTor
                 WEMaxSchInlet = "";
                 WEMaxSizeOutlet = "0";
                 WEMaxSchOutlet = "";
-                vSql = "select * from DIMENSIONS_EXPRED_MST WHERE RedStdSize='" + dblReducer1 + "'";
-                GetFrmEXPREDdimensions(vSql);
+                vSql = "select * from DIMENSIONS_EXPRED_MST WHERE RedStdSize=?";
+                GetFrmEXPREDdimensions(vSql, dblReducer1);
                 if (vDimRedSizefrom != "")
                 {
                     WEMaxSizeInlet = vDimRedSizefrom;
@@ -787,8 +787,8 @@ namespace AlvoTor
                 }
                 if (dblExpander1 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander1 + "'";
-                    GetFrmEXPREDdimensions(vSql);
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=?";
+                    GetFrmEXPREDdimensions(vSql, dblExpander1);
                     if (vDimExpSizeTo != "")
                     {
                         WEMaxSizeOutlet = vDimExpSizeTo;
@@ -797,8 +797,8 @@ namespace AlvoTor
                 }
                 if (dblExpander2 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander2 + "'";
-                    GetFrmEXPREDdimensions(vSql);
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=?";
+                    GetFrmEXPREDdimensions(vSql, dblExpander2);
                     if (vDimExpSizeTo != "")
                     {
                         if (WEMaxSizeOutlet != "")
@@ -814,8 +814,8 @@ namespace AlvoTor
                 }
                 if (dblExpander3 != "")
                 {
-                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize='" + dblExpander3 + "'";
-                    GetFrmEXPREDdimensions(vSql);
+                    vSql = "select * from DIMENSIONS_EXPRED_MST WHERE ExpStdSize=?";
+                    GetFrmEXPREDdimensions(vSql, dblExpander3);
                     if (vDimExpSizeTo != "")
                     {
                         if (WEMaxSizeOutlet != "")

@@ -257,7 +257,7 @@ namespace AlvoTor
 
 		//Section to get the values of diameter to which the drawing needs to displayed
 		//Gets the values of Expander and Reduce
-		void GetFrmEXPREDdimensions(string sqlqry)
+		void GetFrmEXPREDdimensions(string sqlqry, params object[] values)
 		{
 			vDimExpStdSize = "";
 			vDimExpSizeTo = "";
@@ -269,10 +269,10 @@ namespace AlvoTor
 			string query = "";
 			query = sqlqry;
 
-			// The query comes from the caller and is run as given. It must return the ExpStdSize,
-			// ExpSizeTo, RedStdSize, RedSizefrom, ExpEndToEnd and RedEndToEnd columns, or reading
-			// the row throws.
-			System.Data.DataTable rs = objBase.myDataTable(query);
+			// The query comes from the caller and is run with its values bound to the "?"
+			// placeholders. It must return the ExpStdSize, ExpSizeTo, RedStdSize, RedSizefrom,
+			// ExpEndToEnd and RedEndToEnd columns, or reading the row throws.
+			System.Data.DataTable rs = objBase.myDataTable(query, values);
 
 			if (rs.Rows.Count > 0)
 			{
