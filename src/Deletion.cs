@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -249,7 +250,7 @@ namespace AlvoTor
                 }
                 if (pnlItemDelete.Visible == true)
                 {
-                    if (txtUpdatePasswrd.Text == "mil")
+                    if (txtUpdatePasswrd.Text == ConfigurationManager.AppSettings["DeletionPassword"])
                     {
                         DataSet ds2 = objBase.myDataSet("select table_name from INFORMATION_SCHEMA.COLUMNS where column_name='ITEMID' and TABLE_NAME like '%GRG'");
                         if (ds2.Tables[0].Rows.Count > 0)
@@ -270,7 +271,7 @@ namespace AlvoTor
                 }
                 else if (pnlQtnDelete.Visible == true)
                 {
-                    if (txtUpdatePasswrd.Text == "mil")
+                    if (txtUpdatePasswrd.Text == ConfigurationManager.AppSettings["DeletionPassword"])
                     {
                         string srchItemid = EscapeLikeValue(cmbSourQtnNo.Text) + "/%";
                         OleDbTransaction tran = con.BeginTransaction();
