@@ -515,86 +515,104 @@ namespace AlvoTor
         private void btnSave_Click(object sender, System.EventArgs e)
         {
             this.setMarkStatus();
-            long num = this.objBase.myInsertUpdateDelete("delete from CHECKLIST_GRG where QTNNO='" + SqlText(GlobalClass.qtnoDocuments) + "'");
-            long num2 = this.objBase.myInsertUpdateDelete(string.Concat(new object[]
+            // The delete and the insert run in one transaction, so a failed insert leaves the
+            // saved check list as it was.
+            System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(GlobalClass.conGlobal);
+            con.Open();
+            System.Data.OleDb.OleDbTransaction trans = con.BeginTransaction();
+            try
             {
-                "insert into CHECKLIST_GRG(QTNNO,CHKLST_FROM,CHKLST_TO,DOCUMENT_REF,LOI_FOI_PO_STATUS,LOI_FOI_PO_EXPDATE,LOI_FOI_PO_REMARKS,ACKNOWLEDGEMENT_STATUS,ACKNOWLEDGEMENT_EXPDATE,ACKNOWLEDGEMENT_REMARKS,ORDER_ON_WORKS_STATUS,ORDER_ON_WORKS_EXPDATE,ORDER_ON_WORKS_REMARKS,DOC_REQUIREMENT_STATUS,DOC_REQUIREMENT_EXPDATE,DOC_REQUIREMENT_REMARKS,ADVANCE_PAYMENT_STATUS,ADVANCE_PAYMENT_EXPDATE,ADVANCE_PAYMENT_REMARKS,BANK_GUARANTEE_STATUS,BANK_GUARANTEE_EXPDATE,BANK_GUARANTEE_REMARKS,LC_FORMAT_STATUS,LC_FORMAT_EXPDATE,LC_FORMAT_REMARKS,EXCISE_DUTY_STATUS,EXCISE_DUTY_EXPDATE,EXCISE_DUTY_REMARKS,ROAD_PERMIT_STATUS,ROAD_PERMIT_EXPDATE,ROAD_PERMIT_REMARKS,CT_SEZCERT_STATUS,CT_SEZCERT_EXPDATE,CT_SEZCERT_REMARKS,SPEC_SHEET_STATUS,SPEC_SHEET_EXPDATE,SPEC_SHEET_REMARKS,CALC_SHEET_STATUS,CALC_SHEET_EXPDATE,CALC_SHEET_REMARKS,GA_DWG_STARUS,GA_DWG_EXPDATE,GA_DWG_REMARKS,HOOKUP_DWG_STATUS,HOOKUP_DWG_EXPDATE,HOOKUP_DWG_REMARKS,QP_STATUS,QP_EXPDATE,QP_REMARKS,ANNEXURE_STATUS,ANNEXURE_EXPDATE,ANNEXURE_REMARKS,CUSTOMER_DATA_SHEET_STATUS,CUSTOMER_DATA_SHEET_EXPDATE,CUSTOMER_DATA_SHEET_REMARKS,OFFER_FOR_ITEMS_STATUS,OFFER_FOR_ITEMS_EXPDATE,OFFER_FOR_ITEMS_REMARKS,WITH_FA_APPROVAL_STATUS,WITH_FA_APPROVAL_REMARKS,WITHOUT_FA_APPROVAL_STATUS,WITHOUT_FA_APPROVAL_REMARKS,TRANSFER_FROM_PA_STATUS,TRANSFER_FROM_PA_REMARKS,TRANSFER_FROM_REGION_STATUS,TRANSFER_FROM_REGION_REMARKS,REG_TYPE_STATUS,REG_TYPE_REMARKS,DESPATCH_CLEARANCE,SPECIAL_NOTES)" +
-                "values('", 
-                SqlText(GlobalClass.qtnoDocuments), "','", 
-                SqlText(this.cmbFrom.Text), "','", 
-                SqlText(this.cmbTo.Text), "','",
-                SqlText(this.vDocRef), "',", 
-                this.vLoiFoiPoStatus, ", '", 
-                SqlText(this.vLoiFoiPoExpDate), "','", 
-                SqlText(this.txtcomRemark1.Text), "', ", 
-                this.vAckStatus, ",'", 
-                SqlText(this.vAckExpDate), "','", 
-                SqlText(this.txtComRemark2.Text), "', ", 
-                this.OOWstatus, ", '", 
-                SqlText(this.OOWExpDate), "','", 
-                SqlText(this.txtcomRemark3.Text), "', ", 
-                this.vDocReqStatus, ",'", 
-                SqlText(this.vDocReqExpDate), "','", 
-                SqlText(this.txtcomRemark4.Text), "', ", 
-                this.AdvPaymntStatus, ", '", 
-                SqlText(this.AdvPaymntExpDate), "','", 
-                SqlText(this.txtcomRemark5.Text), "', ", 
-                this.BankGuaranteStatus, ",'", 
-                SqlText(this.BankGuaranteExpDate), "','", 
-                SqlText(this.txtcomRemark6.Text), "', ", 
-                this.LCformatStatus, ", '", 
-                SqlText(this.LCformatExpDate), "','", 
-                SqlText(this.txtcomRemark7.Text), "', ", 
-                this.ExciseDutyStatus, ",'", 
-                SqlText(this.ExciseDutyExpDate), "','", 
-                SqlText(this.txtcomRemark8.Text), "', ", 
-                this.RoadPermitStatus, ", '", 
-                SqlText(this.RoadPermitExpDate), "','", 
-                SqlText(this.txtcomRemark9.Text), "', ", 
-                this.vCT_SEZCERT_STATUS, ",'", 
-                SqlText(this.vCT_SEZCERT_ExpDate), "','", 
-                SqlText(this.txtcomRemark10.Text), "', ",
-                this.vSpecSheetStatus, ",'", 
-                SqlText(this.vSpecSheetExpDate), "','", 
-                SqlText(this.txtTechRemark1.Text), "', ", 
-                this.CalcSheetStatus, ", '",
-                SqlText(this.CalcSheetExpDate), "','", 
-                SqlText(this.txtTechRemark2.Text), "', ", 
-                this.GAdrawngStatus, ",'", 
-                SqlText(this.GAdrawngExpDate), "','", 
-                SqlText(this.txtTechRemark3.Text), "', ", 
-                this.HookUpStatus, ", '", 
-                SqlText(this.HookUpExpDate), "','", 
-                SqlText(this.txtTechRemark4.Text), "', ", 
-                this.QPstatus, ", '", 
-                SqlText(this.QPExpDate), "','", 
-                SqlText(this.txtTechRemark5.Text), "', ", 
-                this.Annxurestatus, ", '", 
-                SqlText(this.AnnxureExpDate), "','", 
-                SqlText(this.txtTechRemark6.Text), "', ", 
-                this.CustDatastatus, ", '", 
-                SqlText(this.CustDataExpDate), "','", 
-                SqlText(this.txtTechRemark7.Text), "', ", 
-                this.OffrItemStatus, ", '", 
-                SqlText(this.OffrItemExpDate), "','", 
-                SqlText(this.txtTechRemark8.Text), "', '", 
-                SqlText(this.WithFAStatus), "','", 
-                SqlText(this.txtStatusRemark1.Text), "', '", 
-                SqlText(this.WithoutFAstatus), "', '", 
-                SqlText(this.txtStatusRemark2.Text), "', ", 
-                this.FrmPAStatus, ", '", 
-                SqlText(this.txttransferRemark1.Text), "', ", 
-                this.FrmRegionStatus, ", '", 
-                SqlText(this.txtTransferRemark2.Text), "', ", 
-                this.RegTypeStatus, ", '", 
-                SqlText(this.RegRemark1.Text), "', '", 
-                SqlText(this.txtDespatchClearance.Text), "', '", 
-                SqlText(this.txtSecialNotes.Text), 
-                "')"
-            }));
-            if (num2 > 0L)
+                long num = new System.Data.OleDb.OleDbCommand("delete from CHECKLIST_GRG where QTNNO='" + SqlText(GlobalClass.qtnoDocuments) + "'", con) { Transaction = trans }.ExecuteNonQuery();
+                long num2 = new System.Data.OleDb.OleDbCommand(string.Concat(new object[]
+                {
+                    "insert into CHECKLIST_GRG(QTNNO,CHKLST_FROM,CHKLST_TO,DOCUMENT_REF,LOI_FOI_PO_STATUS,LOI_FOI_PO_EXPDATE,LOI_FOI_PO_REMARKS,ACKNOWLEDGEMENT_STATUS,ACKNOWLEDGEMENT_EXPDATE,ACKNOWLEDGEMENT_REMARKS,ORDER_ON_WORKS_STATUS,ORDER_ON_WORKS_EXPDATE,ORDER_ON_WORKS_REMARKS,DOC_REQUIREMENT_STATUS,DOC_REQUIREMENT_EXPDATE,DOC_REQUIREMENT_REMARKS,ADVANCE_PAYMENT_STATUS,ADVANCE_PAYMENT_EXPDATE,ADVANCE_PAYMENT_REMARKS,BANK_GUARANTEE_STATUS,BANK_GUARANTEE_EXPDATE,BANK_GUARANTEE_REMARKS,LC_FORMAT_STATUS,LC_FORMAT_EXPDATE,LC_FORMAT_REMARKS,EXCISE_DUTY_STATUS,EXCISE_DUTY_EXPDATE,EXCISE_DUTY_REMARKS,ROAD_PERMIT_STATUS,ROAD_PERMIT_EXPDATE,ROAD_PERMIT_REMARKS,CT_SEZCERT_STATUS,CT_SEZCERT_EXPDATE,CT_SEZCERT_REMARKS,SPEC_SHEET_STATUS,SPEC_SHEET_EXPDATE,SPEC_SHEET_REMARKS,CALC_SHEET_STATUS,CALC_SHEET_EXPDATE,CALC_SHEET_REMARKS,GA_DWG_STARUS,GA_DWG_EXPDATE,GA_DWG_REMARKS,HOOKUP_DWG_STATUS,HOOKUP_DWG_EXPDATE,HOOKUP_DWG_REMARKS,QP_STATUS,QP_EXPDATE,QP_REMARKS,ANNEXURE_STATUS,ANNEXURE_EXPDATE,ANNEXURE_REMARKS,CUSTOMER_DATA_SHEET_STATUS,CUSTOMER_DATA_SHEET_EXPDATE,CUSTOMER_DATA_SHEET_REMARKS,OFFER_FOR_ITEMS_STATUS,OFFER_FOR_ITEMS_EXPDATE,OFFER_FOR_ITEMS_REMARKS,WITH_FA_APPROVAL_STATUS,WITH_FA_APPROVAL_REMARKS,WITHOUT_FA_APPROVAL_STATUS,WITHOUT_FA_APPROVAL_REMARKS,TRANSFER_FROM_PA_STATUS,TRANSFER_FROM_PA_REMARKS,TRANSFER_FROM_REGION_STATUS,TRANSFER_FROM_REGION_REMARKS,REG_TYPE_STATUS,REG_TYPE_REMARKS,DESPATCH_CLEARANCE,SPECIAL_NOTES)" +
+                    "values('", 
+                    SqlText(GlobalClass.qtnoDocuments), "','", 
+                    SqlText(this.cmbFrom.Text), "','", 
+                    SqlText(this.cmbTo.Text), "','",
+                    SqlText(this.vDocRef), "',", 
+                    this.vLoiFoiPoStatus, ", '", 
+                    SqlText(this.vLoiFoiPoExpDate), "','", 
+                    SqlText(this.txtcomRemark1.Text), "', ", 
+                    this.vAckStatus, ",'", 
+                    SqlText(this.vAckExpDate), "','", 
+                    SqlText(this.txtComRemark2.Text), "', ", 
+                    this.OOWstatus, ", '", 
+                    SqlText(this.OOWExpDate), "','", 
+                    SqlText(this.txtcomRemark3.Text), "', ", 
+                    this.vDocReqStatus, ",'", 
+                    SqlText(this.vDocReqExpDate), "','", 
+                    SqlText(this.txtcomRemark4.Text), "', ", 
+                    this.AdvPaymntStatus, ", '", 
+                    SqlText(this.AdvPaymntExpDate), "','", 
+                    SqlText(this.txtcomRemark5.Text), "', ", 
+                    this.BankGuaranteStatus, ",'", 
+                    SqlText(this.BankGuaranteExpDate), "','", 
+                    SqlText(this.txtcomRemark6.Text), "', ", 
+                    this.LCformatStatus, ", '", 
+                    SqlText(this.LCformatExpDate), "','", 
+                    SqlText(this.txtcomRemark7.Text), "', ", 
+                    this.ExciseDutyStatus, ",'", 
+                    SqlText(this.ExciseDutyExpDate), "','", 
+                    SqlText(this.txtcomRemark8.Text), "', ", 
+                    this.RoadPermitStatus, ", '", 
+                    SqlText(this.RoadPermitExpDate), "','", 
+                    SqlText(this.txtcomRemark9.Text), "', ", 
+                    this.vCT_SEZCERT_STATUS, ",'", 
+                    SqlText(this.vCT_SEZCERT_ExpDate), "','", 
+                    SqlText(this.txtcomRemark10.Text), "', ",
+                    this.vSpecSheetStatus, ",'", 
+                    SqlText(this.vSpecSheetExpDate), "','", 
+                    SqlText(this.txtTechRemark1.Text), "', ", 
+                    this.CalcSheetStatus, ", '",
+                    SqlText(this.CalcSheetExpDate), "','", 
+                    SqlText(this.txtTechRemark2.Text), "', ", 
+                    this.GAdrawngStatus, ",'", 
+                    SqlText(this.GAdrawngExpDate), "','", 
+                    SqlText(this.txtTechRemark3.Text), "', ", 
+                    this.HookUpStatus, ", '", 
+                    SqlText(this.HookUpExpDate), "','", 
+                    SqlText(this.txtTechRemark4.Text), "', ", 
+                    this.QPstatus, ", '", 
+                    SqlText(this.QPExpDate), "','", 
+                    SqlText(this.txtTechRemark5.Text), "', ", 
+                    this.Annxurestatus, ", '", 
+                    SqlText(this.AnnxureExpDate), "','", 
+                    SqlText(this.txtTechRemark6.Text), "', ", 
+                    this.CustDatastatus, ", '", 
+                    SqlText(this.CustDataExpDate), "','", 
+                    SqlText(this.txtTechRemark7.Text), "', ", 
+                    this.OffrItemStatus, ", '", 
+                    SqlText(this.OffrItemExpDate), "','", 
+                    SqlText(this.txtTechRemark8.Text), "', '", 
+                    SqlText(this.WithFAStatus), "','", 
+                    SqlText(this.txtStatusRemark1.Text), "', '", 
+                    SqlText(this.WithoutFAstatus), "', '", 
+                    SqlText(this.txtStatusRemark2.Text), "', ", 
+                    this.FrmPAStatus, ", '", 
+                    SqlText(this.txttransferRemark1.Text), "', ", 
+                    this.FrmRegionStatus, ", '", 
+                    SqlText(this.txtTransferRemark2.Text), "', ", 
+                    this.RegTypeStatus, ", '", 
+                    SqlText(this.RegRemark1.Text), "', '", 
+                    SqlText(this.txtDespatchClearance.Text), "', '", 
+                    SqlText(this.txtSecialNotes.Text), 
+                    "')"
+                }), con) { Transaction = trans }.ExecuteNonQuery();
+                trans.Commit();
+                if (num2 > 0L)
+                {
+                    System.Windows.Forms.MessageBox.Show("Saved");
+                }
+            }
+            catch (System.Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("Saved");
+                trans.Rollback();
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                con.Close();
             }
         }
 

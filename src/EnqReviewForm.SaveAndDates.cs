@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Data.OleDb;
 using System.Management;
 using System.Globalization;
 
@@ -143,15 +144,32 @@ namespace AlvoTor
 					string allottedTo = lblUid.Text.Replace("'", "''");
 
 					// Deleting first and then inserting replaces any earlier review for this
-					// quotation number. The insert runs whether or not a row was deleted.
-					long lng = (objBase.myInsertUpdateDelete("delete from ENQREVIEW_GRG where QTNNO='" + qtnNo +"'"));
-
-					long Ires = objBase.myInsertUpdateDelete("insert into ENQREVIEW_GRG(QTNNO,ENQ_RECEIVED_ON,ENQ_ALLOTTED_ON,ENQ_ALLOTTED_TO,DUE_DATE,SUBMITTED_FOR_REVIEW,SUBMITTED_ON,TOTAL_QTY)values('" + qtnNo +"','" + EnqReceivedOn +"','" + EnqAllotedOn +"','" + allottedTo +"'," + datetTimeDue +"," + datetime1 +"," + datetime2 +"," + qty.ToString(CultureInfo.InvariantCulture) +")");
-
-					// The form stays open if the insert reports no affected rows.
-					if ((Ires > 0))
+					// quotation number. The insert runs whether or not a row was deleted. Both run
+					// in one transaction, so a failed insert leaves the earlier review as it was.
+					OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
+					con.Open();
+					OleDbTransaction trans = con.BeginTransaction();
+					try
 					{
-						Close();
+						long lng = new OleDbCommand("delete from ENQREVIEW_GRG where QTNNO='" + qtnNo +"'", con) { Transaction = trans }.ExecuteNonQuery();
+
+						long Ires = new OleDbCommand("insert into ENQREVIEW_GRG(QTNNO,ENQ_RECEIVED_ON,ENQ_ALLOTTED_ON,ENQ_ALLOTTED_TO,DUE_DATE,SUBMITTED_FOR_REVIEW,SUBMITTED_ON,TOTAL_QTY)values('" + qtnNo +"','" + EnqReceivedOn +"','" + EnqAllotedOn +"','" + allottedTo +"'," + datetTimeDue +"," + datetime1 +"," + datetime2 +"," + qty.ToString(CultureInfo.InvariantCulture) +")", con) { Transaction = trans }.ExecuteNonQuery();
+						trans.Commit();
+
+						// The form stays open if the insert reports no affected rows.
+						if ((Ires > 0))
+						{
+							Close();
+						}
+					}
+					catch (Exception ex)
+					{
+						trans.Rollback();
+						MessageBox.Show(ex.Message.ToString());
+					}
+					finally
+					{
+						con.Close();
 					}
 
 				}

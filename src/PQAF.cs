@@ -645,7 +645,7 @@ namespace AlvoTor
         /// When it has none, a new id is generated. The reader is closed only in the row-found
         /// branch.
         /// </summary>
-        public void DeleteAlreadyExistData()
+        public void DeleteAlreadyExistData(OleDbTransaction trans)
         {
             OleDbDataReader dr = objBase.myReaderSelect("select PQAF_ID from PQAF_GRG where PQAF_ID ='" + SafeSql(txtId.Text) + "'");
             if (dr.HasRows)
@@ -655,7 +655,7 @@ namespace AlvoTor
                     vid = dr["PQAF_ID"].ToString();
                 }
                 dr.Close();
-                objBase.myInsertUpdateDelete("delete from PQAF_GRG where PQAF_ID ='" + SafeSql(vid) + "'");
+                new OleDbCommand("delete from PQAF_GRG where PQAF_ID ='" + SafeSql(vid) + "'", trans.Connection) { Transaction = trans }.ExecuteNonQuery();
             }
             else
             {
@@ -1789,6 +1789,7 @@ namespace AlvoTor
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            OleDbConnection con = new OleDbConnection(GlobalClass.conGlobal);
             try
             {
                 int flag = NullCheck();
@@ -1803,8 +1804,11 @@ namespace AlvoTor
                     // Runs before the insert below. Saving an existing id replaces the row: the
                     // old row is deleted, then inserted again. For a new form it calls GenerateId
                     // instead, which fills txtId. The insert reads txtId, so this call must stay
-                    // ahead of it.
-                    DeleteAlreadyExistData();
+                    // ahead of it. The delete and the insert run in one transaction: closing the
+                    // connection below without the commit rolls the delete back.
+                    con.Open();
+                    OleDbTransaction trans = con.BeginTransaction();
+                    DeleteAlreadyExistData(trans);
 
                     GetCustCodes();
                     getPMCCode();
@@ -1829,13 +1833,14 @@ namespace AlvoTor
                     // come from the form's own setters and are not escaped. txtId.Text,
                     // vLocationId and both quantities go in unquoted, so each must already be
                     // numeric text.
-                    long r = objBase.myInsertUpdateDelete("insert into PQAF_GRG(PQAF_ID,PQAF_REGION,PQAF_REGIONREF,PQAF_CUSTOMER,PQAF_PROJECT,PQAF_LOCATION,PQAF_PMC,PQAF_CONTRACT,PQAF_ENQREF,PQAF_DUEDATE,PQAF_ENQNATURE,PQAF_REQNATURE,PQAF_COMPETITORS,PQAF_CUSTPREFER,PQAF_CHANCES,PQAF_DECIDEON,PQAF_EXPMON,PQAF_EXPYR,PQAF_DELREQ,PQAF_NEGOTIABLE,PQAF_MARGIN,PQAF_PRICERECOMEND,PQAF_PAYTERMS,PQAF_CREDITWORTH,PQAF_QTY,PQAF_REMARKS,PQAF_SENTTO,PQAF_FORWARDBY,PQAF_FORWARDON,PQAF_MAXDELPERIOD,PQAF_SENTREASON,PQAF_LICENSOR,PQAF_ENQQTY,PQAF_PARTOFFER,PQAF_PARAMAVAIL)" +
+                    long r = new OleDbCommand("insert into PQAF_GRG(PQAF_ID,PQAF_REGION,PQAF_REGIONREF,PQAF_CUSTOMER,PQAF_PROJECT,PQAF_LOCATION,PQAF_PMC,PQAF_CONTRACT,PQAF_ENQREF,PQAF_DUEDATE,PQAF_ENQNATURE,PQAF_REQNATURE,PQAF_COMPETITORS,PQAF_CUSTPREFER,PQAF_CHANCES,PQAF_DECIDEON,PQAF_EXPMON,PQAF_EXPYR,PQAF_DELREQ,PQAF_NEGOTIABLE,PQAF_MARGIN,PQAF_PRICERECOMEND,PQAF_PAYTERMS,PQAF_CREDITWORTH,PQAF_QTY,PQAF_REMARKS,PQAF_SENTTO,PQAF_FORWARDBY,PQAF_FORWARDON,PQAF_MAXDELPERIOD,PQAF_SENTREASON,PQAF_LICENSOR,PQAF_ENQQTY,PQAF_PARTOFFER,PQAF_PARAMAVAIL)" +
                         "values(" + txtId.Text  + ",'" + SafeSql(cmbRegName.Text)  + "','" + SafeSql(txtRegRef.Text)  + "','" + SafeSql(vCustCode)  + "','" + SafeSql(txtProjName.Text) + "'," +
                         vLocationId + ",'" + SafeSql(vPMCCode) + "','" + vContract + "','" + SafeSql(txtEnqRefDate.Text) + "','" + vDuedate + "','" + vEnqNature + "','" + vReqNature + "','" + SafeSql(vCompeteFinal) + "','" +
                         SafeSql(txtCustRef.Text) + "','" + vChances + "','" + vDecideOn + "','" + SafeSql(cmbMonth.Text) + "','" + SafeSql(cmbYear.Text) + "','" + vDelReq + "','" + vPriceNeg + "','" + SafeSql(txtPricingNeg.Text) +
                         "','" + SafeSql(txtPricing.Text) + "','" + SafeSql(txtPayment.Text) + "','" + vCreditWorth + "'," + vQty.ToString()  + ",'" + SafeSql(txtSpRemarks.Text) + "','" + vSent + "','" + 
                         SafeSql(txtForwrdBy.Text) + "','" + vForwardOn + "','" + SafeSql(txtDeliveryNonNeg.Text) + "','" + SafeSql(txtSentReason.Text) + "','" + SafeSql(txtProjLicensor.Text) + "'," + vEnqQty.ToString() + ",'" + vPartOffer + "','" +
-                        vAvailableParameter + "')");
+                        vAvailableParameter + "')", con) { Transaction = trans }.ExecuteNonQuery();
+                    trans.Commit();
 
                     if (r > 0)
                     {
@@ -1848,6 +1853,10 @@ namespace AlvoTor
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+            }
+            finally
+            {
+                con.Close();
             }
         }
 

@@ -191,6 +191,12 @@ namespace AlvoTor.Tests
             Assert.Equal("Saved in " + Bin + "\\AlvoTor/PQAF_" + yy, Ui.Messages.Last());
 
             Ui.Text(f, "txtProjName", "Panipat II");
+            // A save whose insert the database refuses keeps the saved entry.
+            TestDb.Sqlite(db, "create trigger refuse before insert on PQAF_GRG begin select raise(abort, 'disk full'); end;");
+            Ui.Call(f, "btnSave_Click");
+            TestDb.Sqlite(db, "drop trigger refuse;");
+            Assert.EndsWith("disk full", Ui.Messages.Last());
+            Assert.Equal("1|Panipat", TestDb.Sqlite(db, "select count(*), PQAF_PROJECT from PQAF_GRG;"));
             Ui.Call(f, "btnSave_Click");
             Assert.Equal("1|5|Panipat II|2014/08/01", TestDb.Sqlite(db, "select count(*), PQAF_ID, PQAF_PROJECT, PQAF_FORWARDON from PQAF_GRG;"));
         }

@@ -243,6 +243,13 @@ insert into PRICE_DTLS_GRG(ITEMID, FACTOR, UNIT_PRICE, QTY, TOTAL_PRICE, TECHNIC
             Assert.Equal(new[] { "Saved" }, Ui.Messages);
             Assert.Equal("IXR/QTN/MK/240157|Marketing|PO|1|2|15/07/2024|Awaiting buyer|3|SDBG/LC|2|Ship by sea",
                 Sql("select QTNNO, CHKLST_FROM, DOCUMENT_REF, LOI_FOI_PO_STATUS, ACKNOWLEDGEMENT_STATUS, ACKNOWLEDGEMENT_EXPDATE, ACKNOWLEDGEMENT_REMARKS, GA_DWG_STARUS, WITH_FA_APPROVAL_STATUS, REG_TYPE_STATUS, SPECIAL_NOTES from CHECKLIST_GRG;"));
+            // A save whose insert the database refuses keeps the saved check list.
+            Sql("create trigger refuse before insert on CHECKLIST_GRG begin select raise(abort, 'disk full'); end;");
+            Ui.Text(chk, "cmbFrom", "Works");
+            Ui.Call(chk, "btnSave_Click");
+            Sql("drop trigger refuse;");
+            Assert.EndsWith("disk full", Ui.Messages.Last());
+            Assert.Equal("Marketing", Sql("select CHKLST_FROM from CHECKLIST_GRG;"));
 
             Ui.Call(chk, "btnExit_Click");
             chk = OpenCheckList(f);
