@@ -614,8 +614,7 @@ namespace AlvoTor
                                 }
                             }
                         }
-                        // Temp\EnqReview ships in the report folder, so it is there before the
-                        // CreateDirectory call further down.
+                        Directory.CreateDirectory(GlobalClass.reportPath + @"Temp\EnqReview");
                         string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                         for (int i = 0; i < vfiles.Length; i++)
@@ -858,6 +857,7 @@ namespace AlvoTor
                                 }
                             }
                         }
+                        Directory.CreateDirectory(GlobalClass.reportPath + @"Temp\EnqReview");
                         string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                         for (int i = 0; i < vfiles.Length; i++)
@@ -1077,6 +1077,7 @@ namespace AlvoTor
                                 }
                             }
                         }
+                        Directory.CreateDirectory(GlobalClass.reportPath + @"Temp\EnqReview");
                         string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                         for (int i = 0; i < vfiles.Length; i++)
@@ -1348,6 +1349,7 @@ namespace AlvoTor
                         }
                     }
                 }
+                Directory.CreateDirectory(GlobalClass.reportPath + @"Temp\EnqReview");
                 string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                 for (int i = 0; i < vfiles.Length; i++)
@@ -1902,6 +1904,7 @@ namespace AlvoTor
 
                             }
                         }
+                        Directory.CreateDirectory(GlobalClass.reportPath + @"Temp\EnqReview");
                         string[] vfiles = Directory.GetFiles(GlobalClass.reportPath + @"Temp\EnqReview");
 
                         for (int i = 0; i < vfiles.Length; i++)
@@ -2036,8 +2039,7 @@ namespace AlvoTor
 
                                 string vGrid3Data1 = "";
                                 // Enquiry type "f" marks D9 and "b" marks F9. Any other type
-                                // leaves the address empty, and get_Range then throws before the
-                                // sheet is saved.
+                                // leaves the address empty, and no box is marked.
                                 if (vEnqType.ToLower() == "f")
                                 {
                                     vGrid3Data1 = "D9";
@@ -2046,16 +2048,20 @@ namespace AlvoTor
                                 {
                                     vGrid3Data1 = "F9";
                                 }
-                                Excel.Range vDataEnqType = (Excel.Range)oSheet.get_Range(vGrid3Data1, oMissing);
-                                vDataEnqType.Select();
-                                vDataEnqType.Cells.FormulaR1C1 = "X";
+                                if (vGrid3Data1 != "")
+                                {
+                                    Excel.Range vDataEnqType = (Excel.Range)oSheet.get_Range(vGrid3Data1, oMissing);
+                                    vDataEnqType.Select();
+                                    vDataEnqType.Cells.FormulaR1C1 = "X";
+                                }
 
                                
 
 
                                 string vGrid4Data4 = "";
                                 // Offer type "t", "c" and "c/t" mark D15, F15 and H15. As with the
-                                // enquiry type, any other value leaves the address empty.
+                                // enquiry type, any other value leaves the address empty and marks
+                                // no box.
                                 if (vOfferType.ToLower() == "t")
                                 {
                                     vGrid4Data4 = "D15";
@@ -2068,9 +2074,12 @@ namespace AlvoTor
                                 {
                                     vGrid4Data4 = "H15";
                                 }
-                                Excel.Range vDataOfferType = (Excel.Range)oSheet.get_Range(vGrid4Data4, oMissing);
-                                vDataOfferType.Select();
-                                vDataOfferType.Cells.FormulaR1C1 = "X";
+                                if (vGrid4Data4 != "")
+                                {
+                                    Excel.Range vDataOfferType = (Excel.Range)oSheet.get_Range(vGrid4Data4, oMissing);
+                                    vDataOfferType.Select();
+                                    vDataOfferType.Cells.FormulaR1C1 = "X";
+                                }
 
                                 Excel.Range vData21 = (Excel.Range)oSheet.get_Range("A24", oMissing);
                                 vData21.Select();

@@ -114,7 +114,9 @@ namespace AlvoTor
             panelDisplayReport.Visible = false;
 
             // Every file in the report folder is deleted, including PDFs from earlier runs. Only
-            // the file from this run remains afterwards.
+            // the file from this run remains afterwards. The folder is created first if it is
+            // missing.
+            Directory.CreateDirectory(GlobalClass.reportPath + "Temp\\" + "EnqReview");
             var dir = Directory.GetFiles(GlobalClass.reportPath + "Temp\\" + "EnqReview");
             for (int i = 0; i <= dir.Length - 1; i++)
             {

@@ -57,16 +57,15 @@ namespace AlvoTor
             String sPath = GlobalClass.reportPath + "AlvoTor";
             String SubPath = "EnqReview";
             String Path = System.IO.Path.Combine(@sPath, SubPath);
-            // vToday must match the stamp used when the file was made, or File.Copy throws because
-            // the source file is missing.
-            string fileName = "Pending Details-EnquiryReview" + vToday;
+            // The report on view is saved under its own file name.
+            string fileName = System.IO.Path.GetFileNameWithoutExtension(vShownReportLoc);
 
             // CreateDirectory does nothing if the folder already exists. The copy overwrites any
             // earlier saved report of the same name.
             System.IO.Directory.CreateDirectory(Path);
 
             string rptFileName = GlobalClass.reportPath + "Temp\\" + fileName + ".pdf";
-            File.Copy(GlobalClass.reportPath + "Temp\\EnqReview\\" + fileName + ".pdf", @Path + "\\" + fileName + ".pdf", true);  
+            File.Copy(vShownReportLoc, @Path + "\\" + fileName + ".pdf", true);  
                  
             MessageBox.Show("Saved in " + Path + "\\" + fileName + ".pdf");
         }
@@ -103,8 +102,8 @@ namespace AlvoTor
             webBrowser1.Stop();
             panelDisplayReport.Visible = false;
             // Empties the EnqReview temp folder before building a new register, so the viewer
-            // never shows a stale PDF. The folder ships in the report folder, so it exists before
-            // it is created further down.
+            // never shows a stale PDF. The folder is created first if it is missing.
+            System.IO.Directory.CreateDirectory(GlobalClass.reportPath + "Temp\\EnqReview");
             string[] filePaths = System.IO.Directory.GetFiles(GlobalClass.reportPath + "Temp\\EnqReview");
             foreach (string filePath1 in filePaths)
                 File.Delete(filePath1);
@@ -168,9 +167,8 @@ namespace AlvoTor
                 System.IO.Directory.CreateDirectory(projecPath2);
                 if (result == DialogResult.Yes)
                 {
-                    // The register is saved under a "ReviewDue" name with today's stamp. Save and
-                    // delete use the "EnquiryReview" name instead, so they work on a different
-                    // file.
+                    // The register is saved under a "ReviewDue" name with today's stamp. Delete
+                    // uses the "EnquiryReview" name instead, so it works on a different file.
                     filname = "Pending Details-ReviewDue" + vToday;
                     if (result == DialogResult.Yes)
                     {
@@ -415,8 +413,9 @@ namespace AlvoTor
 
             webBrowser1.Stop();
             panelDisplayReport.Visible = false;
-            // Same clearing of the EnqReview folder as for the register. It runs before the try;
-            // the folder ships in the report folder.
+            // Same clearing of the EnqReview folder as for the register. It runs before the try,
+            // after creating the folder if it is missing.
+            System.IO.Directory.CreateDirectory(GlobalClass.reportPath + "Temp\\EnqReview");
             string[] filePaths = System.IO.Directory.GetFiles(GlobalClass.reportPath + "Temp\\EnqReview");
             foreach (string filePath in filePaths)
                 File.Delete(filePath);
@@ -571,8 +570,7 @@ namespace AlvoTor
                             rng.Cells.FormulaR1C1 = vstrSubmittdForReviewOn;
 
                             // Marks one box by enquiry type: "f" or "b", ignoring case. Any other
-                            // value leaves the cell name empty, and get_Range then throws into the
-                            // catch, after Excel has been started.
+                            // value leaves the cell name empty, and no box is marked.
                             string enrycell = "";
                             if (vEnqType.ToLower() == "f")
                             {
@@ -582,13 +580,16 @@ namespace AlvoTor
                             {
                                 enrycell = "F9";
                             }
-                            rng = objExcelWorkSheet.get_Range(enrycell, Type.Missing);
-                            rng.Select();
-                            rng.Cells.FormulaR1C1 = "X";
+                            if (enrycell != "")
+                            {
+                                rng = objExcelWorkSheet.get_Range(enrycell, Type.Missing);
+                                rng.Select();
+                                rng.Cells.FormulaR1C1 = "X";
+                            }
 
 
                             // Marks the offer type: "t", "c" or "c/t". As with the enquiry type,
-                            // any other value throws.
+                            // any other value marks no box.
                             string offerCell = "";
                             if (vOfferType.ToLower() == "t")
                             {
@@ -603,9 +604,12 @@ namespace AlvoTor
                                 offerCell = "H15";
                             }
 
-                            rng = objExcelWorkSheet.get_Range(offerCell, Type.Missing);
-                            rng.Select();
-                            rng.Cells.FormulaR1C1 = "X";
+                            if (offerCell != "")
+                            {
+                                rng = objExcelWorkSheet.get_Range(offerCell, Type.Missing);
+                                rng.Select();
+                                rng.Cells.FormulaR1C1 = "X";
+                            }
 
                             objExcelWorkBook.Save();
 
@@ -688,6 +692,7 @@ namespace AlvoTor
         private void lnkPendingReport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string path = vPendingEnqLoc;
+            vShownReportLoc = path;
             // Navigates to whatever path was stored last. If nothing was built, the path is empty.
             webBrowser1.Navigate(path);
             panelDisplayReport.Visible = true;
@@ -697,6 +702,7 @@ namespace AlvoTor
         private void lnkEnqregister_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string path = vEnqRegLoc;
+            vShownReportLoc = path;
             webBrowser1.Navigate(path);
             panelDisplayReport.Visible = true;
             panelDisplayReport.BringToFront();
@@ -705,6 +711,7 @@ namespace AlvoTor
         private void lnkEnqReview_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string path = vEnqReviewLoc;
+            vShownReportLoc = path;
             webBrowser1.Navigate(path);
             panelDisplayReport.Visible = true;
             panelDisplayReport.BringToFront();

@@ -134,6 +134,8 @@ namespace AlvoTor
         string vPendingEnqLoc = "";
         string vEnqRegLoc = "";
         string vEnqReviewLoc = "";
+        // The report on view in the display panel, which its Save button copies.
+        string vShownReportLoc = "";
 
         string vStrEnqRecvdOn = "";
         string vStrEnqAloottedOn = "";

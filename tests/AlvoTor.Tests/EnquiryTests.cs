@@ -15,12 +15,14 @@ namespace AlvoTor.Tests
         static readonly string Today = DateTime.Now.ToString("dd_MM_yyyy");
         static readonly string Dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin", "Temp", "EnqReview");
 
+        static string db;
+
         /// <summary>Three quotations (two reviewed), four users in two teams, their masters.</summary>
         static string Data()
         {
             Ui.CloseAll();
             Ui.Start();
-            string db = TestDb.Create();
+            db = TestDb.Create();
             // The base folder may lack its closing separator (it does under Mono's test host).
             GlobalClass.reportPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "\\bin\\";
             TestDb.Sqlite(db, @"
@@ -40,6 +42,7 @@ insert into ENQREVIEW_GRG values
  ('Q-AB-240702', '2024/07/05', '2024/07/06', 'mona', '2024/07/20', '2024/07/15', '2024/07/12', 3, 'done');
 insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-AB-240701');
 ");
+            Directory.CreateDirectory(Dir);
             foreach (string f in Directory.GetFiles(Dir)) File.Delete(f);
             return db;
         }
@@ -83,6 +86,13 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Ui.Text(f, "txtSubmitForReview", "12/07/2024");
             Ui.Text(f, "txtSubmitOn", "16/07/2024");
             Ui.Text(f, "txtQty", "7");
+            // A save whose insert the database refuses keeps the earlier review.
+            TestDb.Sqlite(db, "create trigger refuse before insert on ENQREVIEW_GRG begin select raise(abort, 'disk full'); end;");
+            Ui.Call(f, "btnSave_Click");
+            TestDb.Sqlite(db, "drop trigger refuse;");
+            Assert.EndsWith("disk full", Ui.Messages.Single());
+            Assert.Equal("2024/07/02|lead", TestDb.Sqlite(db, "select ENQ_RECEIVED_ON, ENQ_ALLOTTED_TO from ENQREVIEW_GRG where QTNNO = 'Q-AB-240701';"));
+            Ui.Messages.Clear();
             Ui.Call(f, "btnSave_Click");
             Assert.True(f.IsDisposed);
             Assert.Empty(Ui.Messages);
@@ -135,6 +145,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         public void PendingListIsAPdfShownByItsLink()
         {
             EnqReviewForm f = ReportsTab();
+            Directory.Delete(Dir, true);
             Ui.Call(f, "btnshowPanelPendingList_Click");
             Select(f, "rdbPendingSectr", "PW");
             Assert.Equal("Power group", Ui.Get<TextBox>(f, "txtSelect").Text);
@@ -180,6 +191,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         public void EnquiryRegisterIsAPdfOfTheReceivedRange()
         {
             EnqReviewForm f = ReportsTab();
+            Directory.Delete(Dir, true); // a machine where the temp folder was never made
             Ui.Call(f, "btnshowPanelEnqReg_Click");
             Ui.Get<RadioButton>(f, "rdbEnqRegCustmr").Checked = true;
             Ui.Call(f, "btnSelectionSearch_Click");
@@ -198,6 +210,11 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             Assert.Contains("Mona", text);
             Assert.DoesNotContain("Q-AB-240701", text); // another customer
             Assert.True(Ui.Get<LinkLabel>(f, "lnkEnqregister").Visible);
+            // The report on view is saved under its own name.
+            Ui.Call(f, "lnkEnqregister_LinkClicked", f, null);
+            Ui.Call(f, "btnSaveReport_Click");
+            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin", "AlvoTor", "EnqReview", "Pending Details-ReviewDue" + Today + ".pdf");
+            Assert.StartsWith("%PDF", File.ReadAllText(saved));
             // A range that holds no enquiry.
             Ui.Get<DateTimePicker>(f, "dtpFrmDate").Value = new DateTime(2024, 7, 6);
             Ui.Get<DateTimePicker>(f, "dtpToDate").Value = new DateTime(2024, 7, 31);
@@ -211,6 +228,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             EnqReviewForm f = ReportsTab();
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin", "Temp", "0701-24");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Directory.Delete(Dir, true);
             Ui.Call(f, "btnshowPanelEnqReview_Click");
             Ui.Call(f, "btnReportHelpQtnNo_Click");
             Ui.Get<RadioButton>(f, "rdbReportCust").Checked = true; // search by customer name
@@ -227,6 +245,13 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
                 Assert.Contains(s, text);
             Assert.True(Ui.Get<LinkLabel>(f, "lnkEnqReview").Visible);
             Assert.Equal(new[] { "Do you want to create the EnquiryReview Report ?" }, Ui.Messages);
+            // An offer type of neither code marks no box.
+            TestDb.Sqlite(db, "update QUOTATION_GRG set QSUBTYPE = '' where QTNNO = 'Q-AB-240701';");
+            File.Delete(Path.Combine(folder, "0701-24-EnquiryReview.pdf"));
+            Ui.Call(f, "btnEnqReview_Click");
+            text = Ui.PdfText(Path.Combine(folder, "0701-24-EnquiryReview.pdf"));
+            Assert.Contains("D9: X", text);
+            Assert.DoesNotContain("15: X", text);
         }
 
         // ---------------------------------------------------------------- EnqAnalysisReports (workbooks)
@@ -256,6 +281,7 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
         public void PendingWorkbookHasTheExtraColumns()
         {
             EnqAnalysisReports f = Analysis("boss", "1");
+            Directory.Delete(Dir, true);
             string cells = PendingBook(f, "Submitted Date", new DateTime(2024, 7, 11), "EnquiryReview");
             Assert.Contains("A1=PendingEnquiries(Not Submitted)", cells);
             foreach (string s in new[] { "A3=Leela", "B3=Q-AB-240701", "D3=2", "E3=5", "F3=Acme Ltd", "G3=lead", "H3=North", "I3=Refinery", "L3=10/07/2024", "O3=urgent" })
@@ -326,6 +352,12 @@ insert into EXPLORER_GRG(ITEMID, QTNNO) values ('I1', 'Q-AB-240701'), ('I2', 'Q-
             foreach (string s in new[] { "C2=Bolt Co", "C4=Oil", "P4=Oil and Gas", "P5=40", "V17=12/07/2024", "F9=X", "F15=X", "A24=ENGR : mona" })
                 Assert.Contains(s, cells);
             Assert.True(Ui.Get<LinkLabel>(f, "lnkEnqReview").Visible);
+            // An enquiry type of neither code marks no box.
+            TestDb.Sqlite(db, "update QUOTATION_GRG set QTYPE = '' where QTNNO = 'Q-AB-240702';");
+            Ui.Call(f, "btnEnqReview_Click");
+            cells = Cells(Path.Combine(Dir, "0702-24-EnquiryReview.xls"));
+            Assert.Contains("C2=Bolt Co", cells);
+            Assert.DoesNotContain("9=X", cells);
             Assert.Empty(Ui.Messages);
         }
 
