@@ -115,9 +115,9 @@ namespace AlvoTor
 						
 					} else 						
 						if (existCnt == 0) {
-							// ITEMID is matched by prefix, so every item whose ID begins with the
-							// quotation number counts, and one saved row is enough to go on.
-							DataTable valuesCheck = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + SqlQuote(vQuotNo) + "%'");
+							// ITEMID is matched by the quotation number and "/", so every item of the
+							// quotation counts, and one saved row is enough to go on.
+							DataTable valuesCheck = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + SqlQuote(vQuotNo) + "/%'");
 							if (valuesCheck.Rows.Count > 0) {
 								vRecordCnt = 1;
 							}
@@ -210,7 +210,7 @@ namespace AlvoTor
 										oCRange.Cells.FormulaR1C1 = vPriRev;
 										
 										
-										DataTable dtPrice = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + SqlQuote(GlobalClass.quotationNo) + "%' order by ITEMID");
+										DataTable dtPrice = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + SqlQuote(GlobalClass.quotationNo) + "/%' order by ITEMID");
 										if (dtPrice.Rows.Count > 0) {
 											string alTagNumber = "";
 											string vBodyDetails = "";

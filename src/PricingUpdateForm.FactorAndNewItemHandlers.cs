@@ -761,9 +761,9 @@ namespace AlvoTor
 			if (passwrdFlag == 1)
 			{
 				// Doubling single quotes keeps the quotation number inside the SQL string literal.
-				// The LIKE pattern matches every item ID that starts with it.
+				// The LIKE pattern matches every item ID that starts with it and "/".
 				string quotationNoSafe = Convert.ToString(GlobalClass.quotationNo).Replace("'", "''");
-				DataTable dtt = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + quotationNoSafe + "%'");
+				DataTable dtt = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + quotationNoSafe + "/%'");
 				if (dtt.Rows.Count > 0)
 				{
 					// Sized to exactly the row count, so index i lines up with the i-th list
@@ -794,7 +794,7 @@ namespace AlvoTor
 					// Items with PRICE_STATUS 2 are checked and turned red. Every matching list
 					// entry is marked, so a duplicate ID is marked on both lines and red replaces
 					// green.
-					DataTable dtt2 = objBase.myDataTable("select * from EXPLORER_GRG where PRICE_STATUS=2 and ITEMID like '" + quotationNoSafe + "%'");
+					DataTable dtt2 = objBase.myDataTable("select * from EXPLORER_GRG where PRICE_STATUS=2 and ITEMID like '" + quotationNoSafe + "/%'");
 					if (dtt2.Rows.Count > 0)
 					{
 						for (int k = 0; k < dtt2.Rows.Count; k++)

@@ -45,16 +45,17 @@ public partial class PricingUpdateForm : Form
 
                 //New params insertion to DB while click save
                 if (id == 1) {
-                    // Item IDs are matched by prefix. For quotation "Q12", the pattern "Q12%"
-                    // removes every colour row whose ITEMID starts with "Q12".
+                    // Item IDs are the quotation number, "/" and the item. For quotation "Q12",
+                    // the pattern "Q12/%" removes every colour row of its items, and none of
+                    // "Q123".
                     OleDbCommand cmdDelclrCode = new OleDbCommand("delete from PRICE_COLOUR_GRG where ITEMID like ?", con);
                     // All of the quotation's rows are deleted before the loop inserts one row per
                     // grid line. Without the delete, each save would add duplicate item rows.
-                    AddSqlParameters(cmdDelclrCode, GlobalClass.quotationNo + "%");
+                    AddSqlParameters(cmdDelclrCode, GlobalClass.quotationNo + "/%");
                     cmdDelclrCode.Transaction = trans;
                     long retval3 = cmdDelclrCode.ExecuteNonQuery();
                     OleDbCommand selCmdDelPriceCode = new OleDbCommand("delete from PRICE_DTLS_GRG where ITEMID like ?", con);
-                    AddSqlParameters(selCmdDelPriceCode, GlobalClass.quotationNo + "%");
+                    AddSqlParameters(selCmdDelPriceCode, GlobalClass.quotationNo + "/%");
                     selCmdDelPriceCode.Transaction = trans;
                     long retval4 = selCmdDelPriceCode.ExecuteNonQuery();
                     // The factor table is keyed by the exact quotation number, not by item.

@@ -23,9 +23,10 @@ namespace AlvoTor
         {
             vRowCount = 0;
             int i = 0;
-            // ITEMID is matched by prefix on the quotation number, with quotes doubled and a null
-            // number treated as blank. The ITEMID ordering fixes which line lands in grid row i.
-            DataTable tbEquip = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like'" + (GlobalClass.quotationNo ?? "").Replace("'", "''") + "%' order by ITEMID");
+            // ITEMID is matched by prefix on the quotation number and "/", with quotes doubled and
+            // a null number treated as blank. The ITEMID ordering fixes which line lands in grid
+            // row i.
+            DataTable tbEquip = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like'" + (GlobalClass.quotationNo ?? "").Replace("'", "''") + "/%' order by ITEMID");
             if (tbEquip.Rows.Count > 0)
             {
                 // When no lines match, vRowCount stays 0 and the two arrays are not resized.

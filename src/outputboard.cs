@@ -113,8 +113,8 @@ namespace AlvoTor
                             DataTable dt1;
                             dt1 = new DataTable();
                             // Price rows are matched by prefix: every ITEMID that starts with the
-                            // quotation number counts as one of its items.
-                            dt1 = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + qtnSql + "%'");
+                            // quotation number and "/" counts as one of its items.
+                            dt1 = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + qtnSql + "/%'");
                             if (dt1.Rows.Count > 0)
                             {
                                 vpriceFlag = 1;
@@ -237,7 +237,7 @@ namespace AlvoTor
                                     // The price rows are re-read ordered by ITEMID, so both sheet
                                     // sections list items in the same order. Index z in the second
                                     // loop relies on this order.
-                                    dt1 = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + qtnSql + "%' order by ITEMID");
+                                    dt1 = objBase.myDataTable("select * from PRICE_DTLS_GRG where ITEMID like '" + qtnSql + "/%' order by ITEMID");
 
                                     if (dt1.Rows.Count > 0)
                                     {
