@@ -1515,14 +1515,14 @@ namespace AlvoTor
             // Spells an amount in Indian grouping: the last two digits, then hundreds, thousands,
             // lakhs and crores, each group built from right to left and put in front of what is
             // already built. Example: "1234.5" gives "One Thousand Two hundred and Thirty Four
-            // Rupees . And Five Paisa Only" when Qcatgry is "d".
+            // Rupees . And Fifty Paisa Only" when Qcatgry is "d".
             string vWordsForRs = "";
             string vBeforeDecimalPointDigits = "";
             string vAfterDecimalPointDigits = "";
             int vDecimalPointDigitIndex = 0;
 
-            // Only the first two digits after the point are kept, and a single digit is read on
-            // its own. So ".5" becomes "5" and is spelled "Five", and ".567" becomes "56".
+            // Only the first two digits after the point are kept, and a single digit is read as
+            // tens. So ".5" becomes "50" and is spelled "Fifty", and ".567" becomes "56".
             if (vAllDigitsinRs.Contains("."))
             {
                 //Get the position of the decimal point
@@ -1537,7 +1537,7 @@ namespace AlvoTor
                 }
                 else if (vAfterDecimalPoint.Length < 2)
                 {
-                    vAfterDecimalPointDigits = vAllDigitsinRs.Substring((vDecimalPointDigititivePos + 1), 1); ;
+                    vAfterDecimalPointDigits = vAllDigitsinRs.Substring((vDecimalPointDigititivePos + 1), 1) + "0";
                 }
                 vDecimalPointDigitIndex = vDecimalPointDigititivePos;
             }

@@ -445,8 +445,9 @@ namespace AlvoTor
                     if (dgvPricing.Rows[rwCnt].Cells[clCnt].Value.ToString() == "0")
                     {
                         // For a column that has a white flag, a zero cell turns white only when
-                        // the option was never selected. When it was selected, the cell keeps its
-                        // current colour.
+                        // the option was never selected. When it was selected, the cell stays
+                        // yellow, as a missing price.
+                        dgvPricing.Rows[rwCnt].Cells[clCnt].Style.BackColor = Color.Yellow;
                         if (clCnt == ColAs)
                         {
                             if (arrASwhiteFlag[rwCnt] == 1)
